@@ -1,0 +1,43 @@
+using CYLATRO.GenericExtensions;
+using CYLATRO.Statistik.Common;
+using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur;
+using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur.Verwaltung;
+using CYLATRO.Statistik.Logik.OptionaleEinstellungen.Interfaces;
+using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen;
+using CYLATRO.Statistik.Logik.Vorlage.Filter;
+using cylatroDatabase.classes.cylatroDBClasses.cylatroRecht;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace CYLATRO.Statistik.Logik.Filter.Bestellung
+{
+	/// <summary>
+	/// Filter separating cancelled from non-cancelled orders, open to every user.
+	/// </summary>
+	internal class FilterBestellungStorno : ZahlenItems,
+		IStatistikfilter, IIstRechteAbhaengig
+	{
+		#region Impl IStatistikFilter
+		public string Name => "Storno";
+		public TabellenSpalteInfo Spalte => StatistikTabelle<TabelleBestellung>.Instance.Storno;
+		public string Beschreibung => "Differenzierung zwischen stornierten und nicht stornierten Bestellungen.";
+		public StatistikfilterTyp StatistikfilterTyp => StatistikfilterTyp.IstStorno;
+		#endregion
+
+		/// <summary>
+		/// Null means the filter offers no extra entry for orders without a value.
+		/// </summary>
+		protected override FilterItem KeineAngabeItem => null;
+
+		/// <summary>
+		/// Loads all orders and keeps only those with nStorno equal to 1, one item per cancelled
+		/// order.
+		/// </summary>
+		protected override List<FilterItem> LadeItems() => cylatroDatabase.classes.cylatroDBClasses.cylatroBestellungList.FindAll()
+			.Where( bestellung => bestellung.nStorno == 1 )
+			.Select( bestellung => new FilterItem( bestellung.kBestellung, bestellung.DisplayValue ) )
+			.ToList();
+
+		public IReadOnlyList<Recht> BenoetigteRechte => new List<Recht>();
+	}
+}

@@ -1,0 +1,61 @@
+namespace CYLATRO.Statistik.Logik.Filter
+{
+    /// <summary>
+    /// The values are not in order: RetoureBenutzerId is 400 and WarenlagerId is 320. New entries
+    /// must avoid every existing number.
+    /// </summary>
+    public enum StatistikfilterTyp
+    {
+        ArtikelId = 10,
+        HerstellerId = 20,
+        StuecklisteId = 30,
+        WarengruppeId = 40,
+        ZustandId = 50,
+        BestellungBenutzerId = 60,
+        FarbkodierungId = 70,
+        BestellungFirmaId = 80,
+        PlattformId = 90,
+        PlattformTypId = 95,
+        PositionsTypId = 100,
+        ShopId = 110,
+        BestellungSpracheId = 120,
+        IstStorno = 130,
+        BestellungsTyp = 140,
+        VersandartId = 150,
+        ZahlungsartId = 160,
+        EbayUserId = 170,
+        LieferadresseLandIso = 180,
+        RechnungsadresseLandIso = 190,
+        VersandlandIso = 200,
+        EinkaufBenutzerId = 210,
+        EinkaufFirmaId = 220,
+        LagerId = 230,
+        EinkaufSpracheId = 240,
+        StatusId = 250,
+        LieferantId = 260,
+        KundeId = 270,
+        KundengruppeId = 280,
+        KategorieId = 290,
+        AmazonUserId = 300,
+        RetourenHerkunftId = 310,
+        RetoureBenutzerId = 400,
+        RetourenFirmaId = 330,
+        BestellpositionMehrwertsteuer = 340,
+        GutschriftSpracheId = 350,
+        GutschriftBenutzerId = 360,
+        GutschriftFirmaId = 370,
+        GutschriftStatusId = 380,
+        GutschriftWaehrungId = 390,
+        WarenlagerId = 320,
+        RetourenAbholadresseLandIso = 410,
+        MahnstufeId = 420,
+        RetourengrundId = 430,
+        RetourenposZustandId = 435,
+        ArtikelAttriubt = 440,
+        ArtikelEigeneFelder = 450,
+        GutschriftpositionMehrwertsteuer = 460,
+        AuftragStornogrund = 470,
+        RechnungStornogrund = 480,
+        GutschriftStornogrund = 490
+    }
+}

@@ -1,0 +1,40 @@
+using Module = CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur.Models;
+
+namespace CYLATRO.Statistik.Logik.Module.Verkauf.Bestellungen.Formeln
+{
+    /// <summary>
+    /// Die Kennzahl Bestellungen anzahl
+    /// </summary>
+    internal class FormelBestellungenAnzahl : ModulKategorieFormelBase
+    {
+        /// <inheritdoc />
+        public override AuswertungsFormelEnum FormelTyp => AuswertungsFormelEnum.VerkaufBestellungenAnzahl;
+
+        /// <inheritdoc />
+        public override string Name => StatistikVorlagenResources.Formel_Anzahl;
+
+        public override string Beschreibung => string.Empty;
+
+        /// <inheritdoc />
+        public override string BasisYSelect => StatistikTabelle<TabelleAuftrag>.Instance.AuftragId.QualifiedName;
+
+        public override IReadOnlyList<TabellenSpalteInfo> BeteilligteTabellenSpalten =>
+            [
+                StatistikTabelle<TabelleAuftrag>.Instance.AuftragId
+            ];
+
+        /// <inheritdoc />
+        public override AuswertungsFormelTyp FormelArt => AuswertungsFormelTyp.Anzahl;
+
+        /// <inheritdoc />
+        public override IReadOnlyList<BenutzerRecht> BenoetigteRechte => [(BenutzerRecht)514];
+
+        /// <inheritdoc />
+        public override IReadOnlyList<ITabellenJoinModel> BenoetigteJoins()
+        {
+            // All the columns this formula uses are in the order table, so it needs no extra
+            // joins.
+            return [];
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+using CYLATRO.Data.Contracts.TransferObjects.Authorization;
+using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur;
+using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur.Verwaltung;
+using CYLATRO.Statistik.Logik.OptionaleEinstellungen.Interfaces;
+using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Gruppierungsfelder;
+using CYLATRO.Statistik.Oeffentlich.Bausteine;
+using CYLATRO.Statistik.Resources;
+
+namespace CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Spalten
+{
+	/// <summary>
+	/// Grouping column for the country name; no user right is required.
+	/// </summary>
+	internal class AuswahlLandName : StatistikSingleton<AuswahlLandName>, ISpaltenauswahlfeld, IIstRechteAbhaengig
+	{
+		public SpaltenAuswahlTyp SpaltenTyp => SpaltenAuswahlTyp.LandName;
+		public string Anzeigename => AuswertungsEinstellungenResources.Gruppierung_Land_Name;
+		public TabellenSpalteInfo Anzeigespalte => StatistikTabelle<TabelleLand>.Instance.Name;
+		public IReadOnlyList<BenutzerRecht> BenoetigteRechte => [];
+	}
+}

@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using CYLATRO.Data.Contracts.TransferObjects.Authorization;
+using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur;
+using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur.Verwaltung;
+using CYLATRO.Statistik.Logik.OptionaleEinstellungen.Interfaces;
+using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Gruppierungsfelder;
+using CYLATRO.Statistik.Logik.Tools;
+using CYLATRO.Statistik.Oeffentlich.Bausteine;
+using CYLATRO.Statistik.Resources;
+
+namespace CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Spalten.Benutzer;
+
+/// <summary>
+/// Grouping column for the user's login name. It reads the LoginName column of TabelleBenutzer and
+/// requires Benutzer_einsehen. That is the same permission as the user-name column, so both are
+/// gated identically even though they show different columns.
+/// </summary>
+internal class AuswahlBenutzerLogin : StatistikSingleton<AuswahlBenutzerLogin>, ISpaltenauswahlfeld,
+	IIstRechteAbhaengig
+{
+	/// <inheritdoc />
+	public SpaltenAuswahlTyp SpaltenTyp => SpaltenAuswahlTyp.BenutzerLogin;
+
+	/// <inheritdoc />
+	public string Anzeigename => AuswertungsEinstellungenResources.Gruppierung_Benutzer_Login;
+
+	/// <inheritdoc />
+	public TabellenSpalteInfo Anzeigespalte => TabelleBenutzer.Instance.LoginName;
+
+	/// <inheritdoc />
+	public IReadOnlyList<BenutzerRecht> BenoetigteRechte => [ BenutzerRecht.Benutzer_einsehen ];
+}

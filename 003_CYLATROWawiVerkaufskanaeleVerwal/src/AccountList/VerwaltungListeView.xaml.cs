@@ -1,0 +1,20 @@
+using CYLATRO.Wawi.Contracts.Mvcvm.View;
+using System.Windows.Controls;
+
+namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.AccountList
+{
+    /// <summary>
+    /// Interaktionslogik für VerwaltungListeView.xaml
+    /// </summary>
+    public partial class VerwaltungListeView : UserControl, IViewFor<VerwaltungListeViewModel>
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="VerwaltungListeView" /> class.
+        /// </summary>
+        public VerwaltungListeView()
+        {
+            // Binds the grid to ListViewModel.Items of the data context declared in the XAML.
+            InitializeComponent();
+        }
+    }
+}

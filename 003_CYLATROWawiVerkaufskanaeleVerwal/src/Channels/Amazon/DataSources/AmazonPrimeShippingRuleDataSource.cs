@@ -1,0 +1,14 @@
+using CYLATRO.Data.DataGateway.Contracts.CommonSelector;
+using CYLATRO.Wawi.Marktplatz.Amazon.Verwaltung.ViewModels.ChannelAccounts;
+using CYLATRO.Wawi.Marktplatz.Amazon.Verwaltung.ViewModels.Channels;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Models.DataSources;
+
+namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.DataSources;
+
+/// <summary>
+/// Definiert die Datenquelle für die Auflistung der Amazon-Prime-Versandregeln im
+/// <see cref="AmazonChannelAccountListViewModel"/>, welche als eine Erweiterung der Versandarten in der Gruppe
+/// <see cref="DeliveryMethodGroup.AmazonAccount"/> angezeigt werden.
+/// </summary>
+internal sealed class AmazonPrimeShippingRuleDataSource(ICommonSelectorDataGateway commonSelectorDataGateway)
+    : DeliveryMethodDataSource(commonSelectorDataGateway);

@@ -1,0 +1,12 @@
+using CYLATRO.Wawi.Amazon.Contracts.Berichte;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Models.DataSources;
+
+namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.DataSources
+{
+    /// <summary>
+    /// Offers the values of BerichtIntervall as choices.
+    /// </summary>
+    public class BerichtsplanungIntervallDataSource : EnumDataSource<BerichtIntervall>
+    {
+    }
+}

@@ -1,0 +1,87 @@
+using System;
+using System.Threading.Tasks;
+
+namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroConnector.OldConnector
+{
+    using CYLATRO.Shared.Extensions;
+    using CYLATRO.Wawi.Contracts.Mvcvm.Controller;
+    using CYLATRO.Wawi.Contracts.Mvcvm.Factory;
+    using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Shared;
+    using CYLATRO.Wawi.Verkaufskanaele.Core.Extensions;
+    using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Extensions;
+    using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Models.DataSources;
+
+    /// <summary>
+    /// Drives the assignment screen. The data source is created once in the constructor and shared
+    /// with the view model, so each refresh reloads the instance the view already holds.
+    /// </summary>
+    internal class OldConnectorAssignmentController : WawiContentControllerBase<OldConnectorAssignmentViewModel>
+    {
+        #region fields
+
+        private readonly ShopAccountDataSource _shopAccountDataSource;
+
+        #endregion
+
+        #region constructors
+
+        public OldConnectorAssignmentController(ISimpleShopAccountService simpleShopAccountService)
+        {
+            simpleShopAccountService.ArgumentNotNull(nameof(simpleShopAccountService));
+            _shopAccountDataSource = new ShopAccountDataSource(simpleShopAccountService);
+        }
+
+        #endregion
+
+        #region methods
+
+        /// <summary>
+        /// Callers cannot await this. The busy flag is the only sign of when loading ends.
+        /// </summary>
+        internal async void Refresh(string accountName)
+        {
+            var token = this.GetCancellationToken();
+
+            try
+            {
+                ViewModel.IsBusy = true;
+                ViewModel.AccountName = accountName;
+
+                await _shopAccountDataSource
+                    .RefreshDataAsync(token)
+                    .ConfigureAwait(false);
+
+                // The selection is reset only after a completed load. If there is no empty entry,
+                // the key becomes null.
+                ViewModel.SelectedShopKey = _shopAccountDataSource.EmptyItem?.Key;
+            }
+            catch (TaskCanceledException)
+            {
+                //ignore
+            }
+            finally
+            {
+                // This runs after success, cancellation or any other error, so the token is always
+                // released and busy is cleared. A cancelled load leaves the earlier selection in
+                // place.
+                this.TryReleaseCancellationToken(token);
+
+                ViewModel.IsBusy = false;
+            }
+        }
+
+        #endregion
+
+        #region overrides
+
+        protected override void OnInitialize()
+        {
+            ViewModel = new OldConnectorAssignmentViewModel()
+            {
+                ShopAccountDataSource = _shopAccountDataSource,
+            };
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,15 @@
+using System.Windows.Controls;
+
+
+namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroConnector.Views.Grid;
+
+public partial class SynchronisationSettingsGridView : UserControl
+{
+	/// <summary>
+	/// Only loads the XAML; this grid view holds no logic.
+	/// </summary>
+	public SynchronisationSettingsGridView()
+	{
+		InitializeComponent();
+	}
+}

@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using CYLATRO.Keys;
+using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.CylatroPos;
+using CYLATRO.Wawi.Verkaufskanaele.Core.Domain.ShopBased.CylatroPos;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroPos.ViewData;
+
+namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroPos.DataSources;
+
+internal sealed class ReturnWarehousePlacesDataSource : WarehousePlacesDataSourceBase
+{
+    protected override IEnumerable<Shared.KeyNameViewData<CYLATRO.Data.Contracts.Keys.WarenLagerPlatzKey>>? OnFetchData()
+    {
+        // Always uses the Return mode, whatever mode the account has. Return is offered only while
+        // the account's sales warehouse uses place management.
+        return GetData(CurrentAccount?.ReturnWarehouseKey, WarehouseTyp.Return);
+    }
+}

@@ -1,0 +1,17 @@
+using System.Windows.Controls;
+using CYLATRO.Wawi.Contracts.Mvcvm.View;
+
+namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroShop.Module
+{
+	/// <summary>
+	/// Interaction logic for ModuleAddView.xaml
+	/// </summary>
+	public partial class ModuleAddView : UserControl, IViewFor<ModuleAddViewModel>
+	{
+		public ModuleAddView()
+		{
+			// Loads the XAML markup; the view itself defines no content or code-behind logic.
+			this.InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,20 @@
+using CYLATRO.Wawi.Contracts.Mvcvm.View;
+using CYLATRO.Wawi.Contracts.Windows;
+using CYLATRO.Wawi.Style.Controls;
+
+namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.SCX.Views
+{
+    /// <summary>
+    /// Interaktionslogik für ScxAccountEditorView.xaml
+    /// </summary>
+    public partial class ScxAccountEditorView : CylatroUserControl, IViewFor<ScxAccountEditorViewModel>
+    {
+        /// <summary>
+        /// Editor view for the account; its empty layout groups are filled from outside by name.
+        /// </summary>
+        public ScxAccountEditorView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using CYLATRO.Wawi.Verkaufskanaele.Properties;
+using System;
+using CYLATRO.Wawi.Contracts.Mvcvm.Controller;
+using CYLATRO.Wawi.Contracts.Verkaufskanaele;
+using CYLATRO.Data.Contracts.TransferObjects.Distribution;
+
+namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung
+{
+    /// <summary>
+    /// Dialog-Controller für die allgemeine Verkaufskanal Verwaltungs-UI.
+    /// </summary>
+    /// <seealso cref="CYLATRO.Wawi.Verkaufskanaele.Verwaltung.VerwaltungDialogController"/>
+    /// <seealso cref="IVerwaltungKontenDialogController"/>
+    internal sealed class VerwaltungKontenDialogController : VerwaltungDialogController, IVerwaltungKontenDialogController
+    {
+        /// <inheritdoc />
+        public VerwaltungKontenDialogController(VerwaltungController dialogContentController)
+            : base(dialogContentController)
+        {
+            // DistributionType.Count is passed instead of a single channel type; this dialog sets
+            // no access provider and no documentation link.
+            dialogContentController.RestrictDisplayedAccounts(DistributionType.Count);
+        }
+
+        /// <inheritdoc />
+        public override void InitializeLocalizations()
+        {
+            HeaderInformation.Title = VerwaltungResources.Verkaufskanal_Konten_DialogHeader_Title;
+            HeaderInformation.SubTitle = VerwaltungResources.Verkaufskanal_Konten_DialogHeader_SubTitle;
+        }
+    }
+}

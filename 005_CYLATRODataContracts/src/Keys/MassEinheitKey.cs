@@ -1,0 +1,36 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using CYLATRO.Data.Contracts.Keys;
+using CYLATRO.Data.Contracts.Interfaces;
+
+namespace CYLATRO.Data.Contracts.Keys
+{
+    [Serializable]
+    [DataContract(Name = "MassEinheitKey")]
+    public class MassEinheitKey : SimpleIdentityKeyBase<MassEinheitKey>, IItemUnitIdentifier
+    {
+        /// <summary>
+        /// The parameterless constructor satisfies the new() constraint of the base and yields a
+        /// new key.
+        /// </summary>
+        public MassEinheitKey() : this(0)
+        {
+        }
+
+        public MassEinheitKey(int kMassEinheit) : base(kMassEinheit)
+        {
+
+        }
+
+        [Key]
+        [DataMember(Name = "kMassEinheit")]
+        public int kMassEinheit
+        {
+            // Read-only view of the base Identifier under the contract member name kMassEinheit.
+            get => Identifier;
+        }
+
+        public int UnitIdentifier => Identifier;
+    }
+}

@@ -1,0 +1,25 @@
+namespace CYLATRO.Data.Contracts.TransferObjects.ArtikelVerwaltung.ErweiterteSuche
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Runtime.Serialization;
+    using Keys;
+
+    /// <summary>
+    /// Checks only whether a minimum stock is present in the selected warehouses.
+    /// </summary>
+    [DataContract(Name = "MindestbestandProLagerFilterDto")]
+    [Serializable]
+    public class MindestbestandProLagerFilterDto
+    {
+        #region Properties
+
+        [DataMember(Name = "Condition")]
+        public ContainsCondition Condition { get; set; }
+
+        [DataMember(Name = "SelectedWarenlager")]
+        public IList<WarenlagerKey> SelectedWarenlager { get; set; }
+
+        #endregion
+    }
+}

@@ -1,0 +1,33 @@
+using CYLATRO.Data.Contracts.Keys;
+
+namespace CYLATRO.Data.Contracts.TransferObjects.ArtikelVerwaltung.Preis
+{
+    /// <summary>
+    /// Dto that contains a article´s price without sales tax of a customer group.
+    /// </summary>
+    public class ArtikelShopNettopreisDto : ArtikelNettopreisDto, IRabatt
+    {
+        #region IArtikelShopPreisDto Members
+        /// <summary>
+        /// Key of the shop.
+        /// </summary>
+        public ShopKey ShopKey { get; set; }
+
+        /// <summary>
+        /// Is the price the shop´s standard price.
+        /// </summary>
+        public bool Standard { get; set; }
+
+        /// <summary>
+        /// Key of the customer group.
+        /// </summary>
+        public KundenGruppeKey KundenGruppeKey { get; set; }
+
+        /// <summary>
+        /// Article price´s discount. (Rabatt)
+        /// </summary>
+        public decimal Rabatt { get; set; }
+
+        #endregion
+    }
+}

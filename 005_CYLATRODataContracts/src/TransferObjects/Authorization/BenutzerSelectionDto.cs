@@ -1,0 +1,17 @@
+using System.Runtime.Serialization;
+using CYLATRO.Identity.Abstractions;
+
+namespace CYLATRO.Data.Contracts.TransferObjects.Authorization;
+
+/// <summary>
+/// Minimal user entry holding just key and name for selection lists.
+/// </summary>
+[DataContract(Name = "BenutzerSelectionDto")]
+public class BenutzerSelectionDto
+{
+  [DataMember(Name = "BenutzerKey")]
+  public BenutzerKey BenutzerKey { get; set; }
+
+  [DataMember(Name = "BenutzerName")]
+  public string? BenutzerName { get; set; }
+}
