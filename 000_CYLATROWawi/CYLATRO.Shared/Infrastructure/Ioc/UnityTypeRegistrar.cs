@@ -1,0 +1,35 @@
+using Unity;
+
+namespace CYLATRO.Infrastructure.Ioc
+{
+    /// <summary>
+    /// The program's container: <see cref="ITypeRegistrar"/> and <see cref="IDependencyResolver"/> over Unity.
+    /// Every registration is transient but for instances.
+    /// </summary>
+    public sealed class UnityTypeRegistrar : ITypeRegistrar, IDependencyResolver
+    {
+        private readonly IUnityContainer container = new UnityContainer();
+
+        public UnityTypeRegistrar()
+        {
+            container.RegisterInstance<ITypeRegistrar>(this);
+            container.RegisterInstance<IDependencyResolver>(this);
+        }
+
+        public void RegisterType<T>() => container.RegisterType<T>();
+
+        public void RegisterType<TFrom, TTo>(string name = null) where TTo : TFrom => container.RegisterType<TFrom, TTo>(name);
+
+        public void RegisterInstance<T>(T instance) => container.RegisterInstance(instance);
+
+        public T GetInstance<T>() => container.Resolve<T>();
+
+        public T GetInstance<T>(string name) => container.Resolve<T>(name);
+
+        public bool TryGetInstance<T>(out T instance)
+        {
+            instance = container.IsRegistered<T>() ? container.Resolve<T>() : default;
+            return container.IsRegistered<T>();
+        }
+    }
+}

@@ -1,0 +1,60 @@
+using System.IO;
+using System.Reflection;
+using CYLATRO.Data.Contracts;
+using CYLATRO.Infrastructure.Ioc;
+using CYLATRO.Infrastructure.Modularity;
+using log4net;
+
+namespace CYLATRO.Wawi
+{
+    /// <summary>
+    /// Builds the program: the container with the program's own services, then every module found beside
+    /// the program configured into it.
+    /// </summary>
+    public static class Bootstrapper
+    {
+        private static readonly ILog Log = LogManager.GetLogger(typeof(Bootstrapper));
+
+        public static UnityTypeRegistrar Start(WawiSettings settings)
+        {
+            var container = new UnityTypeRegistrar();
+            ObjectExtensions.DefaultDependencyResolver = container;
+            container.RegisterInstance(settings);
+            container.RegisterInstance<IConnectionProfile>(settings);
+            container.RegisterInstance<IWawiLoginCredentials>(settings);
+
+            foreach (var module in FindModules())
+            {
+                Log.Info($"Configuring module {module.GetType().FullName}");
+                module.Configure(container);
+            }
+            return container;
+        }
+
+        /// <summary>The modules of the program's assemblies (CYLATRO.*.dll beside the program).</summary>
+        public static IReadOnlyList<ModuleBase> FindModules()
+        {
+            var folder = Path.GetDirectoryName(typeof(Bootstrapper).Assembly.Location);
+            return Directory.GetFiles(folder, "CYLATRO.*.dll")
+                .Select(file => Assembly.Load(AssemblyName.GetAssemblyName(file)))
+                .SelectMany(LoadableTypes)
+                .Where(type => typeof(ModuleBase).IsAssignableFrom(type) && !type.IsAbstract)
+                .OrderBy(type => type.FullName)
+                .Select(type => (ModuleBase)Activator.CreateInstance(type))
+                .ToList();
+        }
+
+        // Under Mono the WPF types of an assembly don't load; its other types still do.
+        private static IEnumerable<Type> LoadableTypes(Assembly assembly)
+        {
+            try
+            {
+                return assembly.GetTypes();
+            }
+            catch (ReflectionTypeLoadException e)
+            {
+                return e.Types.Where(type => type != null);
+            }
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System.Windows.Forms;
+using log4net;
+using log4net.Config;
+
+namespace CYLATRO.Wawi
+{
+    public static class Program
+    {
+        private static readonly ILog Log = LogManager.GetLogger(typeof(Program));
+
+        [STAThread]
+        public static void Main()
+        {
+            XmlConfigurator.Configure();
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.ThreadException += (_, e) => ShowError(e.Exception);
+
+            var settings = WawiSettings.FromAppConfig();
+            var container = Bootstrapper.Start(settings);
+            Application.Run(new MainForm(container, settings));
+        }
+
+        public static void ShowError(Exception exception)
+        {
+            Log.Error(exception.Message, exception);
+            MessageBox.Show(exception.Message, "CYLATRO Wawi", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+    }
+}
