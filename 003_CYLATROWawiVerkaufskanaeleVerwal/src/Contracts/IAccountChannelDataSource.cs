@@ -39,3 +39,16 @@ public interface IAccountChannelDataSource: IDataSource
 
     #endregion
 }
+
+/// <summary>
+/// Data source for the accounts of one distribution type, typed by the channel's account.
+/// </summary>
+public interface IAccountChannelDataSource<TAccount>: IAccountChannelDataSource, IDataSource<TAccount>
+{
+    #region [  Public Methods  ]
+
+    void Add(TAccount item);
+    bool Remove(TAccount item);
+
+    #endregion
+}
