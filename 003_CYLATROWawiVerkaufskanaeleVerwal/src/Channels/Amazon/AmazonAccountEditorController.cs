@@ -34,7 +34,7 @@ using CYLATRO.Wawi.Marktplatz.Amazon.Core.Contracts.Domain.Services.Plattform;
 using cylatroDatabase;
 using cylatroDatabase.classes.cylatroDBClasses;
 using CYLATRO.Data.Contracts.Keys;
-using CYLATRO.Data.DataGateway.Contracts.CommonSelector;
+using CYLATRO.Data.Contracts.Gateways.CommonSelector;
 using CYLATRO.Mvvm.DataSource;
 using System;
 using System.Collections.Generic;

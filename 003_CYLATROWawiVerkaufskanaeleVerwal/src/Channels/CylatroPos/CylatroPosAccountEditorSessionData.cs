@@ -7,8 +7,8 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroPos
     using Data.Contracts.TransferObjects.ArtikelVerwaltung;
     using Data.Contracts.TransferObjects.CommonSelectors;
     using Data.Contracts.TransferObjects.Druckerverwaltung;
-    using Data.DataGateway.Contracts.CommonSelector;
-    using Data.DataGateway.Contracts.Kategorie;
+    using Data.Contracts.Gateways.CommonSelector;
+    using Data.Contracts.Gateways.Kategorie;
     using CYLATRO.Ausgabe;
 
     /// <summary>

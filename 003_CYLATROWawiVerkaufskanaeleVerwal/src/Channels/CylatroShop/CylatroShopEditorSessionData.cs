@@ -3,9 +3,9 @@ using System.Linq;
 using CYLATRO.Data.Contracts.TransferObjects.ArtikelVerwaltung;
 using CYLATRO.Data.Contracts.TransferObjects.CommonSelectors;
 using CYLATRO.Data.Contracts.TransferObjects.Vertriebswege;
-using CYLATRO.Data.DataGateway.Contracts.CommonSelector;
-using CYLATRO.Data.DataGateway.Contracts.Kategorie;
-using CYLATRO.Data.DataGateway.Contracts.Shop;
+using CYLATRO.Data.Contracts.Gateways.CommonSelector;
+using CYLATRO.Data.Contracts.Gateways.Kategorie;
+using CYLATRO.Data.Contracts.Gateways.Shop;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroShop
 {

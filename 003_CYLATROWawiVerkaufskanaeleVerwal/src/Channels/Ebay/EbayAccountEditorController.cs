@@ -7,7 +7,7 @@ using System.Threading.Tasks;
 using DevExpress.Mvvm;
 using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Data.Contracts.TransferObjects.Distribution;
-using CYLATRO.Data.DataGateway.Contracts.CommonSelector;
+using CYLATRO.Data.Contracts.Gateways.CommonSelector;
 using CYLATRO.Database;
 using CYLATRO.Database.Repositories.Dbo;
 using CYLATRO.Keys;

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Data.Contracts.TransferObjects.Distribution;
-using CYLATRO.Data.DataGateway.Contracts.CommonSelector;
+using CYLATRO.Data.Contracts.Gateways.CommonSelector;
 using CYLATRO.Framework.UI.WPF.Mvvm.Abstractions;
 using CYLATRO.Keys;
 using CYLATRO.Mvvm.Command;

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using CYLATRO.Data.Contracts.Keys;
-using CYLATRO.Data.DataGateway.Contracts.CommonSelector;
+using CYLATRO.Data.Contracts.Gateways.CommonSelector;
 using CYLATRO.Shared.Extensions;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Shared;
 

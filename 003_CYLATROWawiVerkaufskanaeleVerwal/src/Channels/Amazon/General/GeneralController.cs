@@ -1,6 +1,6 @@
 using System.Linq;
 using CYLATRO.Data.Contracts.TransferObjects.Verkaufskanaele;
-using CYLATRO.Data.DataGateway.Contracts.StammdatenVerwaltung;
+using CYLATRO.Data.Contracts.Gateways.StammdatenVerwaltung;
 using CYLATRO.Mvvm.ViewModel;
 using CYLATRO.Shared.Extensions;
 using CYLATRO.Wawi.Contracts.Mvcvm.Controller;

@@ -2,8 +2,8 @@ using System.Collections.Generic;
 using System.Linq;
 using CYLATRO.Data.Contracts.TransferObjects.CommonSelectors;
 using CYLATRO.Data.Contracts.TransferObjects.Ebay;
-using CYLATRO.Data.DataGateway.Contracts.CommonSelector;
-using CYLATRO.Data.DataGateway.Contracts.Vertriebswege;
+using CYLATRO.Data.Contracts.Gateways.CommonSelector;
+using CYLATRO.Data.Contracts.Gateways.Vertriebswege;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Ebay.Shared
 {

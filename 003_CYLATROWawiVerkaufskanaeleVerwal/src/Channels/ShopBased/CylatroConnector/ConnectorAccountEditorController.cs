@@ -1,7 +1,7 @@
 using DevExpress.Mvvm;
 using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Data.Contracts.TransferObjects.Distribution;
-using CYLATRO.Data.DataGateway.Contracts.CommonSelector;
+using CYLATRO.Data.Contracts.Gateways.CommonSelector;
 using CYLATRO.Keys;
 using CYLATRO.Wawi.ArtikelVerwaltung.Core.Contracts.Repositories;
 using CYLATRO.Wawi.CoreConnector.Contracts.Kundenverwaltung;

@@ -1,6 +1,6 @@
 using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Data.Contracts.TransferObjects.Distribution;
-using CYLATRO.Data.DataGateway.Contracts.CommonSelector;
+using CYLATRO.Data.Contracts.Gateways.CommonSelector;
 using CYLATRO.Infrastructure.Ioc;
 using CYLATRO.Keys;
 using CYLATRO.Mvvm.Command;

@@ -5,7 +5,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Data.Contracts.TransferObjects.Distribution;
-using CYLATRO.Data.DataGateway.Contracts.CommonSelector;
+using CYLATRO.Data.Contracts.Gateways.CommonSelector;
 using CYLATRO.Infrastructure.Ioc;
 using CYLATRO.Mvvm.Command;
 using CYLATRO.Wawi.CoreConnector.Contracts.Kundenverwaltung;

@@ -1,5 +1,5 @@
 using System.ComponentModel.Composition;
-using CYLATRO.Data.DataGateway.Contracts.Shop;
+using CYLATRO.Data.Contracts.Gateways.Shop;
 using CYLATRO.Infrastructure.Ioc;
 using CYLATRO.Wawi.Contracts.Mvcvm.Controller;
 using CYLATRO.Wawi.Contracts.Windows;

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using CYLATRO.Data.Contracts.TransferObjects.CommonSelectors;
-using CYLATRO.Data.DataGateway.Contracts.CommonSelector;
+using CYLATRO.Data.Contracts.Gateways.CommonSelector;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroPos.ViewData;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Models.DataSources;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using CYLATRO.Data.Contracts.TransferObjects.WMS;
-using CYLATRO.Data.DataGateway.Contracts.CommonSelector;
+using CYLATRO.Data.Contracts.Gateways.CommonSelector;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.CylatroPos;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Domain.ShopBased.CylatroPos;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroPos.ViewData;

@@ -4,7 +4,7 @@ using System.Linq;
 using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Data.Contracts.TransferObjects.CommonSelectors;
 using CYLATRO.Data.Contracts.TransferObjects.WMS;
-using CYLATRO.Data.DataGateway.Contracts.CommonSelector;
+using CYLATRO.Data.Contracts.Gateways.CommonSelector;
 using CYLATRO.Keys;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.CylatroPos;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Domain.ShopBased.CylatroPos;
