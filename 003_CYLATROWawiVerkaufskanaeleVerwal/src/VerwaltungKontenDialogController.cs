@@ -17,9 +17,9 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung
         public VerwaltungKontenDialogController(VerwaltungController dialogContentController)
             : base(dialogContentController)
         {
-            // DistributionType.Count is passed instead of a single channel type; this dialog sets
+            // DistributionType.Konten is passed instead of a single channel type; this dialog sets
             // no access provider and no documentation link.
-            dialogContentController.RestrictDisplayedAccounts(DistributionType.Count);
+            dialogContentController.RestrictDisplayedAccounts(DistributionType.Konten);
         }
 
         /// <inheritdoc />

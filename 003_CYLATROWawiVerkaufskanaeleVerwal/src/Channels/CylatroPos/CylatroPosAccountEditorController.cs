@@ -351,7 +351,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroPos
 
         #endregion Mix
 
-        public DistributionType DistributionType => DistributionType.POS;
+        public DistributionType DistributionType => DistributionType.CylatroPos;
 
         public void SetViewModel(IVerwaltungAccountViewModel viewModel)
         {
@@ -408,7 +408,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroPos
         public IVerwaltungAccountViewModel AddNewAccount(string neuesKontoText)
         {
             var account = _model.CreateNewAccount(neuesKontoText);
-            var key = new DistributionAccountKey(account.ShopKey, DistributionType.POS);
+            var key = new DistributionAccountKey(account.ShopKey, DistributionType.CylatroPos);
             // Returns null when the model refuses the account, e.g. because the key is already in
             // use; callers must handle that.
             if (!_model.AddAccount(account, key))

@@ -35,7 +35,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.VoucherCloud
         /// <summary>
         /// Der für einen CYLATRO.Wawi Verkaufskanal gültige Vertriebstyp.
         /// </summary>
-        public DistributionType DistributionType { get; } = DistributionType.VoucherCloud;
+        public DistributionType DistributionType { get; } = DistributionType.Vouchers;
 
         private readonly IShopDataGateway _shopDataGateway;
         private readonly IMessageWindowService _messageWindowService;

@@ -5,7 +5,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.SCX
 	internal sealed class SCXDialogController : VerwaltungDialogControllerBase
 	{
 		public SCXDialogController(VerwaltungController dialogContentController) 
-			: base(dialogContentController, DistributionType.CylatroConnector) { }
+			: base(dialogContentController, DistributionType.SCX) { }
 
 		public override void InitializeLocalizations()
 		{
