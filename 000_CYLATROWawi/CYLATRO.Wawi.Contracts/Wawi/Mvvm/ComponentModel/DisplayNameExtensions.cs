@@ -1,0 +1,15 @@
+using CYLATRO.Shared.Extensions;
+
+namespace CYLATRO.Wawi.Mvvm.ComponentModel;
+
+/// <summary>
+/// Display names of enum values for the UI.
+/// </summary>
+public static class DisplayNameExtensions
+{
+    /// <summary>The name of the value's [Display] attribute (localized), else its [Description], else its name.</summary>
+    public static string GetDisplayNameFromEnum(this Enum value)
+    {
+        return value.GetDisplayName();
+    }
+}
