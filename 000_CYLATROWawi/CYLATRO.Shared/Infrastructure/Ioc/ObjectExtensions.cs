@@ -1,3 +1,6 @@
+using CYLATRO.Infrastructure.Ioc.Interfaces;
+using CYLATRO.Infrastructure.Shared;
+
 namespace CYLATRO.Infrastructure.Ioc
 {
     /// <summary>
@@ -8,5 +11,9 @@ namespace CYLATRO.Infrastructure.Ioc
         public static IDependencyResolver DefaultDependencyResolver { get; set; }
 
         public static IDependencyResolver GetDependencyResolver(this object source) => DefaultDependencyResolver;
+
+        public static IInstanceResolver GetInstanceResolver(this object source) => new InstanceResolver(DefaultDependencyResolver);
+
+        public static ITypeFactory GetTypeFactory(this object source) => new InstanceResolver(DefaultDependencyResolver);
     }
 }

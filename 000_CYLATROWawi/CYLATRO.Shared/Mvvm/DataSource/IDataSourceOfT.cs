@@ -1,0 +1,10 @@
+namespace CYLATRO.Mvvm.DataSource
+{
+    /// <summary>
+    /// A source of list data of one item type.
+    /// </summary>
+    public interface IDataSource<T> : IDataSource, IEnumerable<T>
+    {
+        IReadOnlyList<T> All();
+    }
+}

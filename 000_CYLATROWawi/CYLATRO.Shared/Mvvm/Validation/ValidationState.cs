@@ -1,0 +1,8 @@
+namespace CYLATRO.Mvvm.Validation
+{
+    public enum ValidationState
+    {
+        Valid,
+        Error,
+    }
+}

@@ -1,0 +1,30 @@
+using System.ComponentModel;
+using System.Windows.Input;
+
+namespace CYLATRO.Wawi.Contracts.Windows.Dialog
+{
+    /// <summary>
+    /// A button of a dialog or message: its text, what it runs, the result it stands for, whether it is
+    /// the default or the cancel button and whether it closes the dialog.
+    /// </summary>
+    public interface IDialogCommandViewModel : INotifyPropertyChanged
+    {
+        string Text { get; }
+
+        string ToolTip { get; }
+
+        ICommand Command { get; }
+
+        DialogResult DialogResult { get; }
+
+        bool IsDefault { get; }
+
+        bool IsCancel { get; }
+
+        bool ClosesDialog { get; }
+
+        bool IsVisible { get; set; }
+
+        void RaiseCanExecuteChanged();
+    }
+}
