@@ -1,3 +1,5 @@
+using System.Collections.ObjectModel;
+
 namespace CYLATRO.Shared.Extensions
 {
     public static class EnumerableExtensions
@@ -63,6 +65,8 @@ namespace CYLATRO.Shared.Extensions
         /// <summary>The first item, or a new empty one when there is none.</summary>
         public static T FirstOrEmpty<T>(this IEnumerable<T> source) where T : new()
             => source.Any() ? source.First() : new T();
+
+        public static IReadOnlyCollection<T> ToReadOnly<T>(this IEnumerable<T> source) => new ReadOnlyCollection<T>(source.ToList());
 
         public static void AddRange<T>(this ICollection<T> collection, IEnumerable<T> items)
         {

@@ -2,11 +2,25 @@ namespace CYLATRO.Shared.Extensions
 {
     public static class TypeExtensions
     {
-        /// <summary>Whether the type is a whole-number type.</summary>
+        /// <summary>
+        /// Whether the type (or the type under Nullable) is a whole-number type.
+        /// </summary>
         public static bool IsNumericInteger(this Type type)
         {
-            return Type.GetTypeCode(Nullable.GetUnderlyingType(type) ?? type) is TypeCode.Byte or TypeCode.SByte or TypeCode.Int16 or TypeCode.UInt16
-                or TypeCode.Int32 or TypeCode.UInt32 or TypeCode.Int64 or TypeCode.UInt64;
+            switch (Type.GetTypeCode(Nullable.GetUnderlyingType(type) ?? type))
+            {
+                case TypeCode.Byte:
+                case TypeCode.SByte:
+                case TypeCode.Int16:
+                case TypeCode.UInt16:
+                case TypeCode.Int32:
+                case TypeCode.UInt32:
+                case TypeCode.Int64:
+                case TypeCode.UInt64:
+                    return true;
+                default:
+                    return false;
+            }
         }
     }
 }

@@ -2,7 +2,9 @@ namespace CYLATRO.Framework.Core.Tools.Linq
 {
     public static class ListExtensions
     {
-        /// <summary>Adds the items that the list doesn't hold yet (each once).</summary>
+        /// <summary>
+        /// Adds the items that the list does not hold yet.
+        /// </summary>
         public static void AddNewRange<T>(this List<T> list, IEnumerable<T> items)
         {
             foreach (var item in items)

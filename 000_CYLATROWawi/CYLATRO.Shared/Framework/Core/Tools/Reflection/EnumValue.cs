@@ -1,9 +1,9 @@
 namespace CYLATRO.Framework.Core.Tools.Reflection
 {
     /// <summary>
-    /// A value of an enum as number and display name.
+    /// One value of an enum: its number and the name to show for it.
     /// </summary>
-    public class EnumValue
+    public sealed class EnumValue
     {
         public EnumValue(int value, string displayName)
         {
@@ -14,7 +14,5 @@ namespace CYLATRO.Framework.Core.Tools.Reflection
         public int Value { get; }
 
         public string DisplayName { get; }
-
-        public override string ToString() => DisplayName;
     }
 }
