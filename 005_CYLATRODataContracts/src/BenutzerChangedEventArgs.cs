@@ -1,5 +1,6 @@
 using System;
 using CYLATRO.Identity.Abstractions;
+using CYLATRO.Data.Contracts.Keys;
 
 namespace CYLATRO.Data.Contracts
 {

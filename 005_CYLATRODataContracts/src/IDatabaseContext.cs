@@ -1,6 +1,7 @@
 using CYLATRO.Identity.Abstractions;
 using System;
 using CYLATRO.Keys;
+using CYLATRO.Data.Contracts.Keys;
 
 namespace CYLATRO.Data.Contracts
 {

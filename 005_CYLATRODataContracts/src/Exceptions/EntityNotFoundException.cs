@@ -1,4 +1,5 @@
 using CYLATRO.Keys;
+using CYLATRO.Data.Contracts.Keys;
 using System;
 using System.Globalization;
 

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Text;
 using CYLATRO.Shared.Extensions;
 using CYLATRO.Keys;
+using CYLATRO.Data.Contracts.Keys;
 
 namespace CYLATRO.Data.Contracts.Exceptions
 {

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using CYLATRO.Keys;
 using System.Reflection;
 
 namespace CYLATRO.Data.Contracts.Keys

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using CYLATRO.Keys;
 
 namespace CYLATRO.Data.Contracts.Keys
 {

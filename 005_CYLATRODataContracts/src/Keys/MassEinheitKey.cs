@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using CYLATRO.Data.Contracts.Keys;
-using CYLATRO.Data.Contracts.Interfaces;
 
 namespace CYLATRO.Data.Contracts.Keys
 {

@@ -20,7 +20,7 @@ namespace CYLATRO.Data.Contracts.Keys
             this.Identifier = identifier;
         }
 
-        protected int Identifier { get; }
+        protected int Identifier { get; private protected set; }
 
         public override bool Equals(object obj)
         {

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.Serialization;
+using CYLATRO.Keys;
 
 namespace CYLATRO.Data.Contracts.Keys
 {

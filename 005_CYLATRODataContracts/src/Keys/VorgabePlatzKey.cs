@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
-using CYLATRO.Data.Abstractions;
 
 namespace CYLATRO.Data.Contracts.Keys
 {

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using CYLATRO.Data.Contracts.Keys;
+using CYLATRO.Identity.Abstractions;
 using CYLATRO.Data.Contracts.TransferObjects.Connection;
 
 namespace CYLATRO.Data.Contracts.Gateways.Mandant

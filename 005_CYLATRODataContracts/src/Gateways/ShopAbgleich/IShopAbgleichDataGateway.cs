@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using CYLATRO.Data.Contracts.Keys;
-using CYLATRO.Data.Contracts.TransferObjects.ShopAbgleich;
 
 namespace CYLATRO.Data.Contracts.Gateways.ShopAbgleich
 {

@@ -1,5 +1,6 @@
 using System.Runtime.Serialization;
 using CYLATRO.Identity.Abstractions;
+using CYLATRO.Data.Contracts.Keys;
 
 namespace CYLATRO.Data.Contracts.TransferObjects.Authorization;
 

@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using CYLATRO.Data.Contracts.Keys;
-using CYLATRO.Data.Contracts.TransferObjects.CommonSelectors.Enumerations;
 
 namespace CYLATRO.Data.Contracts.TransferObjects.CommonSelectors;
 

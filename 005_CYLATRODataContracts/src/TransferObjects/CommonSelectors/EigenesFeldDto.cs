@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 
 using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Data.Contracts.TransferObjects.Attribute;
-using CYLATRO.Data.Contracts.TransferObjects.NumberRange;
 
 #endregion
 

@@ -3,7 +3,6 @@ using CYLATRO.Data.Contracts.Keys;
 
 namespace CYLATRO.Data.Contracts.TransferObjects.CommonSelectors;
 
-using CYLATRO.Shared.Diagnostics;
 
 /// <summary>
 /// Client Transferstructure for Firma.

@@ -1,6 +1,7 @@
 namespace CYLATRO.Data.Contracts.TransferObjects.Verkauf;
 
 using CYLATRO.Keys;
+using CYLATRO.Data.Contracts.Keys;
 
 /// <summary>
 /// Verwaltung einer Benutzer-Session für den Verkaufsstart

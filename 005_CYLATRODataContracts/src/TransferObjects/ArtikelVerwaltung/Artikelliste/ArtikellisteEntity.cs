@@ -5,7 +5,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Runtime.CompilerServices;
 using CYLATRO.Data.Contracts.Annotations;
 using CYLATRO.Data.Contracts.Properties;
-using CYLATRO.Data.Contracts.Utils;
 
 namespace CYLATRO.Data.Contracts.TransferObjects.ArtikelVerwaltung.Artikelliste
 {

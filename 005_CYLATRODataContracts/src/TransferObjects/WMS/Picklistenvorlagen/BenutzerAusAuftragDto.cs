@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using CYLATRO.Identity.Abstractions;
+using CYLATRO.Data.Contracts.Keys;
 
 namespace CYLATRO.Data.Contracts.TransferObjects.WMS.Picklistenvorlagen
 {
