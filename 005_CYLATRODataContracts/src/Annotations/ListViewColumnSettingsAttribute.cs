@@ -29,7 +29,20 @@ namespace CYLATRO.Data.Contracts.Annotations
             this.ColumnWidth = columnWidth;
         }
         
+        /// <summary>
+        /// The form with a read-only flag; the display index is the visible index. The read-only
+        /// flag comes after the index, so a positional (bool, bool, int) still means the column
+        /// chooser flag above.
+        /// </summary>
+        public ListViewColumnSettingsAttribute(bool isVisible, int displayIndex, bool isReadOnly)
+            : this(isVisible, DefaultShowColumnInColumnChooser, displayIndex)
+        {
+            this.IsReadOnly = isReadOnly;
+        }
+
         public bool IsVisible { get; set; }
+
+        public bool IsReadOnly { get; set; }
 
         public bool ShowColumnInColumnChooser { get; set; }
 

@@ -380,6 +380,27 @@ namespace CYLATRO.Data.Contracts.Properties {
         public static string KundeSucheFeld_Name_Zusatz {
             get => ResourceManager.GetString("KundeSucheFeld_Name_Zusatz", resourceCulture);
         }
+        public static string Labels_Artikel {
+            get => ResourceManager.GetString("Labels_Artikel", resourceCulture);
+        }
+        public static string Labels_Auftraege {
+            get => ResourceManager.GetString("Labels_Auftraege", resourceCulture);
+        }
+        public static string Labels_Kunde {
+            get => ResourceManager.GetString("Labels_Kunde", resourceCulture);
+        }
+        public static string Labels_ProductionOperation {
+            get => ResourceManager.GetString("Labels_ProductionOperation", resourceCulture);
+        }
+        public static string Labels_ProductionOrder {
+            get => ResourceManager.GetString("Labels_ProductionOrder", resourceCulture);
+        }
+        public static string Labels_Rechnungen {
+            get => ResourceManager.GetString("Labels_Rechnungen", resourceCulture);
+        }
+        public static string Labels_Resource {
+            get => ResourceManager.GetString("Labels_Resource", resourceCulture);
+        }
         public static string Lageroptionen_Lagerplatzübersicht_Combobox_Platzarten_Platzhalter_Alle_Platzarten {
             get => ResourceManager.GetString("Lageroptionen_Lagerplatzübersicht_Combobox_Platzarten_Platzhalter_Alle_Platzarten", resourceCulture);
         }

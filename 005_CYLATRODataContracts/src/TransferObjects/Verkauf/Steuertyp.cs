@@ -29,5 +29,10 @@ public enum Steuertyp
     [Display(ResourceType = typeof(TransferObjectsResources), Name = "SteuertypEnum_UmsatzsteuerfreiNichtEU_DisplayName")]
     [Description("UmsatzsteuerfreiNichtEU")]
     UmsatzsteuerfreiNichtEU = 20,
+
+    /// <summary>Umsatzsteuerbefreit, manuell festgelegt</summary>
+    [Display(ResourceType = typeof(TransferObjectsResources), Name = "SteuertypEnum_UmsatzsteuerfreiManuell_DisplayName")]
+    [Description("UmsatzsteuerfreiManuell")]
+    UmsatzsteuerfreiManuell = 25,
 }
 #pragma warning restore

@@ -685,6 +685,12 @@ namespace CYLATRO.Data.Contracts.TransferObjects.Verkauf.Resources {
             }
         }
         
+        public static string SteuertypEnum_UmsatzsteuerfreiManuell_DisplayName {
+            get {
+                return ResourceManager.GetString("SteuertypEnum_UmsatzsteuerfreiManuell_DisplayName", resourceCulture);
+            }
+        }
+        
         public static string SteuertypEnum_UmsatzsteuerfreiNichtEU_DisplayName {
             get {
                 return ResourceManager.GetString("SteuertypEnum_UmsatzsteuerfreiNichtEU_DisplayName", resourceCulture);
