@@ -1,4 +1,4 @@
-using CYLATRO.Shared.Extensions;
+using CYLATRO.Framework.Core.Tools;
 
 namespace CYLATRO.Wawi.Mvvm.ComponentModel;
 
@@ -7,9 +7,9 @@ namespace CYLATRO.Wawi.Mvvm.ComponentModel;
 /// </summary>
 public static class DisplayNameExtensions
 {
-    /// <summary>The name of the value's [Display] attribute (localized), else its [Description], else its name.</summary>
+    /// <summary>The name of the value's [Display] attribute (localized), else its description.</summary>
     public static string GetDisplayNameFromEnum(this Enum value)
     {
-        return value.GetDisplayName();
+        return value.GetEnumDisplayname();
     }
 }
