@@ -1,0 +1,8 @@
+namespace CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Ebay;
+
+/// <summary>
+/// The eBay accounts.
+/// </summary>
+public interface IEbayAccountFactory : IVerkaufskanalAccountFactory<IEbayAccount>
+{
+}
