@@ -13,6 +13,12 @@ public static class ObservableExtensions
         return source.Select(value => Observable.FromAsync(() => onNextAsync(value))).Concat().Subscribe();
     }
 
+    /// <summary>An error of a handler goes to <paramref name="onError"/> and ends the subscription.</summary>
+    public static IDisposable SubscribeAsync<T>(this IObservable<T> source, Func<T, Task> onNextAsync, Action<Exception> onError)
+    {
+        return source.Select(value => Observable.FromAsync(() => onNextAsync(value))).Concat().Subscribe(_ => { }, onError);
+    }
+
     public static IDisposable SubscribeAsync<T>(this IObservable<T> source, Func<Task> onNextAsync)
     {
         return source.SubscribeAsync(_ => onNextAsync());
