@@ -1,15 +1,21 @@
+using System.Data.Common;
 using System.IO;
 using System.Reflection;
 using CYLATRO.Data.Contracts;
+using CYLATRO.Identity.Abstractions;
 using CYLATRO.Infrastructure.Ioc;
 using CYLATRO.Infrastructure.Modularity;
+using CYLATRO.Wawi.Core.Database;
+using CYLATRO.Wawi.Core.UserManagement;
+using CYLATRO.Wawi.UserManagement.Contracts;
+using cylatroDatabase;
 using log4net;
 
 namespace CYLATRO.Wawi
 {
     /// <summary>
-    /// Builds the program: the container with the program's own services, then every module found beside
-    /// the program configured into it.
+    /// Builds the program: the database context with the configured user logged in, the container with the
+    /// program's own services, then every module found beside the program configured into it.
     /// </summary>
     public static class Bootstrapper
     {
@@ -22,6 +28,13 @@ namespace CYLATRO.Wawi
             container.RegisterInstance(settings);
             container.RegisterInstance<IConnectionProfile>(settings);
             container.RegisterInstance<IWawiLoginCredentials>(settings);
+
+            var databaseContext = new DatabaseContext(DbProviderFactories.GetFactory(settings.ProviderName));
+            databaseContext.SetupContext(settings, settings, null, new MandantKey(settings.MandantId));
+            Log.Info($"Logged in as {BenutzerManager.Current.AngemeldeterBenutzer.cLogin} ({BenutzerManager.Current.kAngemeldeterBenutzer}) to {settings.ServerAdress}/{settings.DatabaseName}");
+            container.RegisterInstance(databaseContext);
+            container.RegisterInstance<IDatabaseContext>(databaseContext);
+            container.RegisterInstance<IUserAccountService>(new UserAccountService(databaseContext));
 
             foreach (var module in FindModules())
             {

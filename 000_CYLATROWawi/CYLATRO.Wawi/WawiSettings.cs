@@ -4,8 +4,8 @@ using CYLATRO.Data.Contracts;
 namespace CYLATRO.Wawi
 {
     /// <summary>
-    /// The settings of App.config: the connection profile, the login of the configured user and the
-    /// database provider (the invariant name of a registered DbProviderFactory).
+    /// The settings of App.config: the connection profile, the login of the configured user (and the
+    /// tenant, Mandant, it works in) and the database provider (the invariant name of a registered DbProviderFactory).
     /// </summary>
     public sealed class WawiSettings : IConnectionProfile, IWawiLoginCredentials
     {
@@ -16,6 +16,7 @@ namespace CYLATRO.Wawi
         public string Password { get; set; }
         public string WawiUserName { get; set; }
         public string WawiUserPassword { get; set; }
+        public int MandantId { get; set; } = 1;
         public PasswordTransferMode PasswordTransferMode => PasswordTransferMode.Plaintext;
 
         public bool IsValidWawIDbSession() => !string.IsNullOrEmpty(ServerAdress) && !string.IsNullOrEmpty(DatabaseName);
@@ -32,6 +33,7 @@ namespace CYLATRO.Wawi
                 Password = settings["Database.Password"],
                 WawiUserName = settings["Wawi.User"],
                 WawiUserPassword = settings["Wawi.Password"],
+                MandantId = int.TryParse(settings["Wawi.Mandant"], out var mandant) ? mandant : 1,
             };
         }
     }

@@ -1,20 +1,92 @@
 using CYLATRO.Data.Contracts;
+using CYLATRO.Data.Contracts.TransferObjects.Authorization;
 using CYLATRO.Infrastructure.Ioc;
+using CYLATRO.Shared.Exceptions;
+using CYLATRO.Stubs.SqlServer;
+using CYLATRO.Wawi.UserManagement.Contracts;
+using cylatroDatabase;
 
 namespace CYLATRO.Wawi.Tests
 {
+    [Collection("SqlServerStub")]
     public class BootstrapperTests
     {
-        [Fact]
-        public void Start_BuildsTheContainerThatEveryObjectReaches()
+        private static WawiSettings Settings(string password = "geheim") => new()
         {
-            var settings = new WawiSettings { ServerAdress = "localhost", DatabaseName = "cylatro", WawiUserName = "admin" };
+            ProviderName = "CYLATRO.Stubs.SqlServer", ServerAdress = "localhost", DatabaseName = "cylatro",
+            WawiUserName = "admin", WawiUserPassword = password, MandantId = 2,
+        };
+
+        public BootstrapperTests()
+        {
+            SqlServerStub.Reset();
+            SqlServerStub.ForText("FROM [dbo].[tBenutzer]").Returns(StubRows.User(7, "admin", "geheim", admin: false));
+        }
+
+        [Fact]
+        public void Start_LogsTheConfiguredUserInAndBuildsTheContainerThatEveryObjectReaches()
+        {
+            var settings = Settings();
 
             var container = Bootstrapper.Start(settings);
 
             Assert.Same(container, new object().GetDependencyResolver());
             Assert.Same(settings, container.GetInstance<IConnectionProfile>());
             Assert.Same(container, container.GetInstance<ITypeRegistrar>());
+            Assert.Equal(7, BenutzerManager.Current.kAngemeldeterBenutzer);
+            var userAccount = container.GetInstance<IUserAccountService>();
+            Assert.Equal(7, userAccount.CurrentUser.BenutzerKey.kBenutzer);
+            Assert.Equal(2, userAccount.ConnectedMandantKey.kMandant);
+            var login = SqlServerStub.Commands.First(command => command.Text.Contains("cLogin = @cLogin"));
+            Assert.Equal("admin", login.Parameters.Single(p => p.Key == "@cLogin").Value);
+        }
+
+        [Fact]
+        public void Start_RefusesAWrongPassword()
+        {
+            var error = Assert.Throws<SolvableException>(() => Bootstrapper.Start(Settings("falsch")));
+
+            Assert.Contains("admin", error.Description);
+        }
+
+        [Fact]
+        public void UserAccountService_GrantsTheRightsOfTheUserFromTheDatabaseAndEveryRightToAnAdmin()
+        {
+            var container = Bootstrapper.Start(Settings());
+            SqlServerStub.ForText("FROM [dbo].[tBenutzerRecht]").Returns(StubRows.Table(new[] { ("kRecht", (object)(int)BenutzerRecht.WMS) }));
+            var userAccount = container.GetInstance<IUserAccountService>();
+
+            Assert.True(userAccount.HatRecht(BenutzerRecht.WMS));
+            Assert.False(userAccount.HatRecht(BenutzerRecht.WMS_WE_WE));
+            Assert.False(new AllClaimsRequiredAccessProvider(userAccount, new[] { BenutzerRecht.WMS, BenutzerRecht.WMS_WE_WE }, "Shop").HasAccess());
+
+            SqlServerStub.ForText("FROM [dbo].[tBenutzer]").Returns(StubRows.User(1, "admin", "geheim", admin: true));
+            Bootstrapper.Start(Settings());
+            Assert.True(new object().GetDependencyResolver().GetInstance<IUserAccountService>().HatRecht(BenutzerRecht.WMS_WE_WE));
+        }
+
+        [Fact]
+        public void Container_ResolvesKeyedRegistrationsByTheirName()
+        {
+            var container = new UnityTypeRegistrar();
+            container.RegisterType<IKanal, KanalA>("a");
+            container.RegisterType<IKanal, KanalB>("b");
+
+            Assert.IsType<KanalA>(container.GetInstance<IKanal>("a"));
+            Assert.IsType<KanalB>(container.GetInstance<IKanal>("b"));
+            Assert.False(container.TryGetInstance<IKanal>(out _));
+        }
+
+        public interface IKanal
+        {
+        }
+
+        public class KanalA : IKanal
+        {
+        }
+
+        public class KanalB : IKanal
+        {
         }
     }
 }
