@@ -146,6 +146,567 @@ namespace CYLATRO.Data.Contracts.Properties {
         public static string Artikelliste_ArtikelSuchen_Surchregion_InUnterkategorie_Title {
             get => ResourceManager.GetString("Artikelliste_ArtikelSuchen_Surchregion_InUnterkategorie_Title", resourceCulture);
         }
+        public static string Artikelliste_SpalteAbnahmeintervall_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteAbnahmeintervall_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteAbnahmeintervall_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteAbnahmeintervall_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteAktiv_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteAktiv_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteAktiv_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteAktiv_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteAmazonFnsku_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteAmazonFnsku_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteAmazonFnsku_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteAmazonFnsku_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteAnmerkung_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteAnmerkung_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteAnmerkung_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteAnmerkung_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteAnzahl_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteAnzahl_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteAnzahl_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteAnzahl_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteArtikelname_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteArtikelname_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteArtikelname_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteArtikelname_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteArtikelnummer_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteArtikelnummer_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteArtikelnummer_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteArtikelnummer_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteAsin_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteAsin_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteAsin_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteAsin_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteAufEinkaufsliste_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteAufEinkaufsliste_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteAufEinkaufsliste_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteAufEinkaufsliste_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteAufPreisliste_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteAufPreisliste_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteAufPreisliste_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteAufPreisliste_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteBearbeiterName_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteBearbeiterName_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteBearbeiterName_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteBearbeiterName_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteBearbeitungsdatum_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteBearbeitungsdatum_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteBearbeitungsdatum_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteBearbeitungsdatum_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteBeschaffungszeitAutomatisch_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteBeschaffungszeitAutomatisch_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteBeschaffungszeitAutomatisch_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteBeschaffungszeitAutomatisch_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteBeschaffungszeitManuell_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteBeschaffungszeitManuell_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteBeschaffungszeitManuell_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteBeschaffungszeitManuell_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteBeschreibung_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteBeschreibung_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteBeschreibung_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteBeschreibung_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteBestandAmazonAngebote_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteBestandAmazonAngebote_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteBestandAmazonAngebote_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteBestandAmazonAngebote_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteBestandsführungAktiv_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteBestandsführungAktiv_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteBreite_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteBreite_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteBreite_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteBreite_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteBruttoEk_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteBruttoEk_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteBruttoEk_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteBruttoEk_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteCharge_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteCharge_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteCharge_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteCharge_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteDatumLetzterEinkauf_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteDatumLetzterEinkauf_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteDatumLetzterEinkauf_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteDatumLetzterEinkauf_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteEan_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteEan_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteEan_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteEan_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteEbayBestand_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteEbayBestand_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteEbayBestand_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteEbayBestand_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteEinheit_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteEinheit_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteEinheit_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteEinheit_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteErscheintAm_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteErscheintAm_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteErscheintAm_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteErscheintAm_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteErstelldatum_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteErstelldatum_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteErstelldatum_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteErstelldatum_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteFfnAktiv_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteFfnAktiv_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteFfnAktiv_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteFfnAktiv_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteFfnEigen_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteFfnEigen_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteFfnEigen_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteFfnEigen_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteFpid_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteFpid_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteFpid_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteFpid_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteGefahrNummer_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteGefahrNummer_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteGefahrNummer_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteGefahrNummer_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteGewicht_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteGewicht_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteGewicht_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteGewicht_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteGewinn_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteGewinn_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteGewinn_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteGewinn_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteGrundpreisEinheit_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteGrundpreisEinheit_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteGrundpreisEinheit_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteGrundpreisEinheit_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteGrundpreisWert_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteGrundpreisWert_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteGrundpreisWert_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteGrundpreisWert_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteHan_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteHan_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteHan_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteHan_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteHandelsspanne_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteHandelsspanne_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteHandelsspanne_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteHandelsspanne_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteHatBestandInVariationen_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteHatBestandInVariationen_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteHatBestandInVariationen_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteHatBestandInVariationen_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteHatMindestbestand_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteHatMindestbestand_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteHatMindestbestand_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteHatMindestbestand_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteHerkunftsland_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteHerkunftsland_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteHerkunftsland_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteHerkunftsland_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteHersteller_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteHersteller_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteHersteller_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteHersteller_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteHoehe_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteHoehe_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteHoehe_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteHoehe_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteImZulauf_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteImZulauf_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteImZulauf_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteImZulauf_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteInAuftraegen_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteInAuftraegen_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteInAuftraegen_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteInAuftraegen_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteInternerSchluessel_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteInternerSchluessel_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteInternerSchluessel_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteInternerSchluessel_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteIsbn_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteIsbn_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteIsbn_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteIsbn_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteIstFuerBestellvorschlagGesperrt_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteIstFuerBestellvorschlagGesperrt_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteIstFuerBestellvorschlagGesperrt_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteIstFuerBestellvorschlagGesperrt_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteKeinBestellvorgang_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteKeinBestellvorgang_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteKeinBestellvorgang_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteKeinBestellvorgang_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteKurzbeschreibung_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteKurzbeschreibung_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteKurzbeschreibung_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteKurzbeschreibung_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteLaenge_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteLaenge_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteLaenge_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteLaenge_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteLagerbestandEigen_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteLagerbestandEigen_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteLagerbestandEigen_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteLagerbestandEigen_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteLagerbestandGesamt_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteLagerbestandGesamt_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteLagerbestandGesamt_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteLagerbestandGesamt_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteLagerbestandInVariationen_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteLagerbestandInVariationen_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteLagerfuehrungAktiv_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteLagerfuehrungAktiv_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteLetzterEinkaufspreis_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteLetzterEinkaufspreis_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteLetzterEinkaufspreis_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteLetzterEinkaufspreis_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteLieferant_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteLieferant_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteLieferant_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteLieferant_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteLieferstatus_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteLieferstatus_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteLieferstatus_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteLieferstatus_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteMasseinheit_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteMasseinheit_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteMasseinheit_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteMasseinheit_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteMetaDesciption_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteMetaDesciption_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteMetaDesciption_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteMetaDesciption_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteMetaKeywords_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteMetaKeywords_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteMetaKeywords_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteMetaKeywords_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteMhd_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteMhd_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteMhd_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteMhd_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteMindestabnahme_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteMindestabnahme_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteMindestabnahme_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteMindestabnahme_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteMindestbestand_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteMindestbestand_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteMindestbestand_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteMindestbestand_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteNettoEk_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteNettoEk_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteNettoEk_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteNettoEk_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteNettoVk_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteNettoVk_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteNettoVk_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteNettoVk_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteNeu_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteNeu_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteNeu_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteNeu_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpaltePreisAmazon_Description {
+            get => ResourceManager.GetString("Artikelliste_SpaltePreisAmazon_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpaltePreisAmazon_Name {
+            get => ResourceManager.GetString("Artikelliste_SpaltePreisAmazon_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpaltePreisEbay_Description {
+            get => ResourceManager.GetString("Artikelliste_SpaltePreisEbay_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpaltePreisEbay_Name {
+            get => ResourceManager.GetString("Artikelliste_SpaltePreisEbay_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpaltePuffer_Description {
+            get => ResourceManager.GetString("Artikelliste_SpaltePuffer_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpaltePuffer_Name {
+            get => ResourceManager.GetString("Artikelliste_SpaltePuffer_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteReserviertGesamt_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteReserviertGesamt_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteReserviertGesamt_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteReserviertGesamt_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteSerie_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteSerie_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteSerie_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteSerie_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteSeriennummer_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteSeriennummer_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteSeriennummer_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteSeriennummer_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteSeriennummerVerfolgung_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteSeriennummerVerfolgung_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteSeriennummerVerfolgung_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteSeriennummerVerfolgung_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteShopAktiv_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteShopAktiv_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteShopAktiv_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteShopAktiv_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteSonderpreis_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteSonderpreis_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteSonderpreis_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteSonderpreis_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteSortiernummer_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteSortiernummer_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteSortiernummer_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteSortiernummer_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteSteuerklasse_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteSteuerklasse_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteSteuerklasse_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteSteuerklasse_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteStueckliste_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteStueckliste_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteStueckliste_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteStueckliste_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteStuecklistenkomponente_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteStuecklistenkomponente_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteStuecklistenkomponente_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteStuecklistenkomponente_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteStueckzahlkTeilbar_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteStueckzahlkTeilbar_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteStueckzahlkTeilbar_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteStueckzahlkTeilbar_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteTaric_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteTaric_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteTaric_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteTaric_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteTitleTag_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteTitleTag_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteTitleTag_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteTitleTag_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteTopArtikel_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteTopArtikel_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteTopArtikel_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteTopArtikel_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteUeberverkaufMoeglich_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteUeberverkaufMoeglich_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteUeberverkaufMoeglich_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteUeberverkaufMoeglich_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteUnNummer_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteUnNummer_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteUnNummer_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteUnNummer_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteUpc_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteUpc_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteUpc_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteUpc_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteUvp_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteUvp_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteUvp_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteUvp_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteVarkombiKind_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteVarkombiKind_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteVarkombiKind_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteVarkombiKind_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteVarkombiVater_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteVarkombiVater_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteVarkombiVater_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteVarkombiVater_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteVerfuegbarGesamt_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteVerfuegbarGesamt_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteVerfuegbarGesamt_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteVerfuegbarGesamt_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteVersandgewicht_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteVersandgewicht_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteVersandgewicht_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteVersandgewicht_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteVersandklasse_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteVersandklasse_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteVersandklasse_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteVersandklasse_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteVpe_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteVpe_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteVpe_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteVpe_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteWarengruppe_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteWarengruppe_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteWarengruppe_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteWarengruppe_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteZusaetzlicheBerbeitungszeit_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteZusaetzlicheBerbeitungszeit_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteZusaetzlicheBerbeitungszeit_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteZusaetzlicheBerbeitungszeit_Name", resourceCulture);
+        }
+        public static string Artikelliste_SpalteZustand_Description {
+            get => ResourceManager.GetString("Artikelliste_SpalteZustand_Description", resourceCulture);
+        }
+        public static string Artikelliste_SpalteZustand_Name {
+            get => ResourceManager.GetString("Artikelliste_SpalteZustand_Name", resourceCulture);
+        }
         public static string BoxenÜbersicht_Error_GenauEineBoxAuswählen {
             get => ResourceManager.GetString("BoxenÜbersicht_Error_GenauEineBoxAuswählen", resourceCulture);
         }
@@ -422,6 +983,12 @@ namespace CYLATRO.Data.Contracts.Properties {
         public static string Pps_ProductionOrderList_ListView_Column_Items_NoItemName {
             get => ResourceManager.GetString("Pps_ProductionOrderList_ListView_Column_Items_NoItemName", resourceCulture);
         }
+        public static string ProcessingTimeType_FixedProcesssingTime____FixedProcesssingTime {
+            get => ResourceManager.GetString("ProcessingTimeType_FixedProcesssingTime____FixedProcesssingTime", resourceCulture);
+        }
+        public static string ProcessingTimeType_ProcesssingTimePlusLead____ProcesssingTimePlusLead {
+            get => ResourceManager.GetString("ProcessingTimeType_ProcesssingTimePlusLead____ProcesssingTimePlusLead", resourceCulture);
+        }
         public static string SCXAccountEditorViewModel_Kanalstatus_keineLizenzGebunden {
             get => ResourceManager.GetString("SCXAccountEditorViewModel_Kanalstatus_keineLizenzGebunden", resourceCulture);
         }
@@ -430,6 +997,21 @@ namespace CYLATRO.Data.Contracts.Properties {
         }
         public static string SCXMessageWindowService_GetExceptionMessage_ScxClientJsonmessageException_Text {
             get => ResourceManager.GetString("SCXMessageWindowService_GetExceptionMessage_ScxClientJsonmessageException_Text", resourceCulture);
+        }
+        public static string ScxUploadQueueStatus_PdfErzeugungEingereiht_Name {
+            get => ResourceManager.GetString("ScxUploadQueueStatus_PdfErzeugungEingereiht_Name", resourceCulture);
+        }
+        public static string ScxUploadQueueStatus_PdfErzeugungGestartet_Name {
+            get => ResourceManager.GetString("ScxUploadQueueStatus_PdfErzeugungGestartet_Name", resourceCulture);
+        }
+        public static string ScxUploadQueueStatus_UploadAbgeschlossen_Name {
+            get => ResourceManager.GetString("ScxUploadQueueStatus_UploadAbgeschlossen_Name", resourceCulture);
+        }
+        public static string ScxUploadQueueStatus_WarteAufPdfErzeugung_Name {
+            get => ResourceManager.GetString("ScxUploadQueueStatus_WarteAufPdfErzeugung_Name", resourceCulture);
+        }
+        public static string ScxUploadQueueStatus_WarteAufUpload_Name {
+            get => ResourceManager.GetString("ScxUploadQueueStatus_WarteAufUpload_Name", resourceCulture);
         }
         public static string StornoDialogService_AuftragStornierenRueckgaengig_Fehler {
             get => ResourceManager.GetString("StornoDialogService_AuftragStornierenRueckgaengig_Fehler", resourceCulture);
@@ -467,6 +1049,15 @@ namespace CYLATRO.Data.Contracts.Properties {
         public static string TaxRateType_SuperReducedTaxRate {
             get => ResourceManager.GetString("TaxRateType_SuperReducedTaxRate", resourceCulture);
         }
+        public static string Ticketliste_Quickfilter_GeloesteTickets {
+            get => ResourceManager.GetString("Ticketliste_Quickfilter_GeloesteTickets", resourceCulture);
+        }
+        public static string Ticketliste_Quickfilter_MitBearbeiter {
+            get => ResourceManager.GetString("Ticketliste_Quickfilter_MitBearbeiter", resourceCulture);
+        }
+        public static string Ticketliste_Quickfilter_OhneBearbeiter {
+            get => ResourceManager.GetString("Ticketliste_Quickfilter_OhneBearbeiter", resourceCulture);
+        }
         public static string UserAccessViolationException_Message {
             get => ResourceManager.GetString("UserAccessViolationException_Message", resourceCulture);
         }
@@ -475,6 +1066,9 @@ namespace CYLATRO.Data.Contracts.Properties {
         }
         public static string Verkaufskanaele_Amazon_Bearbeitungszeit_BearbeitungszeitPlusBeschaffungszeitVomArtikel {
             get => ResourceManager.GetString("Verkaufskanaele_Amazon_Bearbeitungszeit_BearbeitungszeitPlusBeschaffungszeitVomArtikel", resourceCulture);
+        }
+        public static string Verkaufskanaele_Amazon_Bearbeitungszeit_Standardwert {
+            get => ResourceManager.GetString("Verkaufskanaele_Amazon_Bearbeitungszeit_Standardwert", resourceCulture);
         }
         public static string Verkaufskanaele_Amazon_LoadCustomData_Zip_an_Auftrag_anhaengen {
             get => ResourceManager.GetString("Verkaufskanaele_Amazon_LoadCustomData_Zip_an_Auftrag_anhaengen", resourceCulture);
@@ -556,6 +1150,12 @@ namespace CYLATRO.Data.Contracts.Properties {
         }
         public static string WarenlagerPlatzTyp_Klaerplatz_Name {
             get => ResourceManager.GetString("WarenlagerPlatzTyp_Klaerplatz_Name", resourceCulture);
+        }
+        public static string WarenlagerPlatzTyp_Kommissionierplatz_Description {
+            get => ResourceManager.GetString("WarenlagerPlatzTyp_Kommissionierplatz_Description", resourceCulture);
+        }
+        public static string WarenlagerPlatzTyp_Kommissionierplatz_Name {
+            get => ResourceManager.GetString("WarenlagerPlatzTyp_Kommissionierplatz_Name", resourceCulture);
         }
         public static string WarenlagerPlatzTyp_Ladenlokal_Description {
             get => ResourceManager.GetString("WarenlagerPlatzTyp_Ladenlokal_Description", resourceCulture);
@@ -661,6 +1261,21 @@ namespace CYLATRO.Data.Contracts.Properties {
         }
         public static string WMS_Lageroptionen_LagerplatzUebersicht_Combobox_Status_Inventur_Gesperrt {
             get => ResourceManager.GetString("WMS_Lageroptionen_LagerplatzUebersicht_Combobox_Status_Inventur_Gesperrt", resourceCulture);
+        }
+        public static string WMS_PicklistenVorlagen_PicklistenTyp_BoxenPickliste {
+            get => ResourceManager.GetString("WMS_PicklistenVorlagen_PicklistenTyp_BoxenPickliste", resourceCulture);
+        }
+        public static string WMS_PicklistenVorlagen_PicklistenTyp_EazyShipping {
+            get => ResourceManager.GetString("WMS_PicklistenVorlagen_PicklistenTyp_EazyShipping", resourceCulture);
+        }
+        public static string WMS_PicklistenVorlagen_PicklistenTyp_IdentischeAuftraege {
+            get => ResourceManager.GetString("WMS_PicklistenVorlagen_PicklistenTyp_IdentischeAuftraege", resourceCulture);
+        }
+        public static string WMS_PicklistenVorlagen_PicklistenTyp_MobilerPacktisch {
+            get => ResourceManager.GetString("WMS_PicklistenVorlagen_PicklistenTyp_MobilerPacktisch", resourceCulture);
+        }
+        public static string WMS_PicklistenVorlagen_PicklistenTyp_RollendeKommisionierung {
+            get => ResourceManager.GetString("WMS_PicklistenVorlagen_PicklistenTyp_RollendeKommisionierung", resourceCulture);
         }
     }
 }

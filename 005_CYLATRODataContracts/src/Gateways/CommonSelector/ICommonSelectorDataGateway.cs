@@ -28,5 +28,11 @@ namespace CYLATRO.Data.Contracts.Gateways.CommonSelector
 		IEnumerable<MerkmalSearchDto> GetAllMerkmalSearchEntries(List<SpracheKey> sprachen);
 		IEnumerable<AttributSearchDto> GetAvailableArtikelEigeneFelder();
 		IEnumerable<PlattformDto> GetArtikelBilderPlattformen();
+
+		IEnumerable<LandDto> GetAllLaender();
+		/// <summary>
+		/// The places of the filter's warehouse with one of its types and states.
+		/// </summary>
+		IEnumerable<WarenlagerPlatzDto> GetWarenlagerPlaetzeByWarenlager(WarenlagerPlatzFilterDto filter);
 	}
 }

@@ -45,6 +45,12 @@ public enum DistributionType
     [Description("CYLATRO-BI")]
     [Display(Name = "CYLATRO-BI", Description = "CYLATRO-BI")]
     BI,
+
+    /// <summary>
+    /// Count follows the last channel and stands for all channels at once, e.g. for the accounts
+    /// overview.
+    /// </summary>
+    Count,
     
     /// <summary>
     /// Konten is pinned to 100 so that channels appended after BI keep taking the next implicit

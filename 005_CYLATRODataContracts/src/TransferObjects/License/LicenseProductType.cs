@@ -94,4 +94,8 @@ public enum LicenseProductType
     // WAWI Cockpit Anbindung
     // </summary>
     APP_WORKBENCH_SYSTEM = 26,
+    // <summary>
+    // Vollwertiger Shop-Client
+    // </summary>
+    FullfeaturedShopclient = 27,
 }

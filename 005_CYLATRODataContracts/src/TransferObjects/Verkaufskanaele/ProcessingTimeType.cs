@@ -19,4 +19,10 @@ public enum ProcessingTimeType
     /// </summary>
     [Display(ResourceType = typeof(Resources), Name = "Verkaufskanaele_Amazon_Bearbeitungszeit_BearbeitungszeitPlusBeschaffungszeitVomArtikel")]
     ProcesssingTimePlusLead = 1,
+
+    /// <summary>
+    /// Standardwert
+    /// </summary>
+    [Display(ResourceType = typeof(Resources), Name = "Verkaufskanaele_Amazon_Bearbeitungszeit_Standardwert")]
+    StandardValue = 2,
 }

@@ -51,5 +51,7 @@ public enum WarenlagerPlatzTyp
     [Display(Name = "WarenlagerPlatzTyp_Vorratsplatz_Name", Description = "WarenlagerPlatzTyp_Vorratsplatz_Description", ResourceType = typeof(Resources))]
     Vorratsplatz = 16,
     [Display(Name = "WarenlagerPlatzTyp_Transferplatz_Name", Description = "WarenlagerPlatzTyp_Transferplatz_Description", ResourceType = typeof(Resources))]
-    Transferplatz = 17
+    Transferplatz = 17,
+    [Display(Name = "WarenlagerPlatzTyp_Kommissionierplatz_Name", Description = "WarenlagerPlatzTyp_Kommissionierplatz_Description", ResourceType = typeof(Resources))]
+    Kommissionierplatz = 18
 }

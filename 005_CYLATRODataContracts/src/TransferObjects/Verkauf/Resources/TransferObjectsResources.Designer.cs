@@ -403,6 +403,18 @@ namespace CYLATRO.Data.Contracts.TransferObjects.Verkauf.Resources {
             }
         }
         
+        public static string Marktplatzverwaltung_Scx_BeleguploadBelegtypFilter_Description_Rechnung {
+            get {
+                return ResourceManager.GetString("Marktplatzverwaltung_Scx_BeleguploadBelegtypFilter_Description_Rechnung", resourceCulture);
+            }
+        }
+        
+        public static string Marktplatzverwaltung_Scx_BeleguploadBelegtypFilter_Description_Rechnungskorrektur {
+            get {
+                return ResourceManager.GetString("Marktplatzverwaltung_Scx_BeleguploadBelegtypFilter_Description_Rechnungskorrektur", resourceCulture);
+            }
+        }
+        
         public static string Positionstyp_Artikel {
             get {
                 return ResourceManager.GetString("Positionstyp_Artikel", resourceCulture);
