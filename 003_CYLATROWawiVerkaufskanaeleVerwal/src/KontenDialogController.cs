@@ -4,11 +4,11 @@ using CYLATRO.Wawi.Verkaufskanaele.Properties;
 namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung;
 
 /// <summary>
-/// Dialog controller for the accounts overview, keyed by DistributionType.Konto in the module.
+/// Dialog controller for the accounts overview, keyed by DistributionType.Konten in the module.
 /// </summary>
 internal sealed class KontenDialogController : VerwaltungDialogControllerBase
 {
-    public KontenDialogController(VerwaltungController dialogContentController) : base(dialogContentController, DistributionType.Konto)
+    public KontenDialogController(VerwaltungController dialogContentController) : base(dialogContentController, DistributionType.Konten)
     { }
 
     public override void InitializeLocalizations()

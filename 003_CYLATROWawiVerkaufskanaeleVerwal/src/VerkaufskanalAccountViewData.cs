@@ -117,8 +117,8 @@ public sealed class VerkaufskanalAccountViewData
                 DistributionType.CylatroConnector => VerwaltungResources.SalesChannel_DocumentationUrl_CylatroConnector,
                 DistributionType.SCX => VerwaltungResources.SalesChannel_DocumentationUrl_SCX,
                 DistributionType.Vouchers => VerwaltungResources.SalesChannel_DocumentationUrl_Vouchers,
-                DistributionType.BusinessIntelligence => VerwaltungResources.SalesChannel_DocumentationUrl_BI,
-                DistributionType.Konto => VerwaltungResources.SalesChannel_DocumentationUrl_Konten,
+                DistributionType.BI => VerwaltungResources.SalesChannel_DocumentationUrl_BI,
+                DistributionType.Konten => VerwaltungResources.SalesChannel_DocumentationUrl_Konten,
                 _ => VerwaltungResources.SalesChannel_DocumentationUrl_Default,
             };
         }

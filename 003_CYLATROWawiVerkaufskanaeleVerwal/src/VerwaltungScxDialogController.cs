@@ -25,7 +25,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung
         {
             // Unlike eBay, this constructor sets no access provider, so the user account service
             // parameter goes unused and no right is checked here.
-            dialogContentController.RestrictDisplayedAccounts(Data.Contracts.TransferObjects.Distribution.DistributionType.Scx);
+            dialogContentController.RestrictDisplayedAccounts(Data.Contracts.TransferObjects.Distribution.DistributionType.SCX);
         }
 
         /// <inheritdoc />

@@ -501,16 +501,16 @@ internal sealed class AmazonAccountEditorController : AccountEditorControllerBas
         {
             // Switching to Buchhaltung needs no confirmation. VCS and None each show a warning,
             // and cancelling it rejects the change.
-            case VcsModus.Buchhaltung:
+            case VcsModus.AutomatischMitUploadVonRechnungen:
                 account.AcceptVcsModusChanges(true);
                 break;
-            case VcsModus.VCS:
+            case VcsModus.NutzungVonExternemToolZurRechnungsstellung:
                 account.AcceptVcsModusChanges(UseMessageWindowService(service => service.ShowMessage(
                     VerwaltungResources.Verkaufskanal_Amazon_Rechnungen_VCSModus_NutzungVonExternemToolZurRechnungsstellung_Warning,
                     VerwaltungResources.Verkaufskanal_Amazon_Rechnungen_VCSModus_Warning_Caption, MessageBoxButton.OKCancel,
                     MessageBoxIcon.Warning)) == DialogResult.OK);
                 break;
-            case VcsModus.None:
+            case VcsModus.Deaktivieren:
                 account.AcceptVcsModusChanges(UseMessageWindowService(service => service.ShowMessage(
                     VerwaltungResources.Verkaufskanal_Amazon_Rechnungen_VCSModus_Deaktivieren_Warning,
                     VerwaltungResources.Verkaufskanal_Amazon_Rechnungen_VCSModus_Warning_Caption, MessageBoxButton.OKCancel,

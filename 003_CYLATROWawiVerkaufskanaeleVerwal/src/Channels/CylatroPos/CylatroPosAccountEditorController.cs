@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using CYLATRO.Data.Contracts.Keys;
+using CYLATRO.Keys;
 using CYLATRO.Data.Contracts.TransferObjects.ArtikelVerwaltung;
 using CYLATRO.Data.Contracts.TransferObjects.CommonSelectors;
 using CYLATRO.Data.Contracts.TransferObjects.Distribution;
@@ -323,7 +324,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroPos
 
             return _commonSelectorDataGateway.GetWarenlagerPlaetzeByWarenlager(new WarenlagerPlatzFilterDto
             {
-                Statuses = new[] { WarenlagerPlatzStatus.Active },
+                Statuses = new[] { WarenlagerPlatzStatus.Aktiv },
                 WarenlagerPlatzTyp = typ,
                 WarenlagerKey = warenlagerKey
             }).OrderBy(item => Array.IndexOf(typ, item.WarenlagerPlatzTyp))
@@ -351,7 +352,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroPos
 
         #endregion Mix
 
-        public DistributionType DistributionType => DistributionType.POS;
+        public DistributionType DistributionType => DistributionType.CylatroPos;
 
         public void SetViewModel(IVerwaltungAccountViewModel viewModel)
         {
@@ -408,7 +409,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroPos
         public IVerwaltungAccountViewModel AddNewAccount(string neuesKontoText)
         {
             var account = _model.CreateNewAccount(neuesKontoText);
-            var key = new DistributionAccountKey(account.ShopKey, DistributionType.POS);
+            var key = new DistributionAccountKey(account.ShopKey, DistributionType.CylatroPos);
             // Returns null when the model refuses the account, e.g. because the key is already in
             // use; callers must handle that.
             if (!_model.AddAccount(account, key))

@@ -88,7 +88,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroShop
             ViewModel = new CylatroShopEditorViewModel();
         }
 
-        public DistributionType DistributionType => DistributionType.Shop;
+        public DistributionType DistributionType => DistributionType.CylatroShop;
 
         public ShopConfiguration CurrentShopConfiguration => _distributionMapper[_currentAccountKey].ShopConfig;
 
@@ -262,7 +262,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroShop
         {
             var neueShopKonfiguration = ShopConfigurationModel.CreateShop(neuesKontoText);
             _shopConfigurationModel.AddShop(neueShopKonfiguration);
-            var key = new DistributionAccountKey(neueShopKonfiguration.Key, DistributionType.Shop);
+            var key = new DistributionAccountKey(neueShopKonfiguration.Key, DistributionType.CylatroShop);
             // New shops must pass a connection test before group moves or queueing apply to them.
             _distributionMapper.Add(key, (neueShopKonfiguration, true));
 
@@ -361,7 +361,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroShop
             _validationService = new ShopValidationService(_userAccountService, _shopConfigurationModel);
 
             // Create dictionary
-            _distributionMapper = _shopConfigurationModel.Shops.ToDictionary(shop => new DistributionAccountKey(shop.Key, DistributionType.Shop), shop => (shop, false));
+            _distributionMapper = _shopConfigurationModel.Shops.ToDictionary(shop => new DistributionAccountKey(shop.Key, DistributionType.CylatroShop), shop => (shop, false));
 
             // Fill in empty VMs
             _currencyListViewController.DataSource = new ObservableDataSource<CurrencyViewModel>();

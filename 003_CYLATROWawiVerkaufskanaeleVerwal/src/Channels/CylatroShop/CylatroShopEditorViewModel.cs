@@ -193,7 +193,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroShop
         public CylatroShopEditorViewModel(DistributionAccountKey key)
         {
             Key = key;
-            Type = DistributionType.Shop;
+            Type = DistributionType.CylatroShop;
 
             // InternalName is still null here, so AccountName starts as null until InternalName is
             // assigned.

@@ -69,8 +69,8 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Shared
         /// <summary>
         /// Gets an wawi user fallback
         /// </summary>
-        public static KeyNameViewData<CYLATRO.Identity.Abstractions.BenutzerKey> EmptyWawiUser { get; } =
-            new(new CYLATRO.Identity.Abstractions.BenutzerKey(0), VerkaufswegeResources.EmptyViewData_EmptyWawiUser);
+        public static KeyNameViewData<CYLATRO.Data.Contracts.Keys.BenutzerKey> EmptyWawiUser { get; } =
+            new(new CYLATRO.Data.Contracts.Keys.BenutzerKey(0), VerkaufswegeResources.EmptyViewData_EmptyWawiUser);
 
         /// <summary>
         /// Gets a voucher article fallback

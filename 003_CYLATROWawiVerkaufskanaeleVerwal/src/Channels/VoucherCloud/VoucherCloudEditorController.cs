@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using CYLATRO.Data.Contracts.Keys;
+using CYLATRO.Keys;
 using CYLATRO.Data.Contracts.TransferObjects.Distribution;
 using CYLATRO.Data.DataGateway.Contracts.CommonSelector;
 using CYLATRO.Data.DataGateway.Contracts.Shop;
@@ -35,7 +36,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.VoucherCloud
         /// <summary>
         /// Der für einen CYLATRO.Wawi Verkaufskanal gültige Vertriebstyp.
         /// </summary>
-        public DistributionType DistributionType { get; } = DistributionType.VoucherCloud;
+        public DistributionType DistributionType { get; } = DistributionType.Vouchers;
 
         private readonly IShopDataGateway _shopDataGateway;
         private readonly IMessageWindowService _messageWindowService;

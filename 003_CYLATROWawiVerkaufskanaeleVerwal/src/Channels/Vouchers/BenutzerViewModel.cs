@@ -1,4 +1,5 @@
 using CYLATRO.Identity.Abstractions;
+using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Mvvm.ViewModels;
 using CYLATRO.Wawi.ListView.Contracts.Annotations;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Vouchers;

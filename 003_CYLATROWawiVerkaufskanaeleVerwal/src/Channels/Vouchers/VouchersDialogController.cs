@@ -7,7 +7,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Vouchers;
 internal sealed class VouchersDialogController : VerwaltungDialogControllerBase
 {
     /// <inheritdoc/>
-    public VouchersDialogController(VerwaltungController dialogContentController) : base(dialogContentController, DistributionType.Voucher)
+    public VouchersDialogController(VerwaltungController dialogContentController) : base(dialogContentController, DistributionType.Vouchers)
     {
     }
 

@@ -72,7 +72,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Vouchers
             IEinzweckgutscheinEinloesungKorrekturService einzweckgutscheinEinloesungKorrekturService,
             IEinzweckgutscheinEinloesungKorrekturDialogService einzweckgutscheinEinloesungKorrekturDialogService)
             : base(
-                DistributionType.Verkaufskanal_Vouchers,
+                DistributionType.Vouchers,
                 accountFactory,
                 messageWindowService)
         {

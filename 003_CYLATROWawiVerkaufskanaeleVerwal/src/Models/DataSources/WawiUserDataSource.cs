@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using CYLATRO.Identity.Abstractions;
+using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Shared.Extensions;
 using CYLATRO.Wawi.UserManagement.Contracts;
 using CYLATRO.Wawi.UserManagement.Contracts.Repository;

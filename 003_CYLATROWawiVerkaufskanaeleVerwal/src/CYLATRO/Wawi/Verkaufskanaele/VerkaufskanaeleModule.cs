@@ -97,7 +97,7 @@ public sealed class VerkaufskanaeleModule : ModuleBase
     /// </summary>
     private static void RegisterKontenPresentationTypes(ITypeRegistrar typeRegistrar)
     {
-        var typeName = DistributionType.Konto.ToString();
+        var typeName = DistributionType.Konten.ToString();
         typeRegistrar.RegisterType<IVerwaltungDialogController, KontenDialogController>(typeName);
     }
 
@@ -202,7 +202,7 @@ public sealed class VerkaufskanaeleModule : ModuleBase
     private static void RegisterBusinessIntelligencePrentationTypes(ITypeRegistrar typeRegistrar)
     {
         // Business intelligence has only a dialog controller and an editor, with no extra dialogs.
-        var typeName = DistributionType.BusinessIntelligence.ToString();
+        var typeName = DistributionType.BI.ToString();
         typeRegistrar.RegisterType<IVerwaltungDialogController, BiDialogController>(typeName);
         typeRegistrar.RegisterType<Verwaltung.Contracts.IVerwaltungAccountControllerBase, BiEditorController>(typeName);
     }

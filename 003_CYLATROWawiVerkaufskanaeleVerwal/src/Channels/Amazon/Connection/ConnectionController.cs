@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using CYLATRO.Data.Contracts.Keys;
+using CYLATRO.Keys;
 using CYLATRO.Wawi.Contracts.Windows;
 using CYLATRO.Wawi.Contracts.Windows.MessageBox;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Domain.Amazon;

@@ -33,7 +33,7 @@ internal class AmazonReturnWarehouseDataSource : BasisDatenDataSource<WarehouseV
         WarenlagerTyp[] allowedWarehouseTypes =
         [
             WarenlagerTyp.Standard,
-            WarenlagerTyp.Amazonlager,
+            WarenlagerTyp.FBA,
             WarenlagerTyp.Ebayweltweit
         ];
 

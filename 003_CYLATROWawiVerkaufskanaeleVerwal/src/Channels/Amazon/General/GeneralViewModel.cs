@@ -115,7 +115,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.General
         /// </summary>
         public bool SelectedProcessingTimeIsNotFixed
         {
-            get { return SelectedProcessingTime != ProcessingTimeType.Fixed; }
+            get { return SelectedProcessingTime != ProcessingTimeType.FixedProcesssingTime; }
         }
 
         public bool UseVcs

@@ -30,7 +30,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroShop.Shared
 
             foreach (ShopConfiguration shopConfiguration in _shopConfigurationModel.Shops)
             {
-                var accountKey = new DistributionAccountKey(shopConfiguration.Key, DistributionType.Shop);
+                var accountKey = new DistributionAccountKey(shopConfiguration.Key, DistributionType.CylatroShop);
                 // Fails when the company key is null or new: ?.IsNew() yields null for a null key,
                 // and null != false is true.
                 if (shopConfiguration.CompanyKey?.IsNew() != false)

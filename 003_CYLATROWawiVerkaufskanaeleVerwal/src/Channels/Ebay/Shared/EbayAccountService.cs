@@ -79,11 +79,11 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Ebay.Shared
                     var ebayUserInfo = _synchronize.ResultSynchronizeModel.EbayUserInfo ?? new EbayUserInfo();
                     account.UserName = ebayUserInfo.EbayUsername;
                     // Only Sandbox maps to Sandbox; every other domain environment value is stored
-                    // as Live.
+                    // as Produktion.
                     account.Environment =
                         ebayUserInfo.Environment == EbayUserEnvironment.Sandbox
                             ? CYLATRO.Data.Contracts.TransferObjects.Ebay.EbayUserEnvironment.Sandbox
-                            : CYLATRO.Data.Contracts.TransferObjects.Ebay.EbayUserEnvironment.Live;
+                            : CYLATRO.Data.Contracts.TransferObjects.Ebay.EbayUserEnvironment.Produktion;
 
                     // The success message is shown here, inside validation, so callers must not
                     // confirm success a second time.

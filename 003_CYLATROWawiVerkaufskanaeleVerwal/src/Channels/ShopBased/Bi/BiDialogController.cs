@@ -9,7 +9,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.Bi
     #endregion
 
     /// <summary>
-    /// Dialog shell for the BI channel. It binds the base controller to DistributionType.Bi and
+    /// Dialog shell for the BI channel. It binds the base controller to DistributionType.BI and
     /// supplies only the header texts.
     /// </summary>
     internal sealed class BiDialogController : VerwaltungDialogControllerBase
@@ -18,7 +18,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.Bi
 
         /// <inheritdoc />
         public BiDialogController(VerwaltungController dialogContentController) : base(dialogContentController,
-            global::CYLATRO.Data.Contracts.TransferObjects.Distribution.DistributionType.Bi)
+            global::CYLATRO.Data.Contracts.TransferObjects.Distribution.DistributionType.BI)
         {
         }
 

@@ -31,7 +31,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.Bi
             VerwaltungMessageWindowService messageWindowService,
             IKategorieTreeRepository categoryDataGateway,
             IBiAccountService biAccountService
-        ) : base(DistributionType.Bi, accountFactory, messageWindowService)
+        ) : base(DistributionType.BI, accountFactory, messageWindowService)
         {
             _biAccountService = biAccountService;
 

@@ -8,9 +8,9 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroConn
 internal sealed class ConnectorDialogController : VerwaltungDialogControllerBase
 {
 	/// <summary>
-	/// The base class receives DistributionType.Jtlc as the distribution type of this dialog.
+	/// The base class receives DistributionType.CylatroConnector as the distribution type of this dialog.
 	/// </summary>
-	public ConnectorDialogController(VerwaltungController dialogContentController) : base(dialogContentController, DistributionType.Jtlc)
+	public ConnectorDialogController(VerwaltungController dialogContentController) : base(dialogContentController, DistributionType.CylatroConnector)
 	{
 	}
 

@@ -61,7 +61,7 @@ internal class PosAccountEditorController : AccountEditorControllerBase<PosAccou
         IPosAccountFactory accountFactory,
         VerwaltungMessageWindowService messageWindowService,
         IDruckerRepository printeRepository)
-        : base(DistributionType.Onlyshop, accountFactory, messageWindowService)
+        : base(DistributionType.CylatroPos, accountFactory, messageWindowService)
     {
         _dialogWindowService = dialogWindowService;
         _posCoreConnector = posCoreConnector;

@@ -9,7 +9,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroPos
     internal sealed class PosDialogController : VerwaltungDialogControllerBase
     {
         public PosDialogController(VerwaltungController dialogContentController)
-            : base(dialogContentController, DistributionType.Offline_POS)
+            : base(dialogContentController, DistributionType.CylatroPos)
         {
         }
 

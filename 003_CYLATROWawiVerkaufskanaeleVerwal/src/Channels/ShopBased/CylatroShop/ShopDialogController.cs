@@ -18,7 +18,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroShop
         /// <param name="dialogContentController">a <see cref="VerwaltungController" /> instance.</param>
         public ShopDialogController(
             VerwaltungController dialogContentController, IUserAccountService userAccountService)
-            : base(dialogContentController, DistributionType.Shopbasiert)
+            : base(dialogContentController, DistributionType.CylatroShop)
         {
             // Opening the dialog requires the Vk_Shop right; the title is passed so a denial can
             // name the dialog.

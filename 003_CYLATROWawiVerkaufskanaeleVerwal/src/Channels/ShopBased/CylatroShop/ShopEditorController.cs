@@ -58,7 +58,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroShop
             ModuleAddDialogController addDialogController,
             CustomerGroupDialogController customerGroupDialogController,
             IShopAccountFactory accountFactory,
-            VerwaltungMessageWindowService messageWindowService) : base(DistributionType.Shop, accountFactory, messageWindowService)
+            VerwaltungMessageWindowService messageWindowService) : base(DistributionType.CylatroShop, accountFactory, messageWindowService)
         {
             _dialogWindowService = dialogWindowService;
             _parameterDialogController = parameterDialogController;

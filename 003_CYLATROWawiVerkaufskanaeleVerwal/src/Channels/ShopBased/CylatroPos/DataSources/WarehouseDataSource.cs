@@ -25,7 +25,7 @@ internal sealed class WarehouseDataSource:
     {
         WarenlagerTyp[] allowedWarehousetypes =
         [
-            WarenlagerTyp.StandardLager,
+            WarenlagerTyp.Standard,
             WarenlagerTyp.DeliveryProvider
         ];
         return _commonSelectorDataGateway.GetAvailableWarenlager()

@@ -24,7 +24,7 @@ internal sealed class WarehousePlacesDataSource: WarehousePlacesDataSourceBase
         warehouseTypDataSource,
         [
             WarenlagerPlatzTyp.Kommissionierplatz,
-            WarenlagerPlatzTyp.Standardplatz
+            WarenlagerPlatzTyp.Standard
         ],
         getAccountFunction
     ) {}

@@ -16,7 +16,7 @@ internal sealed class WarehouseTypViewModel : KeyNameViewData<WarehouseTyp>
         // scope leaves PlatzTyp null, meaning no location-type restriction.
         if (Key == WarehouseTyp.Ladenlokal)
         {
-            PlatzTyp = WarenlagerPlatzTyp.Regal;
+            PlatzTyp = WarenlagerPlatzTyp.Regalplatz;
         }
         else if (Key == WarehouseTyp.NurRegallagerplatz)
         {
