@@ -1,0 +1,11 @@
+// Compile-only stand-in for DevExpress WPF (not served), written from the callers in 002-004: DevExpress.Xpf.Editors.DateEditPickerStyleSettings.
+using System.Windows;
+using System.Windows.Controls;
+using DevExpress.Xpf.Editors.Settings;
+
+namespace DevExpress.Xpf.Editors;
+
+/// <summary>Date editor with a picker (compile-only stand-in).</summary>
+public class DateEditPickerStyleSettings : BaseEditStyleSettings
+{
+}

@@ -1,0 +1,13 @@
+// Compile-only stand-in for DevExpress WPF (not served), written from the callers in 002-004: DevExpress.Xpf.Editors.Filtering.INode.
+using DevExpress.Data.Filtering;
+using DevExpress.Data.Filtering.Helpers;
+using DevExpress.Xpf.Editors.Settings;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace DevExpress.Xpf.Editors.Filtering;
+
+/// <summary>A node of a filter tree (compile-only stand-in).</summary>
+public interface INode
+{
+}

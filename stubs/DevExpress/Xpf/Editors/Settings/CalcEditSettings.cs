@@ -1,0 +1,11 @@
+// Compile-only stand-in for DevExpress WPF (not served), written from the callers in 002-004: DevExpress.Xpf.Editors.Settings.CalcEditSettings.
+using System.Collections;
+using System.Windows;
+using System.Windows.Data;
+
+namespace DevExpress.Xpf.Editors.Settings;
+
+/// <summary>Calculator editor settings (compile-only stand-in).</summary>
+public class CalcEditSettings : BaseEditSettings
+{
+}

@@ -1,0 +1,11 @@
+// Compile-only stand-in for DevExpress WPF (not served), written from the callers in 002-004: DevExpress.Xpf.Editors.TextEdit.
+using System.Windows;
+using System.Windows.Controls;
+using DevExpress.Xpf.Editors.Settings;
+
+namespace DevExpress.Xpf.Editors;
+
+/// <summary>A text editor (compile-only stand-in).</summary>
+public class TextEdit : TextEditBase
+{
+}

@@ -1,0 +1,21 @@
+// Compile-only stand-in for DevExpress WPF (not served), written from the callers in 002-004: DevExpress.Xpf.Grid.GridColumnCollection.
+using System.Collections;
+using System.Collections.ObjectModel;
+using System.Windows;
+using System.Windows.Controls;
+using DevExpress.Xpf.Editors;
+using DevExpress.Xpf.Editors.Settings;
+
+namespace DevExpress.Xpf.Grid;
+
+/// <summary>The columns of a grid, updated in batches (compile-only stand-in).</summary>
+public class GridColumnCollection : ObservableCollection<GridColumn>
+{
+    public void BeginUpdate()
+    {
+    }
+
+    public void EndUpdate()
+    {
+    }
+}

@@ -1,0 +1,23 @@
+// Compile-only stand-in for DevExpress WPF (not served), written from the callers in 002-004: DevExpress.Xpf.Grid.GridSortInfoCollection.
+using System.Collections;
+using System.Collections.ObjectModel;
+using System.Windows;
+using System.Windows.Controls;
+using DevExpress.Xpf.Editors;
+using DevExpress.Xpf.Editors.Settings;
+
+namespace DevExpress.Xpf.Grid;
+
+/// <summary>The sorting of a grid (compile-only stand-in).</summary>
+public class GridSortInfoCollection : ObservableCollection<object>
+{
+    public void BeginUpdate()
+    {
+    }
+
+    public void EndUpdate()
+    {
+    }
+
+    public void ClearSorting() => Clear();
+}

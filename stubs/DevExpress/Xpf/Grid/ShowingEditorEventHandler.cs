@@ -1,0 +1,12 @@
+// Compile-only stand-in for DevExpress WPF (not served), written from the callers in 002-004: DevExpress.Xpf.Grid.ShowingEditorEventHandler.
+using System.Collections;
+using System.Collections.ObjectModel;
+using System.Windows;
+using System.Windows.Controls;
+using DevExpress.Xpf.Editors;
+using DevExpress.Xpf.Editors.Settings;
+
+namespace DevExpress.Xpf.Grid;
+
+/// <summary>Handler of an opening cell editor (compile-only stand-in).</summary>
+public delegate void ShowingEditorEventHandler(object sender, ShowingEditorEventArgs e);

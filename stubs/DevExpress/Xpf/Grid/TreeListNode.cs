@@ -1,0 +1,17 @@
+// Compile-only stand-in for DevExpress WPF (not served), written from the callers in 002-004: DevExpress.Xpf.Grid.TreeListNode.
+using System.Collections;
+using System.Collections.ObjectModel;
+using System.Windows;
+using System.Windows.Controls;
+using DevExpress.Xpf.Editors;
+using DevExpress.Xpf.Editors.Settings;
+
+namespace DevExpress.Xpf.Grid;
+
+/// <summary>A node of a tree view (compile-only stand-in).</summary>
+public class TreeListNode
+{
+    public int RowHandle { get; set; }
+
+    public int ActualLevel { get; set; }
+}

@@ -1,0 +1,22 @@
+// Compile-only stand-in for DevExpress WPF (not served), written from the callers in 002-004: DevExpress.Xpf.Grid.TreeListNodeAllowEventArgs.
+using System.Collections;
+using System.Collections.ObjectModel;
+using System.Windows;
+using System.Windows.Controls;
+using DevExpress.Xpf.Editors;
+using DevExpress.Xpf.Editors.Settings;
+
+namespace DevExpress.Xpf.Grid;
+
+/// <summary>A node change that may be refused (compile-only stand-in).</summary>
+public class TreeListNodeAllowEventArgs : RoutedEventArgs
+{
+    public TreeListNodeAllowEventArgs(TreeListNode node)
+    {
+        Node = node;
+    }
+
+    public TreeListNode Node { get; }
+
+    public bool Allow { get; set; } = true;
+}

@@ -1,0 +1,8 @@
+// Compile-only stand-in for DevExpress WPF (not served), written from the callers in 002-004: DevExpress.Xpf.LayoutControl.Native.NamespaceAnchor.
+
+namespace DevExpress.Xpf.LayoutControl.Native;
+
+/// <summary>Imported by 004 without a use: keeps the namespace present (compile-only stand-in).</summary>
+internal static class NamespaceAnchor
+{
+}
