@@ -20,7 +20,7 @@ public static class BehaviorExtensions
     /// <param name="behavior">Behavior to attach, if not attached yet.</param>
     /// <returns>An instance of <see cref="BehaviorCollection"/>, used for attaching behaviors to a <see cref="DependencyObject"/>.</returns>
     [SuppressMessage("Design", "CA1062:Validate arguments of public methods", Justification = "Nullable reference works just fine")]
-    public static BehaviorCollection AttachBehaviorToControl<TControl, TBehavior>(TControl control, TBehavior behavior) where TControl : DependencyObject where TBehavior : Behavior
+    public static BehaviorCollection AttachBehaviorToControl<TControl, TBehavior>(this TControl control, TBehavior behavior) where TControl : DependencyObject where TBehavior : Behavior
     {
         return AttachBehaviorToControl(control, (Behavior)behavior);
     }
@@ -33,7 +33,7 @@ public static class BehaviorExtensions
     /// <param name="behavior">Behavior to attach, if not attached yet.</param>
     /// <returns>An instance of <see cref="BehaviorCollection"/>, used for attaching behaviors to a <see cref="DependencyObject"/>.</returns>
     [SuppressMessage("Design", "CA1062:Validate arguments of public methods", Justification = "Nullable reference works just fine")]
-    public static BehaviorCollection AttachBehaviorToControl<TControl>(TControl control, Behavior? behavior) where TControl : DependencyObject
+    public static BehaviorCollection AttachBehaviorToControl<TControl>(this TControl control, Behavior? behavior) where TControl : DependencyObject
     {
         // If this exact instance is already attached, nothing changes and the current collection
         // is returned.
@@ -69,7 +69,7 @@ public static class BehaviorExtensions
     /// <param name="control">Control from which the existing behaviors should be detached.</param>
     /// <returns>An instance of <see cref="BehaviorCollection"/>, used for attaching behaviors to a <see cref="DependencyObject"/>.</returns>
     [SuppressMessage("Design", "CA1062:Validate arguments of public methods", Justification = "Nullable reference works just fine")]
-    public static BehaviorCollection DetachBehaviorFromControl<TControl, TBehavior>(TControl control) where TControl : DependencyObject where TBehavior : Behavior
+    public static BehaviorCollection DetachBehaviorFromControl<TControl, TBehavior>(this TControl control) where TControl : DependencyObject where TBehavior : Behavior
     {
         return DetachBehaviorFromControl(control, typeof(TBehavior));
     }
@@ -82,7 +82,7 @@ public static class BehaviorExtensions
     /// <param name="behaviorType">Type of behavior from which inheriting behaviors should be detached.</param>
     /// <returns>An instance of <see cref="BehaviorCollection"/>, used for attaching behaviors to a <see cref="DependencyObject"/>.</returns>
     [SuppressMessage("Design", "CA1062:Validate arguments of public methods", Justification = "Nullable reference works just fine")]
-    public static BehaviorCollection DetachBehaviorFromControl<TControl>(TControl control, Type behaviorType) where TControl : DependencyObject
+    public static BehaviorCollection DetachBehaviorFromControl<TControl>(this TControl control, Type behaviorType) where TControl : DependencyObject
     {
         // Matching uses the exact runtime type, so subclasses of the type are left attached.
         var behaviorCollection = Interaction.GetBehaviors(control);
@@ -116,7 +116,7 @@ public static class BehaviorExtensions
     /// <returns><c>true</c> if the instance of <paramref name="behavior"/> exists (not only a behavior of the same type), otherwise <c>false</c>.</returns>
     [SuppressMessage("Critical Code Smell", "S2583:Conditionally executed code should be reachable", Justification = "Control could actually be null.")]
     [SuppressMessage("Design", "CA1062:Validate arguments of public methods", Justification = "Exception is thrown if one of the arguments is null.")]
-    public static bool ContainsBehaviorInstance<TControl, TBehavior>(TControl control, TBehavior behavior) where TControl : DependencyObject where TBehavior : Behavior
+    public static bool ContainsBehaviorInstance<TControl, TBehavior>(this TControl control, TBehavior behavior) where TControl : DependencyObject where TBehavior : Behavior
     {
         // This compares instances, not types. Another behavior of the same type does not count as
         // a match.

@@ -1,11 +1,11 @@
 namespace CYLATRO.Shared.Extensions
 {
     /// <summary>
-    /// Argument checks at the start of a method.
+    /// Argument checks at the start of a method, also written as extensions (<c>value.ArgumentNotNull(nameof(value))</c>).
     /// </summary>
     public static class CodeGuard
     {
-        public static void ArgumentNotNull(object argument, string argumentName)
+        public static void ArgumentNotNull(this object argument, string argumentName = null)
         {
             if (argument == null)
             {
@@ -13,7 +13,7 @@ namespace CYLATRO.Shared.Extensions
             }
         }
 
-        public static void ArgumentNotNullOrEmpty(string argument, string argumentName)
+        public static void ArgumentNotNullOrEmpty(this string argument, string argumentName = null)
         {
             ArgumentNotNull(argument, argumentName);
             if (argument.Length == 0)

@@ -12,7 +12,7 @@ namespace CYLATRO.Wawi.Style.Behaviors.FilterControl
         /// When the flag is true the type must be YesNo, OneZero or OneZeroByte; otherwise column
         /// creation throws.
         /// </summary>
-        internal abstract (bool, SpecialBooleanPropertyType) IsSpecialBooleanProperty(PropertyInfo property);
+        internal abstract (bool IsRegistered, SpecialBooleanPropertyType Type) IsSpecialBooleanProperty(PropertyInfo property);
     }
 
     internal enum SpecialBooleanPropertyType

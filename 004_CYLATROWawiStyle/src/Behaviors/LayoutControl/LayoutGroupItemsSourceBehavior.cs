@@ -326,7 +326,7 @@ namespace CYLATRO.Wawi.Style.Behaviors.LayoutControl
         /// <param name="control">
         /// The control.
         /// </param>
-        protected override void RegisterForEvents(LayoutGroup control)
+        protected override void SubscribeForEvents(LayoutGroup control)
         {
         }
 
@@ -336,7 +336,7 @@ namespace CYLATRO.Wawi.Style.Behaviors.LayoutControl
         /// <param name="control">
         /// The control.
         /// </param>
-        protected override void UnregisterFromEvents(LayoutGroup control)
+        protected override void UnsubscribeFromEvents(LayoutGroup control)
         {
         }
         #endregion

@@ -451,16 +451,16 @@ public class WebViewBrowserControl : UserControl, IAsyncDisposable, IDisposable
         // longer drives script execution.
         if (e.OldValue is IBrowserControlCallback oldCb)
         {
-            oldCb.WebMessageSent -= browser.OnWebMessageSent;
+            oldCb.WebMessageSend -= browser.OnWebMessageSent;
         }
 
         if (e.NewValue is IBrowserControlCallback newCb)
         {
-            newCb.WebMessageSent += browser.OnWebMessageSent;
+            newCb.WebMessageSend += browser.OnWebMessageSent;
         }
     }
 
-    private async Task OnWebMessageSent(object? sender, WebMessageSentEventHandlerArgs args)
+    private async Task OnWebMessageSent(object? sender, WebMessageSendEventArgs args)
     {
         if (_browser?.CoreWebView2 == null)
         {

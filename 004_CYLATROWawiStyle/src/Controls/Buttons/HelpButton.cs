@@ -6,7 +6,7 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using CYLATRO.Shared.Extensions;
-using CYLATRO.Wawi.Style.Desktop.Diagnostics.EventSource;
+using CYLATRO.Wawi.Style.Controls;
 
 namespace CYLATRO.Wawi.Style.Controls.Buttons;
 

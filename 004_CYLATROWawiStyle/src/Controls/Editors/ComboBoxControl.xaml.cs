@@ -4,7 +4,7 @@ using System.Windows.Controls;
 using DevExpress.Xpf.Editors;
 using DevExpress.Xpf.LayoutControl;
 using DevExpress.Xpf.LayoutControl.Native;
-using CYLATRO.Framework.UI.WPF.AttachedProperties;
+using CYLATRO.Wawi.Style.AttachedProperties;
 
 namespace CYLATRO.Wawi.Style.Controls.Editors;
 

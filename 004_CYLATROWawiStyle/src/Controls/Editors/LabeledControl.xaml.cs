@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using DevExpress.Xpf.LayoutControl;
 using CYLATRO.Framework.UI.WPF.Behaviors;
-using CYLATRO.Wawi.Contracts.Ui;
 
 namespace CYLATRO.Wawi.Style.Controls.Editors;
 

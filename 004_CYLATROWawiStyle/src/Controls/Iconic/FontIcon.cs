@@ -242,5 +242,19 @@ namespace CYLATRO.Wawi.Style.Controls.Iconic
         }
 
         #endregion
+
+        #region Glyph
+
+        /// <summary>
+        /// Shows the glyph with the given hexadecimal code point (e.g. "F058") in the given font family.
+        /// </summary>
+        protected static void ResetGlyph(FontIcon icon, string fontFamily, TextAlignment textAlignment, string unicode)
+        {
+            icon.SetValue(FontFamilyProperty, new FontFamily(new Uri("pack://application:,,,/"), fontFamily));
+            icon.SetValue(TextAlignmentProperty, textAlignment);
+            icon.SetValue(TextProperty, char.ConvertFromUtf32(int.Parse(unicode, System.Globalization.NumberStyles.HexNumber)));
+        }
+
+        #endregion
     }
 }

@@ -256,7 +256,7 @@ namespace CYLATRO.Wawi.Style.Controls.Iconic
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void UpdateFlip(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            if (d is not ImageIcon flipIcon || e.NewValue is not FlipOrientation || e.NewValue.Equals(e.OldValue))
+            if (d is not ImageIcon flipIcon || e.NewValue is not Iconic.FlipOrientation || e.NewValue.Equals(e.OldValue))
             {
                 return;
             }

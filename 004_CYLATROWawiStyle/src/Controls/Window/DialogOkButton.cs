@@ -12,7 +12,7 @@ public class DialogOkButton : DialogButton
 {
     public DialogOkButton()
     {
-        Content = Resources.CommonButton_Ok_WithHotKey;
+        Content = Contracts.Properties.Resources.CommonButton_Ok_WithHotKey;
         IsDefault = true;
     }
 

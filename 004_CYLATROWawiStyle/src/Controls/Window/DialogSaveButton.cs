@@ -13,7 +13,7 @@ public class DialogSaveButton : DialogButton
 {
     public DialogSaveButton()
     {
-        Content   = Resources.CommonButton_Speichern_WithHotkey;
+        Content   = Contracts.Properties.Resources.CommonButton_Speichern_WithHotkey;
         IsDefault = true;
     }
 

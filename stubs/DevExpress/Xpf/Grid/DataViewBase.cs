@@ -9,7 +9,7 @@ using DevExpress.Xpf.Editors.Settings;
 namespace DevExpress.Xpf.Grid;
 
 /// <summary>Base of the grid views (compile-only stand-in).</summary>
-public class DataViewBase : Control
+public class DataViewBase : FrameworkContentElement
 {
     public static readonly DependencyProperty AllowEditingProperty =
         DependencyProperty.Register(nameof(AllowEditing), typeof(bool), typeof(DataViewBase), new PropertyMetadata(true));

@@ -1,0 +1,12 @@
+namespace CYLATRO.Mvvm.Validation
+{
+    public class DataHintsChangedEventArgs : EventArgs
+    {
+        public DataHintsChangedEventArgs(string propertyName)
+        {
+            PropertyName = propertyName;
+        }
+
+        public string PropertyName { get; }
+    }
+}

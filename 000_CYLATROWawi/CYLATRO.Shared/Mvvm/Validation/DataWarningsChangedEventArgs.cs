@@ -1,0 +1,12 @@
+namespace CYLATRO.Mvvm.Validation
+{
+    public class DataWarningsChangedEventArgs : EventArgs
+    {
+        public DataWarningsChangedEventArgs(string propertyName)
+        {
+            PropertyName = propertyName;
+        }
+
+        public string PropertyName { get; }
+    }
+}
