@@ -1,0 +1,84 @@
+using System.Reflection;
+using CYLATRO.Wawi.Style.Behaviors.FilterControl;
+using DevExpress.Data.Filtering.Helpers;
+
+namespace CYLATRO.Wawi.Style.Tests
+{
+    public class FilterControlTests
+    {
+        [Theory]
+        [InlineData(typeof(ArtikellisteEntity), nameof(ArtikellisteEntity.cIstAktiv), true, "YesNo")]
+        [InlineData(typeof(ArtikellisteEntity), nameof(ArtikellisteEntity.nIstVarkombikind), true, "OneZero")]
+        [InlineData(typeof(ArtikellisteEntity), nameof(ArtikellisteEntity.nVPE), true, "OneZeroByte")]
+        [InlineData(typeof(ArtikellisteEntity), nameof(ArtikellisteEntity.cName), false, "None")]
+        [InlineData(typeof(KundenlisteEntity), nameof(KundenlisteEntity.cIstAktiv), false, "None")]
+        public void DecisionHelper_OfTheEntity_MarksOnlyItsConfiguredFlagColumns(
+            Type entityType, string propertyName, bool expectedRegistered, string expectedType)
+        {
+            var helper = new SpecialPropertyDecisionHelperFactory().CreateForType(entityType);
+
+            var (isRegistered, type) = helper.IsSpecialBooleanProperty(entityType.GetProperty(propertyName));
+
+            Assert.Equal(expectedRegistered, isRegistered);
+            Assert.Equal(expectedType, type.ToString());
+        }
+
+        [Theory]
+        [InlineData(typeof(bool), ClauseType.Equals, true)]
+        [InlineData(typeof(bool), ClauseType.Greater, false)]
+        [InlineData(typeof(int), ClauseType.Between, true)]
+        [InlineData(typeof(int), ClauseType.IsNull, false)]
+        [InlineData(typeof(int?), ClauseType.IsNull, true)]
+        [InlineData(typeof(string), ClauseType.Contains, true)]
+        [InlineData(typeof(DateTime), ClauseType.Between, true)]
+        [InlineData(typeof(DateTime), ClauseType.IsNull, false)]
+        [InlineData(typeof(DateTime?), ClauseType.IsNotNull, true)]
+        public void Column_OffersOnlyTheClausesOfItsType(Type columnType, ClauseType clause, bool expected)
+        {
+            var column = new ErweiterteSucheFilterColumn { ColumnType = columnType };
+
+            Assert.Equal(expected, column.IsValidClause(clause));
+        }
+
+        [Theory]
+        [InlineData(typeof(bool), "True", true)]
+        [InlineData(typeof(bool), "1", false)]
+        [InlineData(typeof(int), "12", true)]
+        [InlineData(typeof(int), "zwölf", false)]
+        [InlineData(typeof(byte?), "300", false)]
+        [InlineData(typeof(char), "ab", false)]
+        [InlineData(typeof(string), "beliebig", true)]
+        [InlineData(typeof(DateTime), "2024-12-31", true)]
+        [InlineData(typeof(DayOfWeek), "Montag", true)]
+        public void Column_AcceptsOnlyValuesOfItsType(Type columnType, string value, bool expected)
+        {
+            var column = new ErweiterteSucheFilterColumn { ColumnType = columnType };
+
+            Assert.Equal(expected, column.IsValueAcceptable(value));
+        }
+
+        [Fact]
+        public void Column_OfAnUnsupportedType_RefusesTheValue()
+        {
+            var column = new ErweiterteSucheFilterColumn { ColumnType = typeof(Guid) };
+
+            Assert.Throws<NotImplementedException>(() => column.IsValueAcceptable("x"));
+        }
+
+        private sealed class ArtikellisteEntity
+        {
+            public string cIstAktiv { get; set; }
+
+            public int nIstVarkombikind { get; set; }
+
+            public byte nVPE { get; set; }
+
+            public string cName { get; set; }
+        }
+
+        private sealed class KundenlisteEntity
+        {
+            public string cIstAktiv { get; set; }
+        }
+    }
+}
