@@ -66,6 +66,9 @@ namespace CYLATRO.Shared.Extensions
         public static T FirstOrEmpty<T>(this IEnumerable<T> source) where T : new()
             => source.Any() ? source.First() : new T();
 
+        /// <summary>
+        /// Copies the items into a read-only collection, so later changes of the source don't show.
+        /// </summary>
         public static IReadOnlyCollection<T> ToReadOnly<T>(this IEnumerable<T> source) => new ReadOnlyCollection<T>(source.ToList());
 
         public static void AddRange<T>(this ICollection<T> collection, IEnumerable<T> items)
