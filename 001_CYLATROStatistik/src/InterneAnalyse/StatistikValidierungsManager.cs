@@ -1,14 +1,11 @@
-using CYLATRO.Statistik.Datenzugriffsschicht.Datentypen.Checks;
 using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur.Verwaltung;
 
 namespace CYLATRO.Statistik.InterneAnalyse
 {
     using Datenzugriffsschicht.Datentypen;
     using log4net;
-    using Logik.Verwaltung.Datenbank;
     using Logik.Vorlage;
 
-    using Oeffentlich.Baukaesten.TabellenGebunden;
 
     /// <summary>
     /// Holds no state or logic. Initialisiere does nothing.

@@ -1,5 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using CYLATRO.Statistik.Datenzugriffsschicht.Datenerfassung.Spalten;
 using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur.Verwaltung;
 using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen;
 

@@ -17,7 +17,6 @@ using CYLATRO.Statistik.Oeffentlich.Baukaesten;
 using CYLATRO.Statistik.Oeffentlich.Baukaesten.Module;
 using CYLATRO.Statistik.Oeffentlich.Bausteine;
 using CYLATRO.Statistik.Oeffentlich.Bausteine.Auswahl;
-using CYLATRO.Statistik.Oeffentlich.Baukaesten.Zeitraeume.Models;
 using CYLATRO.Statistik.Oeffentlich.Baukaesten.Zeitraeume.Vordefiniert;
 using CYLATRO.Statistik.Oeffentlich.Models;
 using CYLATRO.Statistik.Resources;
@@ -443,7 +442,7 @@ FROM
             if (_auswertungsvorlage.GewaehlteAuffaecherung == null ||
                 _auswertungsvorlage.GewaehlteAuffaecherung.Spalte == SpaltenAuswahlTyp.KeineAuffaecherung)
             {
-                if (_auswertungsvorlage.BausteinAuswahlEinschraenkung.SortierungsTyp != SortierungsTyp.Alle)
+                if (_auswertungsvorlage.BausteinAuswahlEinschraenkung.SortierungsTyp != SortierungsTyp.KeineEinschraenkung)
                 {
                     retval = $"TOP {_auswertungsvorlage.BausteinAuswahlEinschraenkung.Anzahl}";
                 }
@@ -511,7 +510,7 @@ FROM
                 anzeigespalteninfo);
 
             if (_auswertungsvorlage.GewaehlteAuffaecherung != null &&
-                _auswertungsvorlage.GewaehlteAuffaecherung.Gruppierungsspalte != GruppierungsLogikTyp.KeineAuffaecherung
+                _auswertungsvorlage.GewaehlteAuffaecherung.Gruppierungsspalte != GruppierungsfeldTyp.KeineAuswahl
             )
             {
                 // Tabelle für die Auffächerung anlegen.

@@ -5,7 +5,6 @@ using CYLATRO.Statistik.Logik.TabellenSelektionen.CTE;
 using CYLATRO.Statistik.Logik.Zeit.Perioden;
 using CYLATRO.Statistik.Oeffentlich.Auswertungsergebnis.Columns;
 using CYLATRO.Statistik.Oeffentlich.Bausteine;
-using CYLATRO.Statistik.Oeffentlich.Bausteine.ZeitlicheEinschraenkung;
 using CYLATRO.Statistik.Oeffentlich.Models;
 using log4net;
 
@@ -43,8 +42,8 @@ public sealed class MatrixList
 		{
 			var values = _rows.ToList();
 			// Empty periods are filled only when all data is to be considered, the grouping is a
-			// date mapping and the old sort type is chosen.
-			if (_statistikVorlage.AlleDatenBeachten && Auswertungsspalten.Gruppierungsmapping != null && _statistikVorlage.BausteinAuswahlEinschraenkung.SortierungsTyp == Sortierungstyp.Alte)
+			// date mapping and no top/flop limit is chosen.
+			if (_statistikVorlage.AlleDatenBeachten && Auswertungsspalten.Gruppierungsmapping != null && _statistikVorlage.BausteinAuswahlEinschraenkung.SortierungsTyp == SortierungsTyp.KeineEinschraenkung)
 			{
 				if (LeereObjekte == null)
 				{
@@ -285,8 +284,6 @@ public sealed class MatrixList
 				break;
 			case SpaltenAuswahlTyp.Jahr:
 				per = new StatistikJahrPeriode();
-				break;
-			case SpaltenAuswahlTyp.Zaehlung:
 				break;
 		}
 

@@ -7,8 +7,6 @@ using CYLATRO.Statistik.Oeffentlich.Baukaesten.ChartEinstellungen;
 using CYLATRO.Statistik.Oeffentlich.ExportImport.Log;
 using Newtonsoft.Json.Linq;
 using System;
-using CYLATRO.Statistik.Oeffentlich.ExportImport.Version1.ExportImportObjekte;
-using CYLATRO.Statistik.Oeffentlich.Exporter;
 using log4net;
 using log4net.Config;
 using log4net.Util;

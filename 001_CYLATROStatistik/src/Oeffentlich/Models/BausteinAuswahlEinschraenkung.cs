@@ -7,11 +7,11 @@ namespace CYLATRO.Statistik.Oeffentlich.Models
    
         
            /// <summary>
-           /// Limits a result to the first or last N entries of a ranking; Keiner means unlimited.
+           /// Limits a result to the first or last N entries of a ranking; KeineEinschraenkung means unlimited.
            /// </summary>
            public class BausteinAuswahlEinschraenkung
            {
-               public  SortierungsTyp SortierungsTyp { get; set; } = SortierungsTyp.Keiner;
+               public  SortierungsTyp SortierungsTyp { get; set; } = SortierungsTyp.KeineEinschraenkung;
                 
                private int _anzahl = 10;
 
@@ -19,7 +19,7 @@ namespace CYLATRO.Statistik.Oeffentlich.Models
                {
                    get { return _anzahl; }
                    // Values below 1 are clamped to 1, so the Anzahl <= 0 branch below is only
-                   // reached through SortierungsTyp Keiner.
+                   // reached through SortierungsTyp KeineEinschraenkung.
                    set { _anzahl = Math.Max(1, value); }
                }
 
@@ -42,7 +42,7 @@ namespace CYLATRO.Statistik.Oeffentlich.Models
 
                public string ErzeugeAuswertbareAusgabe()
                {
-                   if (SortierungsTyp == SortierungsTyp.Keiner || Anzahl <= 0)
+                   if (SortierungsTyp == SortierungsTyp.KeineEinschraenkung || Anzahl <= 0)
                    {
                        return AuswertungsEinstellungenResources.Ausgabe_Auswahl_Nicht_Begrenzt;
                    }

@@ -1,16 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using CYLATRO.Statistik.Logik.Filter.Auswertung;
 using CYLATRO.Statistik.Logik.Rechtepruefung;
-using CYLATRO.Statistik.Logik.Rechtepruefung.Base;
 using CYLATRO.Statistik.Logik.Vorlage.Filter;
 using CYLATRO.Statistik.Oeffentlich.Bausteine.Auswahl;
 using CYLATRO.Statistik.Oeffentlich.Baukaesten;
 using CYLATRO.Statistik.Oeffentlich.Baukaesten.ChartEinstellungen;
 using CYLATRO.Statistik.Oeffentlich.Baukaesten.Module;
 using CYLATRO.Statistik.Oeffentlich.ExportImport;
-using CYLATRO.Statistik.Oeffentlich.Exporter;
 using CYLATRO.Statistik.Resources;
 using cylatroDatabase.classes.cylatroDBClasses;
 using CYLATRO.Statistik.Logik.Module;

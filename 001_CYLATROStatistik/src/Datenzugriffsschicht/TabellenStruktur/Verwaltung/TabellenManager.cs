@@ -9,7 +9,7 @@ namespace CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur.Verwaltung
     /// <summary>
     /// Lädt alle Tabellenstruktur-Klassen, welche in dieser Assembly definiert sind, dynamisch über Reflection.
     /// </summary>
-    public static class TabellenManager
+    internal static class TabellenManager
     {
         /// <summary>
         /// Every concrete class in this assembly that implements IStatistikTabelle and has a

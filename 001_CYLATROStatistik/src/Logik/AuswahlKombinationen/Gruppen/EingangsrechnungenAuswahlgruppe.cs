@@ -8,7 +8,6 @@ using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen;
 using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Gruppierungsfelder;
 using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Gruppierungsfelder.Gruppierungen;
 using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Spalten.Benutzer;
-using CYLATRO.Statistik.Logik.Tabs;
 
 namespace CYLATRO.Statistik.Logik.AuswahlKombinationen.Gruppen
 {

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using CYLATRO.Statistik.Datenzugriffsschicht.InnerJoins;
 using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur;
 using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur.Verwaltung;
 using CYLATRO.Statistik.Logik.Filter;
@@ -8,8 +7,6 @@ using CYLATRO.Statistik.Logik.Module;
 using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen;
 using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Gruppierungsfelder;
 using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Gruppierungsfelder.Gruppierungen;
-using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Spalten.Kunden;
-using CYLATRO.Statistik.Logik.Tabs;
 
 namespace CYLATRO.Statistik.Logik.AuswahlKombinationen.Gruppen
 {

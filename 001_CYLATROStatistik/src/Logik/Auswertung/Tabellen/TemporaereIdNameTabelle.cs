@@ -8,7 +8,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using CYLATRO.Statistik.Datenzugriffsschicht.Datentypen.Typen;
-using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur.Zugriff;
 
 namespace CYLATRO.Statistik.Logik.Auswertung.Tabellen
 {

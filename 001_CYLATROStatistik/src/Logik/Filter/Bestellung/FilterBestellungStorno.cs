@@ -1,5 +1,4 @@
 using CYLATRO.GenericExtensions;
-using CYLATRO.Statistik.Common;
 using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur;
 using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur.Verwaltung;
 using CYLATRO.Statistik.Logik.OptionaleEinstellungen.Interfaces;

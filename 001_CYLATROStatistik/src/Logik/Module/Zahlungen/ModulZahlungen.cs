@@ -1,6 +1,5 @@
 using CYLATRO.Data.Contracts.TransferObjects.Authorization;
 using CYLATRO.Statistik.Logik.Module.Zahlungen.Posten;
-using CYLATRO.Statistik.Logik.Shared;
 using CYLATRO.Statistik.Oeffentlich;
 using CYLATRO.Statistik.Resources;
 using System.Collections.Generic;

@@ -1,7 +1,6 @@
 using CYLATRO.Framework.Core.Tools.Reflection;
 using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur;
 using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur.Verwaltung;
-using CYLATRO.Statistik.Logik.Interfaces;
 using CYLATRO.Statistik.Logik.OptionaleEinstellungen.Enums;
 using CYLATRO.Statistik.Logik.OptionaleEinstellungen.Interfaces;
 using CYLATRO.Statistik.Logik.Vorlage.Filter;

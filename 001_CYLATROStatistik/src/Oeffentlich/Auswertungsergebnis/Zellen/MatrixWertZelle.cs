@@ -1,5 +1,4 @@
 using System;
-using CYLATRO.Statistik.Oeffentlich.Auswertung;
 using CYLATRO.Statistik.Oeffentlich.Auswertungsergebnis.Columns;
 
 namespace CYLATRO.Statistik.Oeffentlich.Auswertungsergebnis.Zellen

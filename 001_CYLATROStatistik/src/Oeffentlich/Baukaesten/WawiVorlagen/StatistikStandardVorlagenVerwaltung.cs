@@ -77,14 +77,14 @@ namespace CYLATRO.Statistik.Oeffentlich.Baukaesten.WawiVorlagen
             // copied per template further down.
             IZeitraumTemplate defaultZeitraum = RelativZeitraumTemplateCollection.Instance.Gesamt;
 
-            // Only net formulas get a prefix. For all others the empty string is passed as the
+            // Only sum (net) formulas get a prefix. For all others the empty string is passed as the
             // format argument to every template name.
-            if (formel.FormelArt == AuswertungsFormelArt.Netto)
+            if (formel.FormelArt == AuswertungsFormelTyp.Summe)
             {
                 nettooderSummenPrefix = StatistikVorlagenResources.StandadVorlagen_Prefix_Netto_Summen_Formel;
             }
             List<StatistikAuswertungsVorlage> vorlagen = new List<StatistikAuswertungsVorlage>();
-            // Bestand adds no templates, and neither does any module type without a case here.
+            // A module type without a case here adds no templates.
             // Those formulas get an empty list. The formula must belong to some module, since
             // modul is read here without a null check.
             switch (modul.ModulTyp)
@@ -157,8 +157,6 @@ namespace CYLATRO.Statistik.Oeffentlich.Baukaesten.WawiVorlagen
                     vorlagen.Add(ErzeugeVorlageParametrisiert(kategorie, formel, SpaltenAuswahlTyp.ZahlungsartName, SpaltenAuswahlTyp.KeineAuffaecherung, defaultZeitraum,
                         string.Format(StatistikVorlagenResources.StandadVorlagen_Monat_Zahlungsart, nettooderSummenPrefix)));
 
-                    break;
-                case ModulTyp.Bestand:
                     break;
             }
 

@@ -2,7 +2,7 @@ namespace CYLATRO.Statistik.Oeffentlich.Bausteine.Filter
 {
     using System.Collections.Generic;
     using CYLATRO.Statistik.Logik.Filter;
-    using cylatroDatabase.classes.cylatroDBClasses.cylatroRecht;
+    using CYLATRO.Data.Contracts.TransferObjects.Authorization;
 
     /// <summary>
     /// Die Basis für einen einzelnen Filter.
@@ -19,6 +19,6 @@ namespace CYLATRO.Statistik.Oeffentlich.Bausteine.Filter
         /// Lists the rights a user needs for this filter. It can be read but not changed through
         /// the interface.
         /// </summary>
-        IReadOnlyList<Recht> BenoetigteRechte { get; }
+        IReadOnlyList<BenutzerRecht> BenoetigteRechte { get; }
     }
 }

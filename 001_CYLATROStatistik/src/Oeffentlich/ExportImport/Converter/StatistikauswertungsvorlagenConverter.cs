@@ -133,7 +133,6 @@ internal class StatistikauswertungsvorlagenConverter
 			// Predefined periods store only their type; import rebuilds Von and Bis from the
 			// current template, so the dates move with the day of import.
 			default:
-			case ZeitraumTemplateTyp.Vordefiniert:
 				break;
 		}
 

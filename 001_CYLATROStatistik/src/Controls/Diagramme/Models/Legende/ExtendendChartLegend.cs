@@ -1,7 +1,5 @@
 using System.Drawing;
 using CYLATRO.Statistik.Controls.Diagramme.Models;
-using CYLATRO.Statistik.Controls.Diagramme.Models.Charts;
-using CYLATRO.Statistik.Datenzugriffsschicht.Darstellung;
 using System.Windows.Forms.DataVisualization.Charting;
 
 namespace CYLATRO.Statistik.Controls.Diagramme.Models.Legende;

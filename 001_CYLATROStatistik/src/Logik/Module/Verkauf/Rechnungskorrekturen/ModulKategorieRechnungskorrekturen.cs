@@ -2,15 +2,14 @@ using System.Collections.Generic;
 using CYLATRO.Data.Contracts.TransferObjects.Authorization;
 using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur;
 using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur.Verwaltung;
-using CYLATRO.Statistik.Datenzugriffsschicht.Things;
 using CYLATRO.Statistik.Logik.AuswahlKombinationen.Gruppen;
 using CYLATRO.Statistik.Logik.Joins;
 using CYLATRO.Statistik.Logik.Module.Verkauf.Rechnungskorrekturen.Formeln;
 using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen;
 using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Gruppierungsfelder.Gruppierungen;
-using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Gruppierungsfelder.Zeitgruppierungen;
 using CYLATRO.Statistik.Logik.Vorlage.Filter;
 using CYLATRO.Statistik.Resources;
+using CYLATRO.Statistik.Logik.AuswahlKombinationen;
 
 namespace CYLATRO.Statistik.Logik.Module.Verkauf.Rechnungskorrekturen;
 

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using CYLATRO.Data.Contracts.TransferObjects.Authorization;
 using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur;
 using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur.Verwaltung;
-using CYLATRO.Statistik.Datenzugriffsschicht.Things;
 using CYLATRO.Statistik.Logik.AuswahlKombinationen.Gruppen;
 using CYLATRO.Statistik.Logik.Joins;
 using CYLATRO.Statistik.Logik.Module.Zahlungen.Posten.Formeln;
@@ -10,6 +9,7 @@ using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen;
 using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Gruppierungsfelder.Gruppierungen;
 using CYLATRO.Statistik.Logik.Vorlage.Filter;
 using CYLATRO.Statistik.Resources;
+using CYLATRO.Statistik.Logik.AuswahlKombinationen;
 
 namespace CYLATRO.Statistik.Logik.Module.Zahlungen.Posten
 {

@@ -3,32 +3,8 @@ using CYLATRO.Statistik.Resources;
 
 namespace CYLATRO.Statistik.Logik.TabellenSelektionen.CTE.DateParts
 {
-    public class DatePartTagMonat : DatePartAuswahl
+    public partial class DatePartTagMonat : DatePartAuswahl
     {
-        public override string DatePart
-        {
-            get
-            {
-                return "DAY";
-            }
-        }
-
-        public override string Name
-        {
-            get
-            {
-                return AuswertungsEinstellungenResources.Gruppierung_Tag_Monat;
-            }
-        }
-
-        public override int Mindestlaenge
-        {
-            get
-            {
-                return 2;
-            }
-        }
-
         public override string ErzeugeSql(TabellenSpalteInfo spalte)
         {
             // Puts month before day, each padded to two digits by '0#', so 5 March gives "03.05".

@@ -3,16 +3,11 @@ using CYLATRO.Statistik.Resources;
 
 namespace CYLATRO.Statistik.Logik.TabellenSelektionen.CTE.DateParts;
 
-public class DatePartTagMonat : DatePartAuswahl
+public partial class DatePartTagMonat : DatePartAuswahl
 {
 	public override string DatePart => "DAY";
 
 	public override string Name => AuswertungsEinstellungenResources.Gruppierung_Tag_Monat;
 
 	public override int Mindestlaenge => 1;
-
-	public override string ErzeugeSql(TabellenSpalteInfo spalte)
-	{
-		return $" 'TagMonat ..'";
-	}
 }

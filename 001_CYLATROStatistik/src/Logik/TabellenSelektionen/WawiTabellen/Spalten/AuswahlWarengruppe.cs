@@ -4,7 +4,6 @@ using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur;
 using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur.Verwaltung;
 using CYLATRO.Statistik.Logik.OptionaleEinstellungen.Interfaces;
 using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Gruppierungsfelder;
-using CYLATRO.Statistik.Logik.Tools;
 using CYLATRO.Statistik.Oeffentlich.Bausteine;
 using CYLATRO.Statistik.Resources;
 

@@ -66,11 +66,4 @@ namespace CYLATRO.Statistik.Oeffentlich.Baukaesten.Zeitraeume.Dynamisch
         /// </summary>
         public bool Equals(IZeitraumTemplate other) => ZeitraumTemplateTyp == other?.ZeitraumTemplateTyp;
     }
-
-    public enum DynamischeTypen
-    {
-        Tag = 0,
-        Monat,
-        Jahr
-    }
 }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using CYLATRO.Statistik.Logik.Auswertung.Daten;
 using CYLATRO.Statistik.Logik.Module;
-using CYLATRO.Statistik.Logik.Formulierung;
 using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen;
 using CYLATRO.Statistik.Oeffentlich.Baukaesten.Module;
 using CYLATRO.Statistik.Oeffentlich.Baukaesten.Zeitraeume.Dynamisch;
@@ -47,43 +46,43 @@ namespace CYLATRO.Statistik.Oeffentlich.Baukaesten.Zeitraeume.Vordefiniert
                 0, AuswertungsEinstellungenResources.Zeitraum_Diese_Woche);
 
         /// <summary>
-        /// Fixed quarters: quartal picks Q1 to Q4, and zeitraumAbzug picks the year relative to the
+        /// Fixed quarters: quartal picks Q1 to Q4, and offset picks the year relative to the
         /// current one (0, -1, -2).
         /// </summary>
         private readonly ZeitraumQuartalFix _drittesQuartalAktuellesJahr =
             new ZeitraumQuartalFix(
                 ZeitraumTemplateTyp.DrittesQuartalDiesesJahr,
-                quartal: 3, zeitraumAbzug: 0,
+                quartal: 3, offset: 0,
                 name: AuswertungsEinstellungenResources.Zeitraum_Drittes_Quartal_Dieses_Jahr);
 
         private readonly ZeitraumQuartalFix _drittesQuartalLetztesJahr =
             new ZeitraumQuartalFix(
                 ZeitraumTemplateTyp.DrittesQuartalLetztesJahr,
-                quartal: 3, zeitraumAbzug: -1,
+                quartal: 3, offset: -1,
                 name: AuswertungsEinstellungenResources.Zeitraum_Drittes_Quartal_Letztes_Jahr);
 
         private readonly ZeitraumQuartalFix _drittesQuartalVorletztesJahr =
             new ZeitraumQuartalFix(
                 ZeitraumTemplateTyp.DrittesQuartalVorletztesJahr,
-                quartal: 3, zeitraumAbzug: -2,
+                quartal: 3, offset: -2,
                 name: AuswertungsEinstellungenResources.Zeitraum_Drittes_Quartal_Vorletztes_Jahr);
 
         private readonly ZeitraumQuartalFix _erstesQuartalAktuellesJahr =
             new ZeitraumQuartalFix(
                 ZeitraumTemplateTyp.ErstesQuartalDiesesJahr,
-                quartal: 1, zeitraumAbzug: 0,
+                quartal: 1, offset: 0,
                 name: AuswertungsEinstellungenResources.Zeitraum_Erstes_Quartal_Dieses_Jahr);
 
         private readonly ZeitraumQuartalFix _erstesQuartalLetztesJahr =
             new ZeitraumQuartalFix(
                 ZeitraumTemplateTyp.ErstesQuartalLetztesJahr,
-                quartal: 1, zeitraumAbzug: -1,
+                quartal: 1, offset: -1,
                 name: AuswertungsEinstellungenResources.Zeitraum_Erstes_Quartal_Letztes_Jahr);
 
         private readonly ZeitraumQuartalFix _erstesQuartalVorletztesJahr =
             new ZeitraumQuartalFix(
                 ZeitraumTemplateTyp.ErstesQuartalVorletztesJahr,
-                quartal: 1, zeitraumAbzug: -2,
+                quartal: 1, offset: -2,
                 name: AuswertungsEinstellungenResources.Zeitraum_Erstes_Quartal_Vorletztes_Jahr);
 
         private readonly VonBisTagBase _gesternTag =
@@ -129,18 +128,18 @@ namespace CYLATRO.Statistik.Oeffentlich.Baukaesten.Zeitraeume.Vordefiniert
         private readonly ZeitraumQuartalFix _viertesQuartalAktuellesJahr =
             new ZeitraumQuartalFix(
                 ZeitraumTemplateTyp.ViertesQuartalDiesesJahr,
-                quartal: 4, zeitraumAbzug: 0, name: AuswertungsEinstellungenResources.Zeitraum_Viertes_Quartal_Dieses_Jahr);
+                quartal: 4, offset: 0, name: AuswertungsEinstellungenResources.Zeitraum_Viertes_Quartal_Dieses_Jahr);
 
         private readonly ZeitraumQuartalFix _viertesQuartalLetztesJahr =
             new ZeitraumQuartalFix(
                 ZeitraumTemplateTyp.ViertesQuartalLetztesJahr,
-                quartal: 4, zeitraumAbzug: -1,
+                quartal: 4, offset: -1,
                 name: AuswertungsEinstellungenResources.Zeitraum_Viertes_Quartal_Letztes_Jahr);
 
         private readonly ZeitraumQuartalFix _viertesQuartalVorletztesJahr =
             new ZeitraumQuartalFix(
                 ZeitraumTemplateTyp.ViertesQuartalVorletztesJahr,
-                quartal: 4, zeitraumAbzug: -2,
+                quartal: 4, offset: -2,
                 name: AuswertungsEinstellungenResources.Zeitraum_Viertes_Quartal_Vorletztes_Jahr);
 
         private readonly VonBisJahr _vonBisDiesesJahr =
@@ -182,19 +181,19 @@ namespace CYLATRO.Statistik.Oeffentlich.Baukaesten.Zeitraeume.Vordefiniert
         private readonly ZeitraumQuartalFix _zweitesQuartalAktuellesJahr =
             new ZeitraumQuartalFix(
                 ZeitraumTemplateTyp.ZweitesQuartalDiesesJahr,
-                quartal: 2, zeitraumAbzug: 0,
+                quartal: 2, offset: 0,
                 name: AuswertungsEinstellungenResources.Zeitraum_Zweites_Quartal_Dieses_Jahr);
 
         private readonly ZeitraumQuartalFix _zweitesQuartalLetztesJahr =
             new ZeitraumQuartalFix(
                 ZeitraumTemplateTyp.ZweitesQuartalLetztesJahr,
-                quartal: 2, zeitraumAbzug: -1,
+                quartal: 2, offset: -1,
                 name: AuswertungsEinstellungenResources.Zeitraum_Zweites_Quartal_Letztes_Jahr);
 
         private readonly ZeitraumQuartalFix _zweitesQuartalVorletztesJahr =
             new ZeitraumQuartalFix(
                 ZeitraumTemplateTyp.ZweitesQuartalVorletztesJahr,
-                quartal: 2, zeitraumAbzug: -2,
+                quartal: 2, offset: -2,
                 name: AuswertungsEinstellungenResources.Zeitraum_Zweites_Quartal_Vorletztes_Jahr);
 
         /// <summary>

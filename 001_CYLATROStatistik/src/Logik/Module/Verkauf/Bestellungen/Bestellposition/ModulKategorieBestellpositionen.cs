@@ -1,4 +1,9 @@
-using Module = CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur.Models;
+using CYLATRO.Data.Contracts.TransferObjects.Authorization;
+using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur.Verwaltung;
+using CYLATRO.Statistik.Logik.AuswahlKombinationen;
+using CYLATRO.Statistik.Logik.AuswahlKombinationen.Gruppen;
+using CYLATRO.Statistik.Logik.Module.Verkauf.Bestellungen.Bestellposition.Formeln;
+using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen;
 
 namespace CYLATRO.Statistik.Logik.Module.Verkauf.Bestellungen.Bestellposition
 {

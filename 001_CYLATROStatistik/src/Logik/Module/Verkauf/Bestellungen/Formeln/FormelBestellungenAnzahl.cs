@@ -1,4 +1,6 @@
-using Module = CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur.Models;
+using CYLATRO.Data.Contracts.TransferObjects.Authorization;
+using CYLATRO.Statistik.Logik.Joins;
+using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen;
 
 namespace CYLATRO.Statistik.Logik.Module.Verkauf.Bestellungen.Formeln
 {

@@ -77,7 +77,7 @@ internal class FormelRechnungenAnzahl
             GutgeschriebeneRechnungAlias,
             GutgeschriebeneRechnungKeyColumn,
             StatistikTabelle<TabelleRechnung>.Instance.RechnungId,
-            ladeImmerVollstaendig: true
+            leftJoin: true
         )
     ];
 

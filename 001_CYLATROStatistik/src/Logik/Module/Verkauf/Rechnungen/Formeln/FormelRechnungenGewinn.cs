@@ -1,3 +1,8 @@
+using CYLATRO.Data.Contracts.TransferObjects.Authorization;
+using CYLATRO.Statistik.Logik.Joins;
+using CYLATRO.Statistik.Logik.OptionaleEinstellungen.Interfaces;
+using CYLATRO.Statistik.Logik.OptionaleEinstellungen.Typen;
+using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen;
 namespace CYLATRO.Statistik.Logik.Module.Verkauf.Rechnungen.Formeln
 {
     internal class FormelRechnungenGewinn : ModulKategorieFormelBase, IKannOptionaleEinstellung
@@ -100,7 +105,7 @@ namespace CYLATRO.Statistik.Logik.Module.Verkauf.Rechnungen.Formeln
                     { GutschriftRechnungKeyColumn, StatistikTabelle<TabelleRechnungPositionen>.Instance.RechnungId },
                     { GutschriftBestellposKeyColumn, StatistikTabelle<TabelleRechnungPositionen>.Instance.AuftragPosId }
                 },
-            direkteGruppierung: true));
+            leftJoin: true));
 
             return result;
         }

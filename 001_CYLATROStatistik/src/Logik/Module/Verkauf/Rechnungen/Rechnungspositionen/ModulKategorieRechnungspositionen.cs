@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur.Verwaltung;
 using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur;
-using CYLATRO.Statistik.Logik.AuswahlKombinationen.Filter;
 using CYLATRO.Statistik.Logik.AuswahlKombinationen.Gruppen;
 using CYLATRO.Statistik.Logik.AuswahlKombinationen;
 using CYLATRO.Statistik.Logik.Module.Verkauf.Rechnungen.Rechnungspositionen.Formeln;

@@ -48,7 +48,7 @@ namespace CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Gruppierungsf
 
         public AuswahlArtikelNameNummer ArtikelNameNummer => AuswahlArtikelNameNummer.Instance;
 
-        public override IReadOnlyList<BenutzerRecht> BenoetigteRechte => new List<BenutzerRecht> { klassesEnums.Security.Rechte.STATISTIK_MODUL };
+        public override IReadOnlyList<BenutzerRecht> BenoetigteRechte => new List<BenutzerRecht> { BenutzerRecht.STATISTIK_MODUL };
 
         public List<IAuswertungseinschraenkung> GetEinschraenkungenByAuswahlfeld(ISpaltenauswahlfeld auswahlFeld)
         {

@@ -22,5 +22,5 @@ namespace CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Gruppierungsf
 
         public AuswahlArtikelzustand Artikelzustand => AuswahlArtikelzustand.Instance;
 
-        public override IReadOnlyList<BenutzerRecht> BenoetigteRechte => new List<BenutzerRecht> { klassesEnums.Security.Rechte.STATISTIK_MODUL };
+        public override IReadOnlyList<BenutzerRecht> BenoetigteRechte => new List<BenutzerRecht> { BenutzerRecht.STATISTIK_MODUL };
     }

@@ -3,7 +3,6 @@ using CYLATRO.Data.Contracts.TransferObjects.Authorization;
 using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur;
 using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur.Verwaltung;
 using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Spalten;
-using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Spalten.Bestellposition;
 using CYLATRO.Statistik.Resources;
 
 namespace CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Gruppierungsfelder.Gruppierungen;

@@ -24,5 +24,5 @@ namespace CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Spalten.Artik
         /// A new list is built on every read, so callers may change the returned list without
         /// affecting other callers.
         /// </summary>
-        public IReadOnlyList<BenutzerRecht> BenoetigteRechte => new List<BenutzerRecht> { klassesEnums.Security.Rechte.STATISTIK_MODUL };
+        public IReadOnlyList<BenutzerRecht> BenoetigteRechte => new List<BenutzerRecht> { BenutzerRecht.STATISTIK_MODUL };
     }

@@ -23,5 +23,5 @@ namespace CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Spalten.Artik
         /// <summary>
         /// Needs only the statistics module right, the same right the item grouping requires.
         /// </summary>
-        public IReadOnlyList<BenutzerRecht> BenoetigteRechte => new List<BenutzerRecht> { klassesEnums.Security.Rechte.STATISTIK_MODUL };
+        public IReadOnlyList<BenutzerRecht> BenoetigteRechte => new List<BenutzerRecht> { BenutzerRecht.STATISTIK_MODUL };
     }

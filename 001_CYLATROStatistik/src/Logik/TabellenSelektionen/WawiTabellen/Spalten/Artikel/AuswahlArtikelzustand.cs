@@ -22,5 +22,5 @@ namespace CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Spalten.Artik
         /// </summary>
         public TabellenSpalteInfo Anzeigespalte => StatistikTabelle<TabelleArtikelzustand>.Instance.ZustandName;
 
-        public IReadOnlyList<BenutzerRecht> BenoetigteRechte => new List<BenutzerRecht> { klassesEnums.Security.Rechte.STATISTIK_MODUL };
+        public IReadOnlyList<BenutzerRecht> BenoetigteRechte => new List<BenutzerRecht> { BenutzerRecht.STATISTIK_MODUL };
     }

@@ -5,7 +5,6 @@ using CYLATRO.Statistik.Logik.Joins;
 using CYLATRO.Statistik.Logik.OptionaleEinstellungen.Interfaces;
 using CYLATRO.Statistik.Logik.OptionaleEinstellungen.Typen;
 using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen;
-using CYLATRO.Statistik.Logik.Vorlage.Funktionen;
 using CYLATRO.Statistik.Resources;
 using System.Collections.Generic;
 

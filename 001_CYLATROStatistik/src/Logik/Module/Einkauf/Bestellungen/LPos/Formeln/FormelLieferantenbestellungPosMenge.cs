@@ -3,7 +3,6 @@ using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur;
 using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur.Verwaltung;
 using CYLATRO.Statistik.Logik.Joins;
 using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen;
-using CYLATRO.Statistik.Logik.Vorlage.Funktionen;
 using CYLATRO.Statistik.Resources;
 using System.Collections.Generic;
 

@@ -1,6 +1,5 @@
 using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur.Verwaltung;
 using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur;
-using CYLATRO.Statistik.Logik.AuswahlKombinationen.Filter;
 using CYLATRO.Statistik.Logik.OptionaleEinstellungen.Interfaces;
 using CYLATRO.Statistik.Logik.OptionaleEinstellungen.Typen;
 using System.Collections.Generic;

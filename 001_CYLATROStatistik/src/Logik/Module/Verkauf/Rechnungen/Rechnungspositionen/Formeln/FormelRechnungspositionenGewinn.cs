@@ -130,7 +130,7 @@ $"""
                 {GutschriftRechnungKeyColumn, StatistikTabelle<TabelleRechnungPositionen>.Instance.RechnungId },
                 {GutschriftBestellposKeyColumn, StatistikTabelle<TabelleRechnungPositionen>.Instance.AuftragPosId }
             },
-            ladeImmerVollstaendig: true
+            leftJoin: true
         ));
 
         return joins;

@@ -96,7 +96,7 @@ internal class FormelRechnungspositionenMenge
             {
                 {GutschriftRechnungPositionKeyColumn, StatistikTabelle<TabelleRechnungPositionen>.Instance.RechnungPosId }
             },
-            ladeImmerVollstaendig: true
+            leftJoin: true
         ));
 
         return joins;
