@@ -36,7 +36,7 @@ public class Vorlagenschablone {
     /// Remove, which removes nothing, so excluding a formula that is not offered does no harm.
     /// </summary>
     public List<BausteinStatistikFormel> VerfuegbareFormeln() {
-        List<BausteinStatistikFormel> formeln = BaukastenAuswertungsModule.StatistikFormelBausteine();
+        List<BausteinStatistikFormel> formeln = VerfuegbareKategorien().SelectMany(kategorie => BaukastenAuswertungsModule.LadeFormelnByKategorie(kategorie.Kategorie)).ToList();
         foreach (BausteinStatistikFormel ignorierendeFormel in _zuIgnorierendeFormel) {
             // Only the first match is removed, so a formula listed twice in the loaded list would
             // stay in once.

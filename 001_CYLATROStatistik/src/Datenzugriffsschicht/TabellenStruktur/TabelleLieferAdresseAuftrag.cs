@@ -29,7 +29,7 @@ internal class TabelleLieferAdresseAuftrag : StatistikTabelle<TabelleLieferAdres
     /// </summary>
     public override IList<ITabellenSpaltenFilter> Filter =>
     [
-        new SpaltenFilter(this.Typ, new FilterItem(CylatroAdresstyp.Lieferung)),
+        new SpaltenFilter(this.Typ, new FilterItem((int)CylatroAdresstyp.Lieferung)),
     ];
 
     public TabellenSpalteInfo AuftragId => new TabellenSpalteInfo(this, "[Verkauf].[tAuftragAdresse].kAuftrag", SpaltenDatenTyp.Int);

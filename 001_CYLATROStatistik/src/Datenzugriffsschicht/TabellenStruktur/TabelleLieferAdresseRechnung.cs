@@ -25,7 +25,7 @@ internal class TabelleLieferAdresseRechnung : StatistikTabelle<TabelleLieferAdre
     /// </summary>
     public override IList<ITabellenSpaltenFilter> Filter =>
     [
-        new SpaltenFilter(this.Typ, new FilterItem(CylatroAdresstyp.Lieferung)),
+        new SpaltenFilter(this.Typ, new FilterItem((int)CylatroAdresstyp.Lieferung)),
     ];
 
     public TabellenSpalteInfo RechnungId => new TabellenSpalteInfo(this, "[Rechnung].[tRechnungAdresse].kRechnung", SpaltenDatenTyp.Int);

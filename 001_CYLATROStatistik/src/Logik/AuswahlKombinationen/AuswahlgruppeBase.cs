@@ -1,4 +1,3 @@
-using CYLATRO.GenericExtensions;
 using CYLATRO.Statistik.Logik.Module;
 using System.Collections.Generic;
 using System.Linq;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using CYLATRO.Database;
-using CYLATRO.Database.ResultSetReaders;
 using CYLATRO.Statistik.Datenzugriffsschicht.Auswertungsinfos;
 using CYLATRO.Statistik.Logik.TabellenSelektionen.CTE;
 using cylatroDatabase;

@@ -10,7 +10,7 @@ namespace CYLATRO.Statistik.Logik.Rechtepruefung
 {
     /// <summary>
     /// Process-wide, lazily created cache of the signed-in user's rights. For every right the user
-    /// lacks, it also holds all of that right's descendant rights.
+    /// lacks that has descendant rights, it also holds all of them.
     /// </summary>
     class Rechtepruefer
     {
@@ -48,8 +48,8 @@ namespace CYLATRO.Statistik.Logik.Rechtepruefung
         }
 
         /// <summary>
-        /// A right the user holds passes. A right the user lacks passes only when the user holds
-        /// every descendant right collected for it. An empty list returns true.
+        /// A right the user holds passes. A right the user lacks passes only when it has descendant
+        /// rights and the user holds every one of them. An empty list returns true.
         /// </summary>
         public bool HatRecht(List<BenutzerRecht> rechte)
         {
@@ -173,6 +173,9 @@ namespace CYLATRO.Statistik.Logik.Rechtepruefung
                         queue.Enqueue(kind);
                     }
                 }
+
+                // Ohne untergeordnete Rechte wird das fehlende Recht selbst geprueft.
+                if (!_rechtezuordnungDict[nichtVerfuegbaresRecht].Any()) _rechtezuordnungDict.Remove(nichtVerfuegbaresRecht);
             }
         }
     }

@@ -104,7 +104,7 @@ namespace CYLATRO.Statistik.Oeffentlich.Baukaesten
 			var ordner = new cylatroStatistikbenutzerordner()
 			{
 				cName = name,
-				kBenutzer = Benutzer.Id,
+				kBenutzer = BenutzerManager.Current.AngemeldeterBenutzer.kBenutzer,
 				kStatistikBenutzerordnerVater = vater != null ? vater.kStatistikBenutzerordner : 0
 			};
 

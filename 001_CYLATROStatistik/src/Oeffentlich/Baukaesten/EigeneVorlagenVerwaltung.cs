@@ -195,10 +195,10 @@ namespace CYLATRO.Statistik.Oeffentlich.Baukaesten
 			}
 			else
 			{
-				DB.ConnectionFactory().Update(new List<cylatroStatistikvorlagenserialisierung>() { dbVorlage.Item1 });
+				DB.ConnectionFactory().Update(new List<cylatroStatistikvorlagenserialisierung>() { vorlage });
 
-				_vorlagen.Value[dbVorlage.Item1.kStatistikvorlagenserialisierung] = new Tuple<cylatroStatistikvorlagenserialisierung, StatistikAuswertungsVorlage>(dbVorlage.Item1,
-					new StatistikAuswertungsVorlage(dbVorlage.Item1.kStatistikvorlagenserialisierung) { Name = dbVorlage.Item1.cName, EigeneBeschreibung = dbVorlage.Item1.cBeschreibung });
+				_vorlagen.Value[vorlage.kStatistikvorlagenserialisierung] = new Tuple<cylatroStatistikvorlagenserialisierung, StatistikAuswertungsVorlage>(vorlage,
+					new StatistikAuswertungsVorlage(vorlage.kStatistikvorlagenserialisierung) { Name = vorlage.cName, EigeneBeschreibung = vorlage.cBeschreibung });
 			}
 		}
 	}

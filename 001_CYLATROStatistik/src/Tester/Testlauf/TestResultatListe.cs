@@ -15,7 +15,9 @@ public class TestResultatListe {
     /// A second call for the same test case replaces its earlier results and does not add to them.
     /// </summary>
     public void AddTestResultate(ITestfall testfall, List<TestResultat> testresultate)
-        => _testfallLogs[testfall] = testresultate;
+    {
+        lock (_testfallLogs) _testfallLogs[testfall] = testresultate;
+    }
 
     public string ErzeugeHtmlText()
         => LogWriter.ErzeugeHtmlBericht(this);

@@ -20,7 +20,7 @@ public class Vorlagenaufbereitung {
     /// fixed.
     /// </summary>
     public List<StatistikAuswertungsVorlage> VorlagenErstellen(Vorlagenschablone vorlagenschablone) {
-        return vorlagenschablone.VerfuegbareFormeln()
+        _vorlagen.AddRange(vorlagenschablone.VerfuegbareFormeln()
                                 .AsParallel()
                                 .SelectMany(formel => {
                                     List<BausteinAuswahlFeld> gruppierungen = vorlagenschablone.VerfuegbareGruppierungsfelder(formel);
@@ -29,13 +29,12 @@ public class Vorlagenaufbereitung {
                                     List<IStatistikfilter> filter = vorlagenschablone.VerfuegbareFilter(formel);
 
                                     return FormelVorlagen(formel, gruppierungen, auffaecherungen, zeitraeume, filter);
-                                })
-                                .ToList();
+                                }));
+        return _vorlagen;
     }
 
     /// <summary>
-    /// Summary with counts grouped by formula. It reads _vorlagen, which VorlagenErstellen never
-    /// fills, so it reflects only what that list holds.
+    /// Summary with counts grouped by formula of the templates VorlagenErstellen built.
     /// </summary>
     public string Ausgangssituation()
         => $"Vorlagen: [{_vorlagen.Count}]\r\n"

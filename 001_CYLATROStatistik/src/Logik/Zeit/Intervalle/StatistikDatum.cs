@@ -1,4 +1,3 @@
-using CYLATRO.Shared.Models;
 using System;
 using System.Xml.Serialization;
 

@@ -1,4 +1,3 @@
-using CYLATRO.GenericExtensions;
 using CYLATRO.Statistik.Oeffentlich.Auswertungsergebnis.Columns;
 
 namespace CYLATRO.Statistik.Oeffentlich.Auswertungsergebnis.Zellen

@@ -176,7 +176,7 @@ public static class BaukastenVerfuegbareFilter
     /// <summary>
     /// Filter nach Sprachen, wird für Tabelle Gutschrift verwendet
     /// </summary>
-    public static IStatistikfilter RechnungskorrekturSprachenFilter => UnterstuetzteFilter.Instance.BestellungSprachenFilter;
+    public static IStatistikfilter RechnungskorrekturSprachenFilter => UnterstuetzteFilter.Instance.GutschriftSprachenFilter;
 
     /// <summary>
     /// Filter nach Versandart, wird für Tabelle Bestellung verwendet

@@ -1,4 +1,5 @@
 using CYLATRO.Statistik.Logik.Module.Einkauf.Bestellungen.LPos.Formeln;
+using CYLATRO.Statistik.Logik.Module.Einkauf.Bestellungen.Formeln;
 using CYLATRO.Statistik.Logik.Module.Retouren.Retourenpositionen.Formeln;
 using CYLATRO.Statistik.Logik.Module.Verkauf.Bestellungen.Bestellposition.Formeln;
 using CYLATRO.Statistik.Logik.Module.Verkauf.Bestellungen.Formeln;
@@ -84,7 +85,7 @@ public static class BaukastenAuswertungsformelBausteine
     /// Anzahl der Lieferantenbestellungen
     /// </summary>
     public static BausteinStatistikFormel FormelEinkaufLieferantenbestellungAnzahl =>
-        new(new FormelLieferantenbestellungPosMenge());
+        new(new FormelLieferantenbestellungAnzahl());
     
     /// <summary>
     /// Summe des Beträge der Rechnungskorrekturpositionen

@@ -4,6 +4,11 @@ using CYLATRO.Statistik.Logik.AuswahlKombinationen;
 using CYLATRO.Statistik.Logik.AuswahlKombinationen.Gruppen;
 using CYLATRO.Statistik.Logik.Module.Verkauf.Bestellungen.Formeln;
 using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen;
+using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur;
+using CYLATRO.Statistik.Logik.Vorlage.Filter;
+using CYLATRO.Statistik.Resources;
+using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Gruppierungsfelder.Gruppierungen;
+using cylatroDatabase.classes.cylatroDBClasses;
 
 namespace CYLATRO.Statistik.Logik.Module.Verkauf.Bestellungen
 {

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using CYLATRO.Data.Contracts.TransferObjects.Authorization;
 using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur;
 using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur.Verwaltung;
+using CYLATRO.Statistik.Datenzugriffsschicht.Things;
 using CYLATRO.Statistik.Logik.AuswahlKombinationen.Gruppen;
 using CYLATRO.Statistik.Logik.Joins;
 using CYLATRO.Statistik.Logik.Module.Verkauf.Rechnungskorrekturen.Formeln;

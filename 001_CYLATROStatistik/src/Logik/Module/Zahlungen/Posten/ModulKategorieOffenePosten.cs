@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using CYLATRO.Data.Contracts.TransferObjects.Authorization;
 using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur;
 using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur.Verwaltung;
+using CYLATRO.Statistik.Datenzugriffsschicht.Things;
 using CYLATRO.Statistik.Logik.AuswahlKombinationen.Gruppen;
 using CYLATRO.Statistik.Logik.Joins;
 using CYLATRO.Statistik.Logik.Module.Zahlungen.Posten.Formeln;
@@ -66,7 +67,7 @@ namespace CYLATRO.Statistik.Logik.Module.Zahlungen.Posten
 
                 // Only invoices whose payment status is one of these two values count as open
                 // items; every formula in this category is evaluated under this filter.
-                result.Add(new SpaltenFilter(StatistikTabelle<TabelleRechnungEckdaten>.Instance.ZahlungStatus, new FilterItem(ZahlungStatus.KEINE_ZAHLUNG_MEHR), new FilterItem(ZahlungStatus.OFFEN)));
+                result.Add(new SpaltenFilter(StatistikTabelle<TabelleRechnungEckdaten>.Instance.ZahlungStatus, new FilterItem((int)ZahlungStatus.KEINE_ZAHLUNG_MEHR), new FilterItem((int)ZahlungStatus.OFFEN)));
 
                 return result;
             }

@@ -43,7 +43,7 @@ namespace CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Spalten
 					$"{StatistikTabelle<TabelleRetouren>.Instance.HerkunftId.QualifiedName}" +
 					$"\r\n{string.Join(Environment.NewLine, cases)}\r\n{"\t"}END\r\n";
 				return new TabellenSpalteInfo(
-					StatistikTabelle<TabelleLieferantenbestellung>.Instance.StatusId,
+					StatistikTabelle<TabelleRetouren>.Instance.HerkunftId,
 					query,
 					Datenzugriffsschicht.Datentypen.SpaltenDatenTyp.Varchar);
 			}

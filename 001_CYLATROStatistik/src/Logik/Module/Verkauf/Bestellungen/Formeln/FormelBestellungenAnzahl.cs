@@ -1,6 +1,9 @@
 using CYLATRO.Data.Contracts.TransferObjects.Authorization;
 using CYLATRO.Statistik.Logik.Joins;
 using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen;
+using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur;
+using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur.Verwaltung;
+using CYLATRO.Statistik.Resources;
 
 namespace CYLATRO.Statistik.Logik.Module.Verkauf.Bestellungen.Formeln
 {

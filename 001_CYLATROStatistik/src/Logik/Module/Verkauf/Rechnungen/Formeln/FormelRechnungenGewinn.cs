@@ -3,6 +3,9 @@ using CYLATRO.Statistik.Logik.Joins;
 using CYLATRO.Statistik.Logik.OptionaleEinstellungen.Interfaces;
 using CYLATRO.Statistik.Logik.OptionaleEinstellungen.Typen;
 using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen;
+using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur;
+using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur.Verwaltung;
+using CYLATRO.Statistik.Resources;
 namespace CYLATRO.Statistik.Logik.Module.Verkauf.Rechnungen.Formeln
 {
     internal class FormelRechnungenGewinn : ModulKategorieFormelBase, IKannOptionaleEinstellung

@@ -87,7 +87,7 @@ namespace CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Gruppierungsf
         /// </summary>
         private void SetzteEinschraenkungen()
         {
-            int sprache = cylatroDBClasses.cylatroSpracheusedList.Standard.BrowsePK;
+            int sprache = cylatroSpracheusedList.Standard.BrowsePK;
 
             Logger.Debug($"Standardsprache: {sprache}");
 

@@ -1,4 +1,3 @@
-using CYLATRO.GenericExtensions;
 using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur;
 using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur.Verwaltung;
 using CYLATRO.Statistik.Logik.OptionaleEinstellungen.Interfaces;

@@ -1,4 +1,3 @@
-using CYLATRO.GenericExtensions;
 using CYLATRO.Statistik.Common;
 using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur;
 using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur.Verwaltung;

@@ -6,6 +6,7 @@ using CYLATRO.Statistik.Logik.OptionaleEinstellungen.Interfaces;
 using CYLATRO.Statistik.Logik.OptionaleEinstellungen.Typen;
 using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen;
 using CYLATRO.Statistik.Resources;
+using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur;
 
 namespace CYLATRO.Statistik.Logik.Module.Verkauf.Rechnungskorrekturen.PositionsKategorie.Formeln
 {
