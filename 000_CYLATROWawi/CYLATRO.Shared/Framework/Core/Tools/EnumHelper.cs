@@ -10,7 +10,7 @@ namespace CYLATRO.Framework.Core.Tools
     /// </summary>
     public static class EnumHelper
     {
-        public static string GetEnumDescription(Enum value)
+        public static string GetEnumDescription(this Enum value)
             => Field(value)?.GetCustomAttribute<DescriptionAttribute>()?.Description ?? value.ToString();
 
         public static IReadOnlyList<string> GetEnumDescriptions(Type enumType)
