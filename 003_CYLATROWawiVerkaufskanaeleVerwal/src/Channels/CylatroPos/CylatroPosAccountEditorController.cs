@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using CYLATRO.Data.Contracts.Keys;
+using CYLATRO.Keys;
 using CYLATRO.Data.Contracts.TransferObjects.ArtikelVerwaltung;
 using CYLATRO.Data.Contracts.TransferObjects.CommonSelectors;
 using CYLATRO.Data.Contracts.TransferObjects.Distribution;
@@ -323,7 +324,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroPos
 
             return _commonSelectorDataGateway.GetWarenlagerPlaetzeByWarenlager(new WarenlagerPlatzFilterDto
             {
-                Statuses = new[] { WarenlagerPlatzStatus.Active },
+                Statuses = new[] { WarenlagerPlatzStatus.Aktiv },
                 WarenlagerPlatzTyp = typ,
                 WarenlagerKey = warenlagerKey
             }).OrderBy(item => Array.IndexOf(typ, item.WarenlagerPlatzTyp))

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using CYLATRO.Data.Contracts.Keys;
+using CYLATRO.Keys;
 using CYLATRO.Data.Contracts.TransferObjects.Distribution;
 using CYLATRO.Data.Contracts.Gateways.CommonSelector;
 using CYLATRO.Data.Contracts.Gateways.Shop;
