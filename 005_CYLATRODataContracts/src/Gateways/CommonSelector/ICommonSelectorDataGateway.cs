@@ -19,8 +19,6 @@ namespace CYLATRO.Data.Contracts.Gateways.CommonSelector
 		IEnumerable<PlattformDto> GetAvailablePlattformen();
 		IEnumerable<VersandartDto> GetAvailableVersandarten();
 		List<WarenlagerDto> GetAvailableWarenlager();
-		IEnumerable<WarenlagerPlatzDto> GetWarenlagerPlaetzeByWarenlager(WarenlagerPlatzFilterDto filter);
-		IEnumerable<LandDto> GetAllLaender();
 		List<ZahlungsartDto> GetAvailableZahlungsarten();
 		IEnumerable<FirmaDto> GetAvailableFirmen();
 		IEnumerable<VertreterDto> GetAvailableVertreter();
