@@ -4,7 +4,7 @@ using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Data.Contracts.TransferObjects.Distribution;
 using CYLATRO.Shared.Extensions;
 using CYLATRO.Shared.Patterns.Observable;
-using CYLATRO.Wawi.ListView.Contracts.Annotations;
+using CYLATRO.Data.Contracts.Annotations;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts;
 using CYLATRO.Wawi.Verkaufskanaele.Properties;
 
@@ -34,25 +34,25 @@ public sealed class VerkaufskanalAccountViewData
     /// <summary>
     /// Hidden technical column; it also feeds GetHashCode.
     /// </summary>
-    [ListViewColumnSettings(IsDefault: false, IsVisible: false, DisplayIndex: 0, 50d)]
+    [ListViewColumnSettings(false, false, 0, 50d)]
     public DistributionAccountKey AccountKey => Account.AccountKey;
 
     [Display(ResourceType = typeof(VerwaltungResources), Name = nameof(VerwaltungResources.Liste_Spalte_Kontoname))]
-    [ListViewColumnSettings(IsDefault: true, IsVisible: true, DisplayIndex: 1, 200d)]
+    [ListViewColumnSettings(true, true, 1, 200d)]
     public string AccountName => Account.AccountName;
 
     [Display(ResourceType = typeof(VerwaltungResources), Name = nameof(VerwaltungResources.Liste_Spalte_Verkaufskanal))]
-    [ListViewColumnSettings(IsDefault: true, IsVisible: true, DisplayIndex: 2, 100d)]
+    [ListViewColumnSettings(true, true, 2, 100d)]
     public string ChannelName => GetChannelName(Account.DistributionType);
 
     [Display(ResourceType = typeof(VerwaltungResources), Name = nameof(VerwaltungResources.Liste_Spalte_UebertragungGesperrt))]
-    [ListViewColumnSettings(IsDefault: false, IsVisible: true, DisplayIndex: 3, 50d)]
+    [ListViewColumnSettings(false, true, 3, 50d)]
     public bool IsAccountGesperrt => Account.IsAccountGesperrt;
 
     /// <summary>
     /// Hidden column that is not shown but can still be bound, for example by a documentation link.
     /// </summary>
-    [ListViewColumnSettings(IsDefault: false, IsVisible: false)]
+    [ListViewColumnSettings(false, false)]
     public string DocumentationUrl => GetUrlString(Account.DistributionType);
 
     #endregion

@@ -323,7 +323,7 @@ internal sealed class VerwaltungController : VerwaltungControllerBase<Verwaltung
 
     private async void OnCurrentAccountChanged(object? sender, CurrentItemChangedEventArgs<VerkaufskanalAccountViewData> args)
     {
-        VerkaufskanalAccountViewData? selectedAccount = _accountListViewController!.ViewModel.SelectedItems.FirstOrDefault();
+        VerkaufskanalAccountViewData? selectedAccount = args.NewItem;
 
         try
         {

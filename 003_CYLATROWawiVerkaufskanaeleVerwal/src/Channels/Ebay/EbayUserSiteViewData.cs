@@ -5,7 +5,7 @@
 using System.ComponentModel.DataAnnotations;
 using CYLATRO.Mvvm.ViewModels;
 using CYLATRO.Shared.Extensions;
-using CYLATRO.Wawi.ListView.Contracts.Annotations;
+using CYLATRO.Data.Contracts.Annotations;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Ebay;
 using CYLATRO.Wawi.Verkaufskanaele.Properties;
 

@@ -1,7 +1,7 @@
 using CYLATRO.Identity.Abstractions;
 using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Mvvm.ViewModels;
-using CYLATRO.Wawi.ListView.Contracts.Annotations;
+using CYLATRO.Data.Contracts.Annotations;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Vouchers;
 using CYLATRO.Wawi.Verkaufskanaele.Properties;
 using System.ComponentModel.DataAnnotations;

@@ -1,6 +1,6 @@
 using System.ComponentModel.DataAnnotations;
 using CYLATRO.Shared.Patterns.Observable;
-using CYLATRO.Wawi.ListView.Contracts.Annotations;
+using CYLATRO.Data.Contracts.Annotations;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Models.ViewData;
 
@@ -14,6 +14,6 @@ public sealed class TaxrateViewData : ObservableObject
     }
 
     [Display(ResourceType = typeof(CYLATRO.Wawi.Verkaufskanaele.Properties.VerkaufswegeResources), Name = "TaxrateViewData_Value")]
-    [ListViewColumnSettings(visible: true, readOnly: true, maxWidth: double.NaN)]
+    [ListViewColumnSettings(isVisible: true, displayIndex: ListViewColumnSettingsAttribute.DefaultVisibleIndex, isReadOnly: true)]
     public decimal Value { get; }
 }

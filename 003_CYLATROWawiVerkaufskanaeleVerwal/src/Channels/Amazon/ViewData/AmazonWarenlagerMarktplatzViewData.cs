@@ -2,7 +2,7 @@ using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Entities.Amazon.Table;
 using CYLATRO.Entities.dbo.Table;
 using CYLATRO.Wawi.Marktplatz.Amazon.Core.Contracts.Domain.Services.Plattform;
-using CYLATRO.Wawi.ListView.Contracts.Annotations;
+using CYLATRO.Data.Contracts.Annotations;
 using CYLATRO.Wawi.Verkaufskanaele.Core;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Amazon;
 using CYLATRO.Wawi.Verkaufskanaele.Properties;
@@ -31,14 +31,14 @@ internal sealed class AmazonWarenlagerMarktplatzViewData : VerwaltungViewModelBa
         Plattformen = amazonPlattformDataSource;
     }
 
-    [ListViewColumnSettings(isVisible: false, useExcelText: false)]
+    [ListViewColumnSettings(isVisible: false)]
     public IList<IAmazonPlattform> Plattformen { get; }
 
-    [ListViewColumnSettings(order: 1, width: 150)]
+    [ListViewColumnSettings(isVisible: true, visibleIndex: 1, columnWidth: 150)]
     [Display(ResourceType = typeof(VerkaufswegeResources), Name = nameof(VerkaufswegeResources.AmazonWarenlagerMarktplatzViewData_Warenlagername))]
     public string WarenlagerName => _amazonWarenlagerMarktplatzModel.WarenlagerName;
 
-    [ListViewColumnSettings(order: 2, width: 150)]
+    [ListViewColumnSettings(isVisible: true, visibleIndex: 2, columnWidth: 150)]
     [Display(ResourceType = typeof(VerkaufswegeResources), Name = nameof(VerkaufswegeResources.AmazonWarenlagerMarktplatzViewData_Marktplatz))]
     public PlattformKey PlattformKey
     {

@@ -1,6 +1,6 @@
 using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Amazon;
-using CYLATRO.Wawi.ListView.Contracts.Annotations;
+using CYLATRO.Data.Contracts.Annotations;
 using CYLATRO.Wawi.Verkaufskanaele.Properties;
 
 
@@ -16,7 +16,7 @@ using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.ViewData.Grid;
 /// </summary>
 internal class PreiskonfigurationViewData : VerwaltungViewModelBase
 {
-    [ListViewColumnSettings(isVisible: false, useExcelText: false)]
+    [ListViewColumnSettings(isVisible: false)]
     internal IPreiskonfigurationModel PreiskonfigurationModel { get; }
 
     internal PreiskonfigurationViewData(IPreiskonfigurationModel preiskonfigurationModel)
@@ -27,22 +27,22 @@ internal class PreiskonfigurationViewData : VerwaltungViewModelBase
         KundengruppeKeyList = preiskonfigurationModel.KundenGruppen.Select(item => new KundengruppeViewData(item.Key, item.Name)).ToList();
     }
 
-    [ListViewColumnSettings(isVisible: false, useExcelText: false)]
+    [ListViewColumnSettings(isVisible: false)]
     public int Id => PreiskonfigurationModel.Id;
 
-    [ListViewColumnSettings(isVisible: false, useExcelText: false)]
+    [ListViewColumnSettings(isVisible: false)]
     public IList<KundengruppeViewData> KundengruppeKeyList { get; }
 
 
-    [ListViewColumnSettings(order: 1, width: 100)]
+    [ListViewColumnSettings(isVisible: true, visibleIndex: 1, columnWidth: 100)]
     [Display(ResourceType = typeof(VerkaufswegeResources), Name = nameof(VerkaufswegeResources.Amazon_Business_B2bEinstellungen_ListView_Marktplatz))]
     public string PlattformName => PreiskonfigurationModel.PlattformName;
 
-    [ListViewColumnSettings(order: 2, width: 80)]
+    [ListViewColumnSettings(isVisible: true, visibleIndex: 2, columnWidth: 80)]
     [Display(ResourceType = typeof(VerkaufswegeResources), Name = nameof(VerkaufswegeResources.Amazon_Business_B2bEinstellungen_ListView_Region))]
     public string RegionName => PreiskonfigurationModel.RegionName;
 
-    [ListViewColumnSettings(order: 3, width: 150)]
+    [ListViewColumnSettings(isVisible: true, visibleIndex: 3, columnWidth: 150)]
     [Display(ResourceType = typeof(VerkaufswegeResources), Name = nameof(VerkaufswegeResources.Amazon_Business_B2bEinstellungen_ListView_Kundengruppe))]
     [Editable(true)]
     public KundenGruppeKey KundengruppeKey
@@ -53,7 +53,7 @@ internal class PreiskonfigurationViewData : VerwaltungViewModelBase
         set => PreiskonfigurationModel.KundenGruppeKey = value;
     }
 
-    [ListViewColumnSettings(order: 4, width: 80)]
+    [ListViewColumnSettings(isVisible: true, visibleIndex: 4, columnWidth: 80)]
     [Editable(true)]
     [Display(ResourceType = typeof(VerkaufswegeResources), Name = nameof(VerkaufswegeResources.Amazon_Business_B2bEinstellungen_ListView_Preisglaettung))]
     public bool PreisglaettungAktiv

@@ -3,7 +3,7 @@ using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Amazon;
 using System.ComponentModel.DataAnnotations;
 using CYLATRO.Mvvm.Validation;
 using CYLATRO.Wawi.Verkaufskanaele.Properties;
-using CYLATRO.Wawi.ListView.Contracts.Annotations;
+using CYLATRO.Data.Contracts.Annotations;
 
 
 #pragma warning disable SA1402
@@ -57,15 +57,15 @@ internal class VersandgruppeViewData : VerwaltungViewModelBase
         Validator.AddValidationRule(validationRule);
     }
 
-    [ListViewColumnSettings(isVisible: false, useExcelText: false)]
+    [ListViewColumnSettings(isVisible: false)]
     public int VersandgruppeKey => VersandgruppeModel.Id;
 
-    [ListViewColumnSettings(isVisible: false, useExcelText: false)]
+    [ListViewColumnSettings(isVisible: false)]
     public int KontoId => VersandgruppeModel.ForeignKey.kUser;
 
     [Required]
     [Editable(true)]
-    [ListViewColumnSettings(order: 0, width: 150)]
+    [ListViewColumnSettings(isVisible: true, visibleIndex: 0, columnWidth: 150)]
     [Display(ResourceType = typeof(VerwaltungResources), Name = nameof(VerwaltungResources.Verkaufskanal_Amazon_Versand_Grid_Column_Name_Name), Description = nameof(VerwaltungResources.Verkaufskanal_Amazon_Versand_Grid_Column_Name_Description))]
     public string Name
     {
@@ -76,7 +76,7 @@ internal class VersandgruppeViewData : VerwaltungViewModelBase
     }
 
     [Editable(false)]
-    [ListViewColumnSettings(order: 2, width: 150)]
+    [ListViewColumnSettings(isVisible: true, visibleIndex: 2, columnWidth: 150)]
     [Display(ResourceType = typeof(VerwaltungResources), Name = nameof(VerwaltungResources.Verkaufskanal_Amazon_Versand_Grid_Column_Standard_Name), Description = nameof(VerwaltungResources.Verkaufskanal_Amazon_Versand_Grid_Column_Standard_Description))]
     public bool Standard
     {

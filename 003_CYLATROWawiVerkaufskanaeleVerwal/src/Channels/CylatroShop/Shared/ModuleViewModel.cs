@@ -10,13 +10,13 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroShop.Shared
     /// </summary>
     public sealed class ModuleViewModel : ViewModelBase
     {
-        [ListViewColumnSettings(visible: true, readOnly: true, position: 1)]
+        [ListViewColumnSettings(isVisible: true, displayIndex: 1, isReadOnly: true)]
         [Display(Name = nameof(VerkaufswegeResources.ModuleViewModel_License_Lizenzschlüssel),
             Description = nameof(VerkaufswegeResources.ModuleViewModel_License_LizenzschlüsselBeschreibung),
             ResourceType = typeof(VerkaufswegeResources))]
         public string License { get; set; }
 
-        [ListViewColumnSettings(visible: true, readOnly: true, position: 2)]
+        [ListViewColumnSettings(isVisible: true, displayIndex: 2, isReadOnly: true)]
         [Display(ResourceType = typeof(VerkaufswegeResources), Name = nameof(VerkaufswegeResources.ModuleViewModel_Name_Erweiterung),
             Description = nameof(VerkaufswegeResources.ModuleViewModel_Name_ErweiterungBeschreibung))]
         public string Name { get; set; }
@@ -24,7 +24,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroShop.Shared
         /// <summary>
         /// Hidden column placed last; position 9999 keeps it behind any visible column.
         /// </summary>
-        [ListViewColumnSettings(visible: false, readOnly: false, position: 9999)]
+        [ListViewColumnSettings(isVisible: false, displayIndex: 9999, isReadOnly: false)]
         public string Id { get; set; }
 
         public ModuleViewModel()

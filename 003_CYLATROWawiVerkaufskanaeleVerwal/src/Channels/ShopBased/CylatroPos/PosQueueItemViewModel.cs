@@ -1,7 +1,7 @@
 using System.ComponentModel.DataAnnotations;
 using CYLATRO.Framework.Core.Tools;
 using CYLATRO.Mvvm.ViewModels;
-using CYLATRO.Wawi.ListView.Contracts.Annotations;
+using CYLATRO.Data.Contracts.Annotations;
 using CYLATRO.Wawi.Sync.Core.Services.Pos;
 using CYLATRO.Wawi.Verkaufskanaele.Properties;
 using cylatroDatabase.DbaLayer.Posverwaltung.Entity;
@@ -22,7 +22,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroPos
         }
 
         [Display(Name = nameof(VerwaltungResources.Verkaufskanal_CylatroPos_QueueList_Fehler), ResourceType = typeof(VerwaltungResources))]
-        [ListViewColumnSettings(isVisible: true, isAlwaysVisible: true, columnIndex: 2)]
+        [ListViewColumnSettings(isVisible: true, showColumnInColumnChooser: false, visibleIndex: 2)]
         public string? Fehler => _entity.cFehler;
 
         /// <summary>
@@ -30,7 +30,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroPos
         /// whether reset is allowed.
         /// </summary>
         [Display(Name = nameof(VerwaltungResources.Verkaufskanal_CylatroPos_QueueList_Count), ResourceType = typeof(VerwaltungResources))]
-        [ListViewColumnSettings(isVisible: true, isAlwaysVisible: true, columnIndex: 3, columnWidth: 45)]
+        [ListViewColumnSettings(isVisible: true, showColumnInColumnChooser: false, visibleIndex: 3, columnWidth: 45)]
         public byte Count => _entity.nCount;
 
         /// <summary>
@@ -38,49 +38,49 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroPos
         /// gets cast and shown.
         /// </summary>
         [Display(Name = nameof(VerwaltungResources.Verkaufskanal_CylatroPos_QueueList_Failed_Step), ResourceType = typeof(VerwaltungResources))]
-        [ListViewColumnSettings(isVisible: true, isAlwaysVisible: true, columnIndex: 4, columnWidth: 140)]
+        [ListViewColumnSettings(isVisible: true, showColumnInColumnChooser: false, visibleIndex: 4, columnWidth: 140)]
         public string FailedStep => ((PosStepType)_entity.nFailedStep).GetEnumDisplayname();
 
         [Display(Name = nameof(VerwaltungResources.Verkaufskanal_CylatroPos_QueueList_AuftragsNr), ResourceType = typeof(VerwaltungResources))]
-        [ListViewColumnSettings(isVisible: true, isAlwaysVisible: true, columnIndex: 5, columnWidth: 120)]
+        [ListViewColumnSettings(isVisible: true, showColumnInColumnChooser: false, visibleIndex: 5, columnWidth: 120)]
         public string AuftragsNr => _entity.cAuftragsNr;
 
         [Display(Name = nameof(VerwaltungResources.Verkaufskanal_CylatroPos_QueueList_Externe_AuftragsNr), ResourceType = typeof(VerwaltungResources))]
-        [ListViewColumnSettings(isVisible: true, isAlwaysVisible: true, columnIndex: 6, columnWidth: 140)]
+        [ListViewColumnSettings(isVisible: true, showColumnInColumnChooser: false, visibleIndex: 6, columnWidth: 140)]
         public string? ExterneAuftragsnummer => _entity.cExterneAuftragsnummer;
 
         [Display(Name = nameof(VerwaltungResources.Verkaufskanal_CylatroPos_QueueList_Filiale), ResourceType = typeof(VerwaltungResources))]
-        [ListViewColumnSettings(isVisible: true, isAlwaysVisible: true, columnIndex: 7)]
+        [ListViewColumnSettings(isVisible: true, showColumnInColumnChooser: false, visibleIndex: 7)]
         public string? Filiale => _entity.cFiliale;
 
         [Display(Name = nameof(VerwaltungResources.Verkaufskanal_CylatroPos_QueueList_Kasse), ResourceType = typeof(VerwaltungResources))]
-        [ListViewColumnSettings(isVisible: true, isAlwaysVisible: true, columnIndex: 8)]
+        [ListViewColumnSettings(isVisible: true, showColumnInColumnChooser: false, visibleIndex: 8)]
         public string? Kasse => _entity.cKasse;
 
         [Display(Name = nameof(VerwaltungResources.Verkaufskanal_CylatroPos_QueueList_InBearbeitung), ResourceType = typeof(VerwaltungResources))]
-        [ListViewColumnSettings(isVisible: true, isAlwaysVisible: true, columnIndex: 9, columnWidth: 80)]
+        [ListViewColumnSettings(isVisible: true, showColumnInColumnChooser: false, visibleIndex: 9, columnWidth: 80)]
         public bool InBearbeitung => _entity.nInBearbeitung;
 
         /// <summary>
         /// The hidden columns at index 9999 carry ids and the payload for the commands and are
         /// never shown in the list.
         /// </summary>
-        [ListViewColumnSettings(isVisible: false, isAlwaysVisible: false, columnIndex: 9999)]
+        [ListViewColumnSettings(isVisible: false, showColumnInColumnChooser: true, visibleIndex: 9999)]
         public int ShopId => _entity.kShop;
 
         /// <summary>
         /// Used as the order key when the related order is opened.
         /// </summary>
-        [ListViewColumnSettings(isVisible: false, isAlwaysVisible: false, columnIndex: 9999)]
+        [ListViewColumnSettings(isVisible: false, showColumnInColumnChooser: true, visibleIndex: 9999)]
         public int AuftragId => _entity.kAuftrag;
 
         /// <summary>
         /// Key passed to the data service when counts are reset.
         /// </summary>
-        [ListViewColumnSettings(isVisible: false, isAlwaysVisible: false, columnIndex: 9999)]
+        [ListViewColumnSettings(isVisible: false, showColumnInColumnChooser: true, visibleIndex: 9999)]
         public int QueueId => _entity.kQueue;
 
-        [ListViewColumnSettings(isVisible: false, isAlwaysVisible: false, columnIndex: 9999)]
+        [ListViewColumnSettings(isVisible: false, showColumnInColumnChooser: true, visibleIndex: 9999)]
         public string? Json => _entity.cJson;
     }
 }

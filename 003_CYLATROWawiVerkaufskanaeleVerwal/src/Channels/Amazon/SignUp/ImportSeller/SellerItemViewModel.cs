@@ -1,4 +1,4 @@
-using CYLATRO.Wawi.ListView.Contracts.Annotations;
+using CYLATRO.Data.Contracts.Annotations;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Amazon.SignUp;
 using DevExpress.Mvvm.POCO;
 using CYLATRO.Mvvm.ViewModels;

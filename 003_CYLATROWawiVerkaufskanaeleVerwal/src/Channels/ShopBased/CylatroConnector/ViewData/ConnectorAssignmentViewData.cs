@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel.DataAnnotations;
 using CYLATRO.Shared.Patterns.Observable;
-using CYLATRO.Wawi.ListView.Contracts.Annotations;
+using CYLATRO.Data.Contracts.Annotations;
 using VerkaufswegeResources = CYLATRO.Wawi.Verkaufskanaele.Properties.VerkaufswegeResources;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroConnector.ViewData;
@@ -30,7 +30,7 @@ public sealed class ConnectorAssignmentViewData : ObservableObject
     /// Key identifies the row to the code that reads the choices back, so it stays hidden from the
     /// column chooser and cannot be edited.
     /// </summary>
-    [ListViewColumnSettings(showInColumnChooser: false, allowEditing: false, visibleIndex: 9999)]
+    [ListViewColumnSettings(showColumnInColumnChooser: false, visibleIndex: 9999, IsReadOnly = true)]
     public object Key { get; }
 
     [Display(ResourceType = typeof(VerkaufswegeResources), Name = nameof(VerkaufswegeResources.ConnectorAssignmentViewData_Name))]
@@ -38,7 +38,7 @@ public sealed class ConnectorAssignmentViewData : ObservableObject
     public string Name { get; }
 
     [Display(ResourceType = typeof(VerkaufswegeResources), Name = nameof(VerkaufswegeResources.ConnectorAssignmentViewData_IsSelected))]
-    [ListViewColumnSettings(true, visibleIndex: 2, minWidth: 80)]
+    [ListViewColumnSettings(true, visibleIndex: 2, columnWidth: 80)]
     public bool IsSelected
     {
         get => _isSelected;
@@ -46,7 +46,7 @@ public sealed class ConnectorAssignmentViewData : ObservableObject
     }
 
     [Display(ResourceType = typeof(VerkaufswegeResources), Name = nameof(VerkaufswegeResources.ConnectorAssignmentViewData_IsDefault))]
-    [ListViewColumnSettings(true, visibleIndex: 3, minWidth: 80)]
+    [ListViewColumnSettings(true, visibleIndex: 3, columnWidth: 80)]
     public bool IsDefault
     {
         get => _isDefault;

@@ -2,7 +2,7 @@ using System.ComponentModel.DataAnnotations;
 using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Shared.Extensions;
 using CYLATRO.Shared.Patterns.Observable;
-using CYLATRO.Wawi.ListView.Contracts.Annotations;
+using CYLATRO.Data.Contracts.Annotations;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.CylatroConnector;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Models.DataSources;
 using VerkaufswegeResources = CYLATRO.Wawi.Verkaufskanaele.Properties.VerkaufswegeResources;
@@ -32,11 +32,11 @@ public sealed class ConnectorCustomerGroupViewData : ObservableObject
 
 
     [Display(ResourceType = typeof(VerkaufswegeResources), Name = nameof(VerkaufswegeResources.ConnectorCustomerGroupViewData_IsDefault))]
-    [ListViewColumnSettings(true, visibleIndex: 3, minWidth: 80)]
+    [ListViewColumnSettings(true, visibleIndex: 3, columnWidth: 80)]
     public bool IsDefault => _connectorCustomerGroup.IsDefault;
 
     [Display(ResourceType = typeof(VerkaufswegeResources), Name = nameof(VerkaufswegeResources.ConnectorCustomerGroupViewData_Wawi))]
-    [ListViewColumnSettings(true, visibleIndex: 2, minWidth: 120)]
+    [ListViewColumnSettings(true, visibleIndex: 2, columnWidth: 120)]
     public KundenGruppeKey? SelectedCustomerGroupKey
     {
         get => _selectedCustomerGroupKey;
@@ -57,6 +57,6 @@ public sealed class ConnectorCustomerGroupViewData : ObservableObject
     /// The list of selectable groups travels with each row so the key column can offer its choices;
     /// it is hidden and not editable itself.
     /// </summary>
-    [ListViewColumnSettings(showInColumnChooser: false, allowEditing: false, visibleIndex: 9999)]
+    [ListViewColumnSettings(showColumnInColumnChooser: false, visibleIndex: 9999, IsReadOnly = true)]
     public CustomerGroupDataSource CustomerGroupDataSource { get; }
 }

@@ -1,7 +1,7 @@
 using System.ComponentModel.DataAnnotations;
 using CYLATRO.Shared.Extensions;
 using CYLATRO.Shared.Patterns.Observable;
-using CYLATRO.Wawi.ListView.Contracts.Annotations;
+using CYLATRO.Data.Contracts.Annotations;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.CylatroConnector;
 using VerkaufswegeResources = CYLATRO.Wawi.Verkaufskanaele.Properties.VerkaufswegeResources;
 
@@ -22,10 +22,10 @@ public sealed class FeatureViewData : ObservableObject
     }
 
     [Display(ResourceType = typeof(VerkaufswegeResources), Name = nameof(VerkaufswegeResources.FeatureViewData_Name))]
-    [ListViewColumnSettings(true, visibleIndex: 1, minWidth: 240)]
+    [ListViewColumnSettings(true, visibleIndex: 1, columnWidth: 240)]
     public string Name => _featureModel.Name;
 
     [Display(ResourceType = typeof(VerkaufswegeResources), Name = nameof(VerkaufswegeResources.FeatureViewData_HasValue))]
-    [ListViewColumnSettings(true, visibleIndex: 2, minWidth: 80)]
+    [ListViewColumnSettings(true, visibleIndex: 2, columnWidth: 80)]
     public bool IsAktive => _featureModel.IsAktive;
 }

@@ -1,7 +1,7 @@
 #region Using Directives
 using CYLATRO.Shared.Extensions;
 using CYLATRO.Shared.Patterns.Observable;
-using CYLATRO.Wawi.ListView.Contracts.Annotations;
+using CYLATRO.Data.Contracts.Annotations;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.CylatroConnector;
 using CYLATRO.Wawi.Verkaufskanaele.Properties;
 using System.ComponentModel.DataAnnotations;

@@ -1,6 +1,6 @@
 using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Mvvm.ViewModels;
-using CYLATRO.Wawi.ListView.Contracts.Annotations;
+using CYLATRO.Data.Contracts.Annotations;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.CylatroPos;
 using CYLATRO.Wawi.Verkaufskanaele.Properties;
 using cylatroDatabase.classes.cylatroDBClasses;

@@ -1,6 +1,6 @@
 using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Keys;
-using CYLATRO.Wawi.ListView.Contracts.Annotations;
+using CYLATRO.Data.Contracts.Annotations;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.CylatroShop;
 using System.ComponentModel.DataAnnotations;
 using CYLATRO.Mvvm.ViewModels;

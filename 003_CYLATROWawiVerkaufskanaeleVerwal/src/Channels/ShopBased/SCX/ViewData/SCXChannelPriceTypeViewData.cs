@@ -1,7 +1,7 @@
 using System.ComponentModel.DataAnnotations;
 using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Shared.Extensions;
-using CYLATRO.Wawi.ListView.Contracts.Annotations;
+using CYLATRO.Data.Contracts.Annotations;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.SCX;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Models.DataSources;
 
@@ -13,11 +13,11 @@ internal sealed class SCXChannelPriceTypeViewData : VerwaltungViewModelBase
 	private readonly Action<KundenGruppeKey> _setKey;
 
 	[Display(ResourceType = typeof(Properties.VerkaufswegeResources), Name = nameof(Properties.VerkaufswegeResources.SCXChannelPriceTypeViewData_DisplayName_Name_der_Preisregel))]
-	[ListViewColumnSettings(isVisibleByDefault: true, isSortable: true, width: 150, displayOrder: 1)]
+	[ListViewColumnSettings(isVisible: true, visibleIndex: 1, columnWidth: 150)]
 	public string DisplayName => _channelPriceType.Name;
 
 	[Display(ResourceType = typeof(Properties.VerkaufswegeResources), Name = nameof(Properties.VerkaufswegeResources.SCXChannelPriceTypeViewData_SelectedCustomerGroupKey_Kundengruppe_aus_Wawi))]
-	[ListViewColumnSettings(isVisibleByDefault: true,  isSortable: true, width: 150, displayOrder: 2)]
+	[ListViewColumnSettings(isVisible: true, visibleIndex: 2, columnWidth: 150)]
 	public KundenGruppeKey SelectedCustomerGroupKey
 	{
 		get => _channelPriceType.SelectedCustomerGroupKey;
@@ -36,7 +36,7 @@ internal sealed class SCXChannelPriceTypeViewData : VerwaltungViewModelBase
 	/// <summary>
 	/// The lookup source for the customer group column is not shown as a column itself.
 	/// </summary>
-	[ListViewColumnSettings(isVisibleByDefault: false, isSortable: false)]
+	[ListViewColumnSettings(isVisible: false)]
 	public CustomerGroupDataSource CustomerGroupDataSource { get; }
 
 	/// <summary>

@@ -6,7 +6,7 @@ using CYLATRO.Data.Contracts.TransferObjects;
 using CYLATRO.Data.Contracts.TransferObjects.CommonSelectors;
 using CYLATRO.Linq;
 using CYLATRO.Shared.Extensions;
-using CYLATRO.Wawi.ListView.Contracts.Annotations;
+using CYLATRO.Data.Contracts.Annotations;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.SCX;
 using CYLATRO.Wawi.Verkaufskanaele.Properties;
 

@@ -1,7 +1,7 @@
 namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.SCX.ViewData
 {
     using System.ComponentModel.DataAnnotations;
-    using CYLATRO.Wawi.ListView.Contracts.Annotations;
+    using CYLATRO.Data.Contracts.Annotations;
 
     /// <summary>
     /// One row in the list of marketplaces the channel supports, holding the ISO code and display
