@@ -5,8 +5,14 @@ using CYLATRO.Data.Contracts;
 using CYLATRO.Identity.Abstractions;
 using CYLATRO.Infrastructure.Ioc;
 using CYLATRO.Infrastructure.Modularity;
+using CYLATRO.Mvvm.Threading;
+using CYLATRO.Wawi.Contracts.Windows;
 using CYLATRO.Wawi.Core.Database;
+using CYLATRO.Wawi.Core.ListView;
 using CYLATRO.Wawi.Core.UserManagement;
+using CYLATRO.Wawi.Core.Windows;
+using CYLATRO.Wawi.ListView.Contracts;
+using CYLATRO.Wawi.ListView.Contracts.TableListView;
 using CYLATRO.Wawi.UserManagement.Contracts;
 using cylatroDatabase;
 using log4net;
@@ -36,6 +42,16 @@ namespace CYLATRO.Wawi
             container.RegisterInstance<IDatabaseContext>(databaseContext);
             container.RegisterInstance<IUserAccountService>(new UserAccountService(databaseContext));
 
+            var messageWindowService = new MessageWindowService();
+            container.RegisterInstance<IMessageWindowService>(messageWindowService);
+            container.RegisterInstance<IExtendedMessageWindowService>(messageWindowService);
+            container.RegisterType<IDialogWindowService, DialogWindowService>();
+            container.RegisterType<IWindowService, WindowService>();
+            container.RegisterType<IDispatcherService, DispatcherService>();
+            container.RegisterInstance(new ListViewLayoutStore());
+            container.RegisterType(typeof(IListViewController<>), typeof(ListViewController<>));
+            container.RegisterType(typeof(ITableListViewController<>), typeof(ListViewController<>));
+
             foreach (var module in FindModules())
             {
                 Log.Info($"Configuring module {module.GetType().FullName}");
@@ -51,10 +67,23 @@ namespace CYLATRO.Wawi
             return Directory.GetFiles(folder, "CYLATRO.*.dll")
                 .Select(file => Assembly.Load(AssemblyName.GetAssemblyName(file)))
                 .SelectMany(LoadableTypes)
-                .Where(type => typeof(ModuleBase).IsAssignableFrom(type) && !type.IsAbstract)
+                .Where(type => IsModule(type) && !type.IsAbstract)
                 .OrderBy(type => type.FullName)
                 .Select(type => (ModuleBase)Activator.CreateInstance(type))
                 .ToList();
+        }
+
+        // Under Mono a type whose fields hold WPF types can't be checked; such a type is no module.
+        private static bool IsModule(Type type)
+        {
+            try
+            {
+                return typeof(ModuleBase).IsAssignableFrom(type);
+            }
+            catch (TypeLoadException)
+            {
+                return false;
+            }
         }
 
         // Under Mono the WPF types of an assembly don't load; its other types still do.

@@ -1,4 +1,7 @@
 using System.Windows.Forms;
+using System.Windows.Threading;
+using CYLATRO.Infrastructure.Ioc;
+using CYLATRO.Shared.Threading;
 using log4net;
 using log4net.Config;
 
@@ -15,9 +18,20 @@ namespace CYLATRO.Wawi
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.ThreadException += (_, e) => ShowError(e.Exception);
+            ExecuteAction.UIDispatcher = Dispatcher.CurrentDispatcher;
 
             var settings = WawiSettings.FromAppConfig();
-            var container = Bootstrapper.Start(settings);
+            UnityTypeRegistrar container;
+            try
+            {
+                container = Bootstrapper.Start(settings);
+            }
+            catch (Exception e)
+            {
+                ShowError(e);
+                return;
+            }
+
             Application.Run(new MainForm(container, settings));
         }
 

@@ -1,4 +1,10 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
 using CYLATRO.Data.Contracts;
+using CYLATRO.Mvvm.DataSource;
+using CYLATRO.Wawi.ListView.Contracts;
+using CYLATRO.Wawi.ListView.Contracts.Datasource;
+using CYLATRO.Wawi.ListView.Contracts.TableListView;
 using CYLATRO.Data.Contracts.TransferObjects.Authorization;
 using CYLATRO.Infrastructure.Ioc;
 using CYLATRO.Shared.Exceptions;
@@ -75,6 +81,46 @@ namespace CYLATRO.Wawi.Tests
             Assert.IsType<KanalA>(container.GetInstance<IKanal>("a"));
             Assert.IsType<KanalB>(container.GetInstance<IKanal>("b"));
             Assert.False(container.TryGetInstance<IKanal>(out _));
+        }
+
+        [Fact]
+        public void Container_BuildsTheListControllersThatThePartsAskFor()
+        {
+            var container = Bootstrapper.Start(Settings());
+            SqlServerStub.ForText("lvLagerkostenUebersicht").Returns(StubRows.Table(
+                new[] { ("kAbrechnungLagerplatz", (object)3), ("cName", "A-01") },
+                new[] { ("kAbrechnungLagerplatz", (object)4), ("cName", "A-02") }));
+            var tableList = container.GetInstance<ITableListViewController<Platz>>();
+            var dataSource = new SqlDataSource<Platz>();
+            dataSource.SetSql("SELECT * FROM FulfillmentNetwork.lvLagerkostenUebersicht", "kAbrechnungLagerplatz");
+            tableList.DataSource = dataSource;
+
+            tableList.Initialize();
+
+            Assert.Equal(new[] { "A-01", "A-02" }, tableList.ViewModel.Items.Select(platz => platz.Name));
+            Assert.Equal(new[] { "Lagerplatz" }, tableList.ViewModel.Columns.Where(column => column.IsVisible).Select(column => column.Caption));
+            var list = container.GetInstance<IListViewController<Platz>>();
+            list.DataSource = new ObservableDataSource<Platz>();
+            var current = new List<Platz>();
+            list.CurrentItemChanged += (_, args) => current.Add(args.NewItem);
+            var platz = new Platz { Id = 9 };
+            list.Add(platz);
+            list.Remove(platz);
+            Assert.Equal(new[] { platz, null }, current);
+            Assert.Empty(list.ViewModel.Items);
+        }
+
+        public class Platz
+        {
+            [Key]
+            [Column("kAbrechnungLagerplatz")]
+            [TableListViewColumn(false, false)]
+            public int Id { get; set; }
+
+            [Column("cName")]
+            [Display(Name = "Lagerplatz")]
+            [TableListViewColumn(true, true, 1, 80)]
+            public string Name { get; set; }
         }
 
         public interface IKanal

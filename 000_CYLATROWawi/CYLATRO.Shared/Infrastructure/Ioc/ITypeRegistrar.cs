@@ -11,5 +11,8 @@ namespace CYLATRO.Infrastructure.Ioc
         void RegisterType<TFrom, TTo>(string name = null) where TTo : TFrom;
 
         void RegisterInstance<T>(T instance);
+
+        /// <summary>Registers by type objects, e.g. an open generic implementation of an open generic interface.</summary>
+        void RegisterType(Type from, Type to, string name = null);
     }
 }

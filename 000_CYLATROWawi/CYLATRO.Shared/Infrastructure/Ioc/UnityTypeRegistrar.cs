@@ -22,6 +22,8 @@ namespace CYLATRO.Infrastructure.Ioc
 
         public void RegisterInstance<T>(T instance) => container.RegisterInstance(instance);
 
+        public void RegisterType(Type from, Type to, string name = null) => container.RegisterType(from, to, name);
+
         public T GetInstance<T>() => container.Resolve<T>();
 
         public T GetInstance<T>(string name) => container.Resolve<T>(name);
