@@ -1,0 +1,7 @@
+namespace CYLATRO.Shared.Extensions
+{
+    public static class StringExtensions
+    {
+        public static bool IsNullOrEmpty(this string value) => string.IsNullOrEmpty(value);
+    }
+}
