@@ -2,6 +2,7 @@ using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Data.Contracts.TransferObjects.Distribution;
 using CYLATRO.Infrastructure.Ioc;
 using CYLATRO.Mvvm.Command;
+using CYLATRO.Wawi.Contracts.Windows;
 using CYLATRO.Wawi.Contracts.Windows.Dialog;
 using CYLATRO.Wawi.ListView.Contracts;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Validation;

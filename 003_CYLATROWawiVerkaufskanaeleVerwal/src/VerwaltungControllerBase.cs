@@ -3,7 +3,7 @@ using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Mvvm.DataSource;
 using CYLATRO.Mvvm.ViewModels;
 using CYLATRO.Wawi.Contracts.Mvcvm.Controller;
-using CYLATRO.Wawi.ListView.Abstractions;
+using CYLATRO.Wawi.Contracts.Mvcvm.Factory;
 using CYLATRO.Wawi.ListView.Contracts;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Models.DataSources;
 

@@ -150,7 +150,7 @@ internal abstract class VerwaltungMessageWindowServiceBase
         };
     }
 
-    internal DialogResult ShowMessage(string message, string title, MessageBoxButton button, MessageBoxIcon icon)
+    internal DialogResult ShowMessage(string message, string title, MessageBoxButton button = MessageBoxButton.OK, MessageBoxIcon icon = MessageBoxIcon.None)
     {
         return OnShowMessage(message, title, button, icon);
     }

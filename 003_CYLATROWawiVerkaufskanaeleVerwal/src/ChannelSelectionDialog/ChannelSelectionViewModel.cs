@@ -63,7 +63,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.ChannelSelectionDialog
             // Replaces the "@AppId" placeholder with the selected AppId; an invalid result opens
             // nothing.
             Uri.TryCreate(rawUrl!.Replace("@AppId", SelectedChannel!.AppId), UriKind.Absolute, out Uri? url);
-            url?.TryOpenUriWithDefaultBrowser();
+            url?.AbsoluteUri.TryOpenUriWithDefaultBrowser();
         }
 
         public bool IsAccountStatusVisible => !LicenseText.IsEmpty();

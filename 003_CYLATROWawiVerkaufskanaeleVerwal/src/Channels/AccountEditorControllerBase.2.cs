@@ -1,7 +1,6 @@
 using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Data.Contracts.TransferObjects.Distribution;
 using CYLATRO.Mvvm.DataSource;
-using CYLATRO.Mvvm.Extensions;
 using CYLATRO.Shared.Exceptions;
 using CYLATRO.Shared.Extensions;
 using CYLATRO.Shared.Threading;

@@ -11,14 +11,9 @@ using CYLATRO.Wawi.Contracts.Windows.Dialog;
 using CYLATRO.Wawi.Contracts.Windows.MessageBox;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Validation;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Extensions;
-using CYLATRO.Wawi.Verkaufskanaele.ListView;
-using CYLATRO.Wawi.Verkaufskanaele.ListView.Providers;
 using CYLATRO.Wawi.Verkaufskanaele.Properties;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Contracts;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Contracts.AccountStatus;
-using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Contracts.Editor;
-using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.ViewModels;
-using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.ViewModels.AccountStatus;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels;
 

@@ -11,7 +11,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels
         {
             get => _currentAccount;
             // Only code in this assembly can switch the selected account.
-            internal set => this.SetField(ref _currentAccount, value, nameof(this.CurrentAccount), false);
+            internal set => this.SetField(ref _currentAccount, value, nameof(this.CurrentAccount));
         }
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Contracts;
 /// Data source for the accounts of one distribution type, which reports changes and errors as
 /// observables.
 /// </summary>
-public interface IAccountChannelDataSource: IDataSource
+public interface IAccountChannelDataSource: IDataSource, System.Collections.IEnumerable
 {
     #region [  Public Properties  ]
 

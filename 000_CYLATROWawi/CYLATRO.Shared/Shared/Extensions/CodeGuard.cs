@@ -13,6 +13,22 @@ namespace CYLATRO.Shared.Extensions
             }
         }
 
+        /// <summary>The argument as <typeparamref name="T"/> (null stays null); throws when it is of another type.</summary>
+        public static T ArgumentMatchType<T>(this object argument, string argumentName = null)
+        {
+            if (argument is T typed)
+            {
+                return typed;
+            }
+
+            if (argument == null && default(T) == null)
+            {
+                return default;
+            }
+
+            throw new ArgumentException($"The value must be of type {typeof(T).Name}.", argumentName);
+        }
+
         public static void ArgumentNotNullOrEmpty(this string argument, string argumentName = null)
         {
             ArgumentNotNull(argument, argumentName);

@@ -20,6 +20,9 @@ namespace CYLATRO.Shared.Extensions
                 ?? value;
         }
 
+        public static IEnumerable<TEnum> GetAllEnumValues<TEnum>() where TEnum : Enum
+            => Enum.GetValues(typeof(TEnum)).Cast<TEnum>();
+
         public static TAttribute GetFieldInformation<TAttribute>(this Enum value) where TAttribute : Attribute
             => value.GetType().GetField(value.ToString())?.GetCustomAttribute<TAttribute>();
 

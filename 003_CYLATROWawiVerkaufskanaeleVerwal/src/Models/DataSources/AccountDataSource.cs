@@ -112,7 +112,7 @@ internal sealed class AccountDataSource : VerkaufskanalDataSource<VerkaufskanalA
                                                                               {
                                                                                   // Any status other than Active selects inactive
                                                                                   // accounts; there is no "all" case.
-                                                                                  bool accountActive = StatusType == FilterStatusViewModel.StatusType.Active ? item.IsAccountActive : !item.IsAccountActive;
+                                                                                  bool accountActive = StatusType == FilterStatusViewModel.StatusType.Aktiv ? item.IsAccountActive : !item.IsAccountActive;
                                                                                   // A null or empty search text matches every account;
                                                                                   // otherwise the name is matched as a
                                                                                   // case-insensitive substring.

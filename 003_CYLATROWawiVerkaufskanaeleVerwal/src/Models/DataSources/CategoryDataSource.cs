@@ -1,5 +1,6 @@
 using CYLATRO.Wawi.ArtikelVerwaltung.Core.Contracts.Repositories;
-using CYLATRO.Wawi.ArtikelVerwaltung.Core.Contracts.Repositories.Entities;
+using CYLATRO.Shared.Extensions;
+using CYLATRO.Data.Contracts.TransferObjects.ArtikelVerwaltung;
 using CYLATRO.Wawi.Verkaufskanaele.Properties;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Shared;
 

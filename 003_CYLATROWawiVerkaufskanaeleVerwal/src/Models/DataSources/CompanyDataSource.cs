@@ -1,4 +1,5 @@
 using CYLATRO.Data.Contracts.Keys;
+using CYLATRO.Shared.Extensions;
 using CYLATRO.Data.Contracts.Gateways.CommonSelector;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Shared;
 

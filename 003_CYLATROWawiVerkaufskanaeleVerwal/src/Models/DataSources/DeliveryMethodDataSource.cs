@@ -1,4 +1,5 @@
 using CYLATRO.Data.Contracts.Gateways.CommonSelector;
+using CYLATRO.Shared.Extensions;
 using CYLATRO.Wawi.Verkaufskanaele.Properties;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Shared;
 

@@ -1,3 +1,4 @@
+using CYLATRO.Shared.Extensions;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Shared;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Models.DataSources;

@@ -9,7 +9,6 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using CYLATRO.Mvvm.DataSource;
-using CYLATRO.Mvvm.Extensions;
 using CYLATRO.Shared.Extensions;
 using CYLATRO.Shared.Threading;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Extensions;

@@ -1,5 +1,4 @@
 using CYLATRO.Data.Contracts.Keys;
-using CYLATRO.Data.Contracts.Model.Shop;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.SCX;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Shared;
 
