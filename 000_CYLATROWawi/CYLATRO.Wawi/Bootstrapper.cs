@@ -7,6 +7,7 @@ using CYLATRO.Infrastructure.Ioc;
 using CYLATRO.Infrastructure.Modularity;
 using CYLATRO.Mvvm.Threading;
 using CYLATRO.Wawi.Contracts.Windows;
+using CYLATRO.Wawi.Contracts.Windows.Dialog;
 using CYLATRO.Wawi.Core.Database;
 using CYLATRO.Wawi.Core.ListView;
 using CYLATRO.Wawi.Core.UserManagement;

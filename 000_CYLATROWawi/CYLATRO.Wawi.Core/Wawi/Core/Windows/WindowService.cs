@@ -1,6 +1,6 @@
 using CYLATRO.Infrastructure.Ioc;
 using CYLATRO.Mvvm.ViewModels;
-using CYLATRO.Wawi.Contracts.Windows;
+using CYLATRO.Wawi.Contracts.Windows.Dialog;
 
 namespace CYLATRO.Wawi.Core.Windows
 {

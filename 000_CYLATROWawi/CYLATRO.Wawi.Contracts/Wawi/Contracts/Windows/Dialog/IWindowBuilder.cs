@@ -1,6 +1,6 @@
 using CYLATRO.Mvvm.ViewModels;
 
-namespace CYLATRO.Wawi.Contracts.Windows
+namespace CYLATRO.Wawi.Contracts.Windows.Dialog
 {
     /// <summary>
     /// Sets up a window for a view model and shows it.

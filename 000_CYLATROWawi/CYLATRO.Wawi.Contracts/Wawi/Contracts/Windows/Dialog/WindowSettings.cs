@@ -1,6 +1,6 @@
 using System.Windows;
 
-namespace CYLATRO.Wawi.Contracts.Windows
+namespace CYLATRO.Wawi.Contracts.Windows.Dialog
 {
     /// <summary>
     /// How a dialog window opens: its title, size, least size and whether it can be resized.

@@ -1,6 +1,5 @@
-using CYLATRO.Wawi.Contracts.Windows.Dialog;
 
-namespace CYLATRO.Wawi.Contracts.Windows
+namespace CYLATRO.Wawi.Contracts.Windows.Dialog
 {
     /// <summary>
     /// Shows a dialog controller in a modal window.

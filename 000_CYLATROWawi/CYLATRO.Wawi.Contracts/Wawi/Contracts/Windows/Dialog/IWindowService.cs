@@ -1,6 +1,6 @@
 using CYLATRO.Mvvm.ViewModels;
 
-namespace CYLATRO.Wawi.Contracts.Windows
+namespace CYLATRO.Wawi.Contracts.Windows.Dialog
 {
     /// <summary>
     /// Opens windows for view models.

@@ -1,4 +1,4 @@
-namespace CYLATRO.Wawi.Contracts.Windows
+namespace CYLATRO.Wawi.Contracts.Windows.Dialog
 {
     /// <summary>
     /// How a modal window ended: whether its view model was saved, and the view model.
