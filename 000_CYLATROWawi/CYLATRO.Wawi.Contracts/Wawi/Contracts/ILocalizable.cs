@@ -1,9 +1,10 @@
-namespace CYLATRO.Wawi.Contracts;
-
-/// <summary>
-/// A part of the UI that sets its texts from the resources.
-/// </summary>
-public interface ILocalizable
+namespace CYLATRO.Wawi.Contracts
 {
-    void InitializeLocalizations();
+    /// <summary>
+    /// An object that sets its displayed texts (titles, captions) from the resources of the current language.
+    /// </summary>
+    public interface ILocalizable
+    {
+        void InitializeLocalizations();
+    }
 }
