@@ -164,7 +164,7 @@ internal abstract class VerwaltungMessageWindowServiceBase
         return result ?? DialogResult.Cancel;
     }
 
-    internal IDialogCommandViewModel ShowCustomMessage(string messageBoxText, string caption, IList<IDialogCommandViewModel> buttons, MessageBoxIcon icon)
+    internal IDialogCommandViewModel ShowCustomMessage(string messageBoxText, string caption, IList<IDialogCommandViewModel> buttons, MessageBoxIcon icon = MessageBoxIcon.None)
     {
         IDialogCommandViewModel result = null;
 

@@ -494,6 +494,11 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels
             return Task.CompletedTask;
         }
 
+        public override bool HasAnyChanges()
+        {
+            return AccountFactory.HasChanges();
+        }
+
         public override IEnumerable<IValidationResult> ValidateChanges()
         {
             return AccountFactory.ValidateChanges();

@@ -11,7 +11,6 @@ using CYLATRO.Data.Contracts.Gateways.CommonSelector;
 using CYLATRO.Database;
 using CYLATRO.Database.Repositories.Dbo;
 using CYLATRO.Keys;
-using CYLATRO.Mvvm.Controller;
 using CYLATRO.Wawi.CoreConnector.Contracts.Marketplace;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ChangeTracking;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Ebay;

@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using CYLATRO.Wawi.Contracts.Mvcvm.Controller;
 using CYLATRO.Wawi.Contracts.Windows;
+using CYLATRO.Wawi.Contracts.Windows.Dialog;
+using CYLATRO.Wawi.Verkaufskanaele.Properties;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Ebay;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Ebay;
@@ -21,6 +23,25 @@ internal sealed class EbayPictureController : WawiContentControllerBase<EbayPict
         // has not picked one yet.
         _ebayPictureService.ActivatePicturesForEbayUser(ebayUserKey, ViewModel.SelectedOutputWay);
         Close();
+    }
+
+    /// <summary>
+    /// Asks whether the pictures of a platform shall be used for the new eBay account and activates
+    /// them for its eBay user when the user agrees.
+    /// </summary>
+    internal void ShowDialog(IEbayAccount account)
+    {
+        Initialize();
+        ViewModel.EbayAccount = account;
+
+        var yesCommand = new DialogCommandViewModel(VerkaufswegeResources.EbayPictureView_Confirm_Yes, DialogResult.Yes, isDefault: true);
+        var noCommand = new DialogCommandViewModel(VerkaufswegeResources.EbayPictureView_Confirm_No, DialogResult.No, isCancel: true);
+
+        if (_messageWindowService?.ShowCustomMessage(ViewModel, VerkaufswegeResources.EbayPictureView_Title, new List<IDialogCommandViewModel> { yesCommand, noCommand }) == yesCommand
+            && ViewModel.SelectedOutputWay is not null)
+        {
+            AcivatePictures(account.EbayUserKey);
+        }
     }
 
     private IEnumerable<IOutputWayModel> GetOutputWays()

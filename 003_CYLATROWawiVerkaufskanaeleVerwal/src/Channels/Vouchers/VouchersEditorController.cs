@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Data.Contracts.TransferObjects.Distribution;
 using CYLATRO.Data.Contracts.Gateways.CommonSelector;
-using CYLATRO.Framework.UI.WPF.Mvvm.Abstractions;
 using CYLATRO.Keys;
 using CYLATRO.Mvvm.Command;
 using CYLATRO.Shared.Extensions;
@@ -23,7 +22,6 @@ using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Shared;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Vouchers.AddNewClient;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Vouchers.DataSources;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Vouchers.VoucherAddUser;
-using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Model;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Models.DataSources;
 
 

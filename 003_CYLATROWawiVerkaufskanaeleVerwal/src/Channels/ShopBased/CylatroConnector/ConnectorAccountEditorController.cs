@@ -3,6 +3,7 @@ using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Data.Contracts.TransferObjects.Distribution;
 using CYLATRO.Data.Contracts.Gateways.CommonSelector;
 using CYLATRO.Keys;
+using CYLATRO.Shared.Extensions;
 using CYLATRO.Wawi.ArtikelVerwaltung.Core.Contracts.Repositories;
 using CYLATRO.Wawi.CoreConnector.Contracts.Kundenverwaltung;
 using CYLATRO.Wawi.Verkaufskanaele.Contracts;

@@ -32,5 +32,14 @@ namespace CYLATRO.Wawi.Contracts.Windows.Dialog
             MinSize = minSize;
             return this;
         }
+
+        /// <summary>The window has this size and cannot be resized.</summary>
+        public WindowSettings WithFixedSize(Size size)
+        {
+            Size = size;
+            MinSize = size;
+            CanResize = false;
+            return this;
+        }
     }
 }

@@ -19,6 +19,11 @@ public static class ObservableExtensions
         return source.Select(value => Observable.FromAsync(() => onNextAsync(value))).Concat().Subscribe(_ => { }, onError);
     }
 
+    public static IDisposable SubscribeAsync<T>(this IObservable<T> source, Func<Task> onNextAsync, Action<Exception> onError)
+    {
+        return source.SubscribeAsync(_ => onNextAsync(), onError);
+    }
+
     public static IDisposable SubscribeAsync<T>(this IObservable<T> source, Func<Task> onNextAsync)
     {
         return source.SubscribeAsync(_ => onNextAsync());

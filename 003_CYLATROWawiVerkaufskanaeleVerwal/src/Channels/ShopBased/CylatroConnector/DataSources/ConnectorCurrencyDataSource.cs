@@ -30,7 +30,7 @@ internal sealed class ConnectorCurrencyDataSource : SimpleAccountDataSource<ICon
                 IsDefault = entity.IsDefault,
                 IsSelected = entity.IsSelected
             })
-            .OrderBy(viewData => viewData.Name) ?? [];
+            .OrderBy(viewData => viewData.Name) ?? Enumerable.Empty<ConnectorAssignmentViewData>();
 
     }
 

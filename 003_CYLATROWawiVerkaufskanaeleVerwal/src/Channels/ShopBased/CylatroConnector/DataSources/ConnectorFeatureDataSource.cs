@@ -20,7 +20,7 @@ internal sealed class ConnectorFeatureDataSource : SimpleAccountDataSource<IConn
     {
         // Returns an empty list when there is no account or no feature list. Otherwise there is
         // one row per feature, ordered by display name.
-        return CurrentAccount?.Features?.Select(model => new FeatureViewData(model)).OrderBy(viewData => viewData.Name) ?? [];
+        return CurrentAccount?.Features?.Select(model => new FeatureViewData(model)).OrderBy(viewData => viewData.Name) ?? Enumerable.Empty<FeatureViewData>();
     }
 
     public override string EmptyText => VerwaltungResources.ConnectorFeatureDataSource_EmptyText;

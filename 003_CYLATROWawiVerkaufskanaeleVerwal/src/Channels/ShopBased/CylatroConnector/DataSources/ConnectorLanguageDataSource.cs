@@ -29,7 +29,7 @@ internal sealed class ConnectorLanguageDataSource : SimpleAccountDataSource<ICon
                    IsDefault = entity.IsDefault,
                    IsSelected = entity.IsSelected
                })
-               .OrderBy(viewData => viewData.Name) ?? [];
+               .OrderBy(viewData => viewData.Name) ?? Enumerable.Empty<ConnectorAssignmentViewData>();
 
     }
 

@@ -23,7 +23,7 @@ internal sealed class ConnectorSynchronisationSettingDataSource
         // sorted by object name, which is also the first grid column.
         return CurrentAccount?.SynchronisationSettings
             ?.Select(model => new SynchronisationSettingViewData(model))
-            .OrderBy(viewData => viewData.ObjectName) ?? [];
+            .OrderBy(viewData => viewData.ObjectName) ?? Enumerable.Empty<SynchronisationSettingViewData>();
     }
 
     public override string EmptyText =>

@@ -8,7 +8,6 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroConn
     using CYLATRO.Wawi.Contracts.Mvcvm.Factory;
     using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Shared;
     using CYLATRO.Wawi.Verkaufskanaele.Core.Extensions;
-    using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Extensions;
     using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Models.DataSources;
 
     /// <summary>

@@ -12,7 +12,7 @@ public interface IBenutzer
     string BenutzerName { get; }
 
     /// <summary>The password the user gave to confirm the grant.</summary>
-    string Passwort { get; }
+    string Passwort { get; set; }
 
     bool IstBerechtigt { get; set; }
 }

@@ -9,7 +9,7 @@ using CYLATRO.Wawi.Contracts.Windows.Dialog;
 using CYLATRO.Wawi.Contracts.Windows.MessageBox;
 using CYLATRO.Mvvm.Controller;
 using CYLATRO.Mvvm.ViewModels;
-using CYLATRO.Wawi.Contracts.Ui.Localization;
+using MessageBoxButton = CYLATRO.Wawi.Contracts.Windows.MessageBox.MessageBoxButton;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Controls.VerificationInfo;
 
@@ -61,7 +61,7 @@ internal sealed class VerificationInfoController: ControllerBase
             NavigateUriText = urlText,
         };
 
-        DialogCommandViewModel okCommand = new(MessageBoxButton.OK.ToString(),null);
+        DialogCommandViewModel okCommand = new(MessageBoxButton.OK.ToString(),(System.Windows.Input.ICommand)null);
 
         // The fixed auto-hide key lets every caller of this dialog share one hide setting.
         return _messageWindowService.ShowCustomMessage(viewModel,null,okCommand.Yield().OfType<IDialogCommandViewModel>().ToList(),MessageBoxIcon.None,MessageBoxAutoHideMode.Cancel,new MessageBoxAutoHideKey("VerificationInfoControllerShowHideKey")) == okCommand && viewModel.VerificationResult;
