@@ -3,7 +3,7 @@ namespace CYLATRO.Mvvm.DataSource
     /// <summary>
     /// A source of list data of one item type.
     /// </summary>
-    public interface IDataSource<T> : IDataSource, IEnumerable<T>
+    public interface IDataSource<out T> : IDataSource, IEnumerable<T>
     {
         IReadOnlyList<T> All();
     }

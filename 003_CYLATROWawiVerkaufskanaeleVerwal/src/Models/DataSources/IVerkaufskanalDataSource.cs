@@ -5,7 +5,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Models.DataSources;
 /// <summary>
 /// EmptyItem and EmptyText stand for the "no selection" entry; IsBusy is true while the data loads.
 /// </summary>
-public interface IVerkaufskanalDataSource<TItem>: IDataSource<TItem>
+public interface IVerkaufskanalDataSource<out TItem>: IDataSource<TItem>
 {
     #region [  Public Properties  ]
 

@@ -3,7 +3,6 @@ using CYLATRO.Data.Contracts.TransferObjects.Authorization;
 using CYLATRO.Data.Contracts.TransferObjects.Distribution;
 using CYLATRO.Wawi.UserManagement.Contracts;
 using CYLATRO.Wawi.Verkaufskanaele.Properties;
-using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Common;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroShop
 {

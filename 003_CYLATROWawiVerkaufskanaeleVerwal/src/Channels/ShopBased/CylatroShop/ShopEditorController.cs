@@ -32,6 +32,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Size = System.Windows.Size;
+using CustomerGroupViewModel = CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroShop.ViewData.CustomerGroupViewModel;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroShop
 {
@@ -366,7 +367,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroShop
             {
                 // The new module is added to the account through the factory and to the list at
                 // once, so the list shows it without a reload.
-                var module = AccountFactory.AddModule(ViewModel.CurrentAccount, args.Schluessel, args.Url, args.Anmerkung, true);
+                var module = AccountFactory.AddModule(ViewModel.CurrentAccount, args.License, args.ModuleName, args.Version, true);
                 _moduleListViewController.Add(new ModuleViewModel(module));
             };
 

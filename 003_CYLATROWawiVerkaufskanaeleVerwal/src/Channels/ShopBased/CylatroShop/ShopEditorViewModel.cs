@@ -5,15 +5,11 @@ using DevExpress.Mvvm.Native;
 using CYLATRO.Wawi.Contracts.Windows;
 using CYLATRO.Wawi.Contracts.Windows.MessageBox;
 using CYLATRO.Wawi.License.Core.Contracts;
-using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Channel.Shared;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.CylatroShop;
-using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.CylatroShop.Enums;
 using CYLATRO.Wawi.Verkaufskanaele.Properties;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Shared;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroShop.Parameter;
-using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroShop.Services;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroShop.ViewData;
-using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroShop.Werbekanal;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Models.DataSources;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroShop;

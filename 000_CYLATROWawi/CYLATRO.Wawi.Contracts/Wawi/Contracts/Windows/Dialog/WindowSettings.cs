@@ -33,6 +33,12 @@ namespace CYLATRO.Wawi.Contracts.Windows.Dialog
             return this;
         }
 
+        public WindowSettings DisableResizing(bool disable = true)
+        {
+            CanResize = !disable;
+            return this;
+        }
+
         /// <summary>The window has this size and cannot be resized.</summary>
         public WindowSettings WithFixedSize(Size size)
         {

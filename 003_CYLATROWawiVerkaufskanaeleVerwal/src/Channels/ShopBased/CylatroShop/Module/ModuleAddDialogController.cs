@@ -24,5 +24,5 @@ internal sealed class ModuleAddDialogController : DialogController<ModuleAddCont
     /// Read when save runs, not at construction, so it may be assigned after the dialog is built.
     /// </summary>
     public IShopAccount ShopConfiguration { get; set; }
-    public Action<(string, string, string)> AddModuleAction { get; set; }
+    public Action<(string ModuleName, string? Version, string License)> AddModuleAction { get; set; }
 }

@@ -1,0 +1,10 @@
+namespace CYLATRO.Wawi.License.Core.ApplicationServices;
+
+/// <summary>
+/// The client of the licence server: the data of a licence of the customer account.
+/// </summary>
+public interface ILicenseServerClient
+{
+    /// <summary>The licence's data; null when the server refuses or knows no such licence.</summary>
+    IReadOnlyDictionary<string, string> GetLicense(string licenseName);
+}
