@@ -38,6 +38,6 @@ namespace CYLATRO.Data.Contracts.Keys
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Benennungsstile", Justification = "Must be the same as SQL Table and DataMember")]
         [Key]
         [DataMember(Name = "kAuftragStornoSperre")]
-        public int kAuftragStornoSperre { get { return Identifier; } }
+        public int kAuftragStornoSperre { get { return Identifier; } private set { Identifier = value; } }
     }
 }

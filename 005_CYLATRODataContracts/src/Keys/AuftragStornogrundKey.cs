@@ -37,7 +37,7 @@ namespace CYLATRO.Data.Contracts.Keys
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Benennungsstile", Justification = "Must be the same as SQL Table and DataMember")]
         [Key]
         [DataMember(Name = "kAuftragStornogrund")]
-        public int kAuftragStornogrund{get;}
+        public int kAuftragStornogrund{get; private set;}
 
         /// <summary>
         /// Determines whether the specified <see cref="object" />, is equal to this instance.

@@ -38,6 +38,6 @@ namespace CYLATRO.Data.Contracts.Keys
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Benennungsstile", Justification = "Must be the same as SQL Table and DataMember")]
         [Key]
         [DataMember(Name = "kAuftragkosten")]
-        public int kAuftragkosten { get { return Identifier; } }
+        public int kAuftragkosten { get { return Identifier; } private set { Identifier = value; } }
     }
 }

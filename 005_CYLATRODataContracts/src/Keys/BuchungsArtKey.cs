@@ -29,6 +29,7 @@ namespace CYLATRO.Data.Contracts.Keys
             {
                 return this.Identifier;
             }
+            private set => this.Identifier = value;
         }
     }
 }

@@ -399,6 +399,15 @@ namespace CYLATRO.Data.Contracts.Keys
 		public static readonly ListViewLayoutKey VerkaufskanaeleVoucherBenutzer
 			= new ListViewLayoutKey("Verkaufskanaele_Voucher_Benutzer", "Benutzer");
 
+		public static readonly ListViewLayoutKey VerkaufskanaeleAmazonWarenlagerMarktplatz
+			= new ListViewLayoutKey("Verkaufskanaele_Amazon_WarenlagerMarktplatz", "Warenlager je Marktplatz");
+
+		public static readonly ListViewLayoutKey VerkaufskanaeleAmazonBerichtsanfrage
+			= new ListViewLayoutKey("Verkaufskanaele_Amazon_Berichtsanfrage", "Berichtsanfragen");
+
+		public static readonly ListViewLayoutKey VerkaufskanaeleAmazonPreiskonfiguration
+			= new ListViewLayoutKey("Verkaufskanaele_Amazon_Preiskonfiguration", "Preiskonfiguration");
+
 		public static readonly ListViewLayoutKey GutscheinEntwerten
 			= new ListViewLayoutKey("Gutschein_Entwerten", "Entwerten");
 

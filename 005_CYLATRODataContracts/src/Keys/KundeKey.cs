@@ -22,7 +22,11 @@ namespace CYLATRO.Data.Contracts.Keys
         /// </summary>
         [Key]
         [DataMember(Name = "kKunde")]
-        public int kKunde { get; internal set; }
+        public int kKunde
+        {
+            get => this.Identifier;
+            internal set => this.Identifier = value;
+        }
 
         /// <summary>
         /// Initializes a new instance of the <see cref="KundeKey" /> class.
@@ -38,8 +42,8 @@ namespace CYLATRO.Data.Contracts.Keys
         /// <param name="kKunde">The k kunde.</param>
         public KundeKey(int kKunde) : base(kKunde)
         {
-            // The value is kept both here and in the base class; both must stay in step, as this
-            // property drives hashing and equality below.
+            // The value is kept in the base class; this property reads and writes it there, so
+            // hashing and equality below see the same id as ToString and CompareTo.
             this.kKunde = kKunde;
         }
 

@@ -35,9 +35,10 @@ namespace CYLATRO.Data.Contracts.Keys
         [DataMember(Name = "kLhm")]
         public int kLhm
         {
-            // The value is read from the base class and has no setter, so serializers that fill
-            // data members cannot set it through this property.
+            // The value lives in the base class; serializers that fill data members set it through
+            // this property.
             get { return this.Identifier; }
+            private set => this.Identifier = value;
         }
     }
 }

@@ -35,9 +35,10 @@ namespace CYLATRO.Data.Contracts.Keys
         [DataMember(Name = "klieferantenBestellung")]
         public int klieferantenBestellung
         {
-            // Read-only view of the base identifier; the data member name starts with a lower-case
+            // View of the base identifier; the data member name starts with a lower-case
             // k and is part of the serialized contract.
             get { return this.Identifier; }
+            private set => this.Identifier = value;
         }
     }
 }

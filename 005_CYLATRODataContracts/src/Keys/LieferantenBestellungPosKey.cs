@@ -35,9 +35,10 @@ namespace CYLATRO.Data.Contracts.Keys
         [DataMember(Name = "KLieferantenBestellungPos")]
         public int KLieferantenBestellungPos
         {
-            // Read-only view of the base identifier; the data member name starts with an
+            // View of the base identifier; the data member name starts with an
             // upper-case K, unlike the other keys, and is part of the serialized contract.
             get { return this.Identifier; }
+            private set => this.Identifier = value;
         }
     }
 }

@@ -130,12 +130,12 @@ namespace CYLATRO.Data.Contracts.Keys
         /// </summary>
         [Key]
         [DataMember(Name = "Name")]
-        public string Name { get; }
+        public string Name { get; private set; }
 
         /// <summary>
         /// displayname of the listview layout (human readable).
         /// </summary>
         [DataMember(Name = "DisplayName")]
-        public string DisplayName { get; }
+        public string DisplayName { get; private set; }
     }
 }

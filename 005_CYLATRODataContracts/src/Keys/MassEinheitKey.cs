@@ -26,8 +26,9 @@ namespace CYLATRO.Data.Contracts.Keys
         [DataMember(Name = "kMassEinheit")]
         public int kMassEinheit
         {
-            // Read-only view of the base Identifier under the contract member name kMassEinheit.
+            // View of the base Identifier under the contract member name kMassEinheit.
             get => Identifier;
+            private set => Identifier = value;
         }
 
         public int UnitIdentifier => Identifier;

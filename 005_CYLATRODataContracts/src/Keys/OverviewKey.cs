@@ -37,7 +37,7 @@ namespace CYLATRO.Data.Contracts.Keys
 
         [Key]
         [DataMember(Name = "Identity")]
-        public string Identity { get; }
+        public string Identity { get; private set; }
 
         public override bool Equals(object obj)
         {

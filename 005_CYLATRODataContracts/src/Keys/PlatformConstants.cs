@@ -40,12 +40,12 @@ public static class PlatformConstants
 
     public static PlattformKey AmazonPlatformKey()
     {
-        return new PlattformKey(2);
+        return new PlattformKey(AmazonStartKey);
     }
 
     public static PlattformKey EbayPlatformKey()
     {
-        return new PlattformKey(2);
+        return new PlattformKey(EbayStartKey);
     }
 
     public static PlattformKey WmsPacktischPlatformKey()

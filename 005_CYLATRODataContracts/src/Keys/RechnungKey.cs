@@ -31,6 +31,6 @@
          /// <value>The KRechnung.</value>
          [DataMember(Name = "kRechnung")]
          [Key]
-         public int kRechnung => this.Identifier;
+         public int kRechnung { get => this.Identifier; private set => this.Identifier = value; }
      }
  }

@@ -30,7 +30,7 @@ namespace CYLATRO.Data.Contracts.Keys
         /// <value>The KRechnungPosition.</value>
         [DataMember(Name = "kRechnungPosition")]
         [Key]
-        public int kRechnungPosition => this.Identifier;
+        public int kRechnungPosition { get => this.Identifier; private set => this.Identifier = value; }
 
         /// <summary>Gets the key.</summary>
         /// <typeparam name="T">Type of the key</typeparam>

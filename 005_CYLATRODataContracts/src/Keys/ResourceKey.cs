@@ -36,6 +36,6 @@ namespace CYLATRO.Data.Contracts.Keys
         [SuppressMessage("Style", "IDE1006:Benennungsstile", Justification = "Must be the same as SQL Table and DataMember")]
         [Key]
         [DataMember(Name = "kResource")]
-        public int kResource { get { return Identifier; } }
+        public int kResource { get { return Identifier; } private set { Identifier = value; } }
     }
 }

@@ -40,6 +40,6 @@ namespace CYLATRO.Data.Contracts.Keys
         [SuppressMessage("Style", "IDE1006:Benennungsstile", Justification = "Must be the same as SQL Table and DataMember")]
         [Key]
         [DataMember(Name = "kShippingRule")]
-        public int kShippingRule { get { return Identifier; } }
+        public int kShippingRule { get { return Identifier; } private set { Identifier = value; } }
     }
 }

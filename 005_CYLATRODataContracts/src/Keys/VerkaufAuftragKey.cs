@@ -24,7 +24,7 @@ namespace CYLATRO.Data.Contracts.Keys
 
         [Key]
         [DataMember(Name = nameof(kAuftrag))]
-        public int kAuftrag => Identifier;
+        public int kAuftrag { get => Identifier; private set => Identifier = value; }
 
         /// <summary>
         /// Shared mutable field holding id 0; reassigning it changes Empty for every caller.

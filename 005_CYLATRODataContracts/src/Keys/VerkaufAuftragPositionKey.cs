@@ -24,7 +24,7 @@ namespace CYLATRO.Data.Contracts.Keys
 
         [Key]
         [DataMember(Name = nameof(kAuftragPosition))]
-        public int kAuftragPosition => Identifier;
+        public int kAuftragPosition { get => Identifier; private set => Identifier = value; }
 
         /// <summary>
         /// Unboxes the int id, so T must be int; any other struct type throws InvalidCastException.

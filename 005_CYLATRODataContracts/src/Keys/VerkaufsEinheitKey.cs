@@ -23,7 +23,7 @@ namespace CYLATRO.Data.Contracts.Keys
 
         [Key]
         [DataMember(Name = nameof(kEinheit))]
-        public int kEinheit => Identifier;
+        public int kEinheit { get => Identifier; private set => Identifier = value; }
 
         public int UnitIdentifier => Identifier;
     }

@@ -36,6 +36,6 @@ namespace CYLATRO.Data.Contracts.Keys
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Benennungsstile", Justification = "Must be the same as SQL Table and DataMember")]
         [Key]
         [DataMember(Name = "kVorlagenset")]
-        public int kVorlagenset { get { return Identifier; } }
+        public int kVorlagenset { get { return Identifier; } private set { Identifier = value; } }
     }
 }

@@ -27,6 +27,6 @@ namespace CYLATRO.Data.Contracts.Keys
         /// </summary>
         [Key]
         [DataMember(Name = "kWarenLagerEingang")]
-        public int kWarenLagerAusgang => Identifier;
+        public int kWarenLagerAusgang { get => Identifier; private set => Identifier = value; }
     }
 }

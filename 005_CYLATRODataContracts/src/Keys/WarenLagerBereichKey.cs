@@ -23,6 +23,6 @@ namespace CYLATRO.Data.Contracts.Keys
 
         [Key]
         [DataMember(Name = nameof(kLagerBereich))]
-        public int kLagerBereich => Identifier;
+        public int kLagerBereich { get => Identifier; private set => Identifier = value; }
     }
 }

@@ -22,7 +22,7 @@ namespace CYLATRO.Data.Contracts.Keys
 
         [Key]
         [DataMember(Name = "kWarenLagerEingang")]
-        public int kWarenLagerEingang { get { return Identifier; } }
+        public int kWarenLagerEingang { get { return Identifier; } private set { Identifier = value; } }
     }
 
     /// <summary>

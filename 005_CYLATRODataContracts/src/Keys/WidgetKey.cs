@@ -65,9 +65,8 @@ namespace CYLATRO.Data.Contracts.Keys
         /// <returns>hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing the name with case-sensitive string hashing while Equals ignores case lets
-            // two equal keys land in different hash buckets; a null Name throws here.
-            return this.Name.GetHashCode();
+            // Hashed without case, as Equals compares; a null Name throws here.
+            return StringComparer.OrdinalIgnoreCase.GetHashCode(this.Name);
         }
 
         #endregion

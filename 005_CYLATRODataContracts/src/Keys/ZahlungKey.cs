@@ -35,7 +35,7 @@ namespace CYLATRO.Data.Contracts.Keys
 
         [Key]
         [DataMember(Name = "kZahlung")]
-        public int kZahlung { get { return Identifier; } }
+        public int kZahlung { get { return Identifier; } private set { Identifier = value; } }
 
         /// <summary>
         /// Only positive ids count as stored rows; 0 and negatives both return false.

@@ -24,6 +24,6 @@ namespace CYLATRO.Data.Contracts.Keys
 
         [Key]
         [DataMember(Name = "kZahlungsart")]
-        public int kZahlungsart { get { return this.Identifier; } }
+        public int kZahlungsart { get { return this.Identifier; } private set { this.Identifier = value; } }
     }
 }

@@ -17,7 +17,7 @@ namespace CYLATRO.Data.Contracts.Menu
     {
         [Key]
         [DataMember(Name = "Identity")]
-        public string Identity { get; }
+        public string Identity { get; private set; }
 
         /// <summary>
         /// Blank or whitespace identities are rejected, so a constructed key is never new.

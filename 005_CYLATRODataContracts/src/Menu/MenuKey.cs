@@ -21,11 +21,11 @@ namespace CYLATRO.Data.Contracts.Menu
         /// </summary>
         [Key]
         [System.Runtime.Serialization.DataMember(Name = "Identity")]
-        public string Identity { get; }
+        public string Identity { get; private set; }
 
         [Key]
         [System.Runtime.Serialization.DataMember(Name = "SubKey")]
-        public string SubKey { get; }
+        public string SubKey { get; private set; }
 
         public MenuKey(string identity)
         {

@@ -39,8 +39,8 @@ public class GridLayout
   }
 
   [DataMember(Name = "Columns")]
-  public Dictionary<string, GridLayoutColumn> Columns { get; }
+  public Dictionary<string, GridLayoutColumn> Columns { get; private set; }
 
   [DataMember(Name = "Formats")]
-  public string? Formats { get; }
+  public string? Formats { get; private set; }
 }
