@@ -18,6 +18,14 @@ namespace CYLATRO.Data.Contracts.Keys
             DistributionType = (int)distributionType;
         }
 
+        /// <summary>
+        /// A vouchers account's own key is its account key in the vouchers channel.
+        /// </summary>
+        public DistributionAccountKey(IIdentityKey vouchersKey)
+            : this(vouchersKey, TransferObjects.Distribution.DistributionType.Vouchers)
+        {
+        }
+
         [DataMember]
         public IIdentityKey AccountKey { get; private set; }
 

@@ -18,6 +18,10 @@ namespace CYLATRO.Data.Contracts.Gateways.CommonSelector
 		List<LieferantDto> GetAvailableLieferanten();
 		IEnumerable<PlattformDto> GetAvailablePlattformen();
 		IEnumerable<VersandartDto> GetAvailableVersandarten();
+		/// <summary>
+		/// Only the shipping methods that are active.
+		/// </summary>
+		IEnumerable<VersandartDto> GetActiveVersandarten();
 		List<WarenlagerDto> GetAvailableWarenlager();
 		List<ZahlungsartDto> GetAvailableZahlungsarten();
 		IEnumerable<FirmaDto> GetAvailableFirmen();
