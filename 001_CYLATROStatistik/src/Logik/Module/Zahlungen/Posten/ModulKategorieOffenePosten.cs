@@ -10,6 +10,7 @@ using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen;
 using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Gruppierungsfelder.Gruppierungen;
 using CYLATRO.Statistik.Logik.Vorlage.Filter;
 using CYLATRO.Statistik.Resources;
+using CYLATRO.Statistik.Logik.AuswahlKombinationen;
 
 namespace CYLATRO.Statistik.Logik.Module.Zahlungen.Posten
 {
@@ -66,7 +67,7 @@ namespace CYLATRO.Statistik.Logik.Module.Zahlungen.Posten
 
                 // Only invoices whose payment status is one of these two values count as open
                 // items; every formula in this category is evaluated under this filter.
-                result.Add(new SpaltenFilter(StatistikTabelle<TabelleRechnungEckdaten>.Instance.ZahlungStatus, new FilterItem(ZahlungStatus.KEINE_ZAHLUNG_MEHR), new FilterItem(ZahlungStatus.OFFEN)));
+                result.Add(new SpaltenFilter(StatistikTabelle<TabelleRechnungEckdaten>.Instance.ZahlungStatus, new FilterItem((int)ZahlungStatus.KEINE_ZAHLUNG_MEHR), new FilterItem((int)ZahlungStatus.OFFEN)));
 
                 return result;
             }

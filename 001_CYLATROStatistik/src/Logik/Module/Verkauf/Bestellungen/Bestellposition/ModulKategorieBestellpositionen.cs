@@ -1,4 +1,14 @@
-using Module = CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur.Models;
+using CYLATRO.Data.Contracts.TransferObjects.Authorization;
+using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur.Verwaltung;
+using CYLATRO.Statistik.Logik.AuswahlKombinationen;
+using CYLATRO.Statistik.Logik.AuswahlKombinationen.Gruppen;
+using CYLATRO.Statistik.Logik.Module.Verkauf.Bestellungen.Bestellposition.Formeln;
+using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen;
+using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur;
+using CYLATRO.Statistik.Logik.Vorlage.Filter;
+using CYLATRO.Statistik.Resources;
+using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Gruppierungsfelder.Gruppierungen;
+using cylatroDatabase.classes.cylatroDBClasses;
 
 namespace CYLATRO.Statistik.Logik.Module.Verkauf.Bestellungen.Bestellposition
 {
