@@ -5,7 +5,7 @@ namespace CYLATRO.Data.Contracts.Keys
     using System.Runtime.Serialization;
 
     /// <summary>
-    /// Key for AbrechnungEinzelnachweis (its data member keeps the name kAbrechnungEinzelnachweisKey that callers read).
+    /// Key for an itemized billing record.
     /// </summary>
     [DataContract(Name = "AbrechnungEinzelnachweisKey")]
     [System.Serializable]

@@ -5,7 +5,7 @@ namespace CYLATRO.Data.Contracts.Keys
     using System.Runtime.Serialization;
 
     /// <summary>
-    /// Key for AbrechnungLagerplatz.
+    /// Key for a storage-cost rule of a billing.
     /// </summary>
     [DataContract(Name = "AbrechnungLagerplatzKey")]
     [System.Serializable]

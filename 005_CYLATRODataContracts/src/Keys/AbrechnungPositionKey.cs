@@ -5,7 +5,7 @@ namespace CYLATRO.Data.Contracts.Keys
     using System.Runtime.Serialization;
 
     /// <summary>
-    /// Key for AbrechnungPosition.
+    /// Key for a billing position.
     /// </summary>
     [DataContract(Name = "AbrechnungPositionKey")]
     [System.Serializable]
