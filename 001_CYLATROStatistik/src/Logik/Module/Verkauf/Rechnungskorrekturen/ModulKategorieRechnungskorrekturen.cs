@@ -8,9 +8,9 @@ using CYLATRO.Statistik.Logik.Joins;
 using CYLATRO.Statistik.Logik.Module.Verkauf.Rechnungskorrekturen.Formeln;
 using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen;
 using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Gruppierungsfelder.Gruppierungen;
-using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Gruppierungsfelder.Zeitgruppierungen;
 using CYLATRO.Statistik.Logik.Vorlage.Filter;
 using CYLATRO.Statistik.Resources;
+using CYLATRO.Statistik.Logik.AuswahlKombinationen;
 
 namespace CYLATRO.Statistik.Logik.Module.Verkauf.Rechnungskorrekturen;
 
