@@ -7,20 +7,22 @@ namespace CYLATRO.Wawi.Style.Tests
     public class FilterControlTests
     {
         [Theory]
-        [InlineData(typeof(ArtikellisteEntity), nameof(ArtikellisteEntity.cIstAktiv), true, "YesNo")]
-        [InlineData(typeof(ArtikellisteEntity), nameof(ArtikellisteEntity.nIstVarkombikind), true, "OneZero")]
-        [InlineData(typeof(ArtikellisteEntity), nameof(ArtikellisteEntity.nVPE), true, "OneZeroByte")]
-        [InlineData(typeof(ArtikellisteEntity), nameof(ArtikellisteEntity.cName), false, "None")]
-        [InlineData(typeof(KundenlisteEntity), nameof(KundenlisteEntity.cIstAktiv), false, "None")]
-        public void DecisionHelper_OfTheEntity_MarksOnlyItsConfiguredFlagColumns(
-            Type entityType, string propertyName, bool expectedRegistered, string expectedType)
+        [InlineData(typeof(ArtikellisteEntity), nameof(ArtikellisteEntity.cIstAktiv), "(True, YesNo)")]
+        [InlineData(typeof(ArtikellisteEntity), nameof(ArtikellisteEntity.nIstVarkombikind), "(True, OneZero)")]
+        [InlineData(typeof(ArtikellisteEntity), nameof(ArtikellisteEntity.nVPE), "(True, OneZeroByte)")]
+        [InlineData(typeof(ArtikellisteEntity), nameof(ArtikellisteEntity.cName), "(False, None)")]
+        [InlineData(typeof(KundenlisteEntity), nameof(KundenlisteEntity.cIstAktiv), "(False, None)")]
+        public void DecisionHelper_OfTheEntity_MarksOnlyItsConfiguredFlagColumns(Type entityType, string propertyName, string expected)
         {
-            var helper = new SpecialPropertyDecisionHelperFactory().CreateForType(entityType);
+            // The helpers are internal; reached by reflection, since Mono can't read the library's friend assemblies
+            // (its assembly attributes include WPF's ThemeInfo).
+            var factoryType = typeof(ErweiterteSucheFilterColumn).Assembly.GetType(typeof(ErweiterteSucheFilterColumn).Namespace + ".SpecialPropertyDecisionHelperFactory");
+            var helper = factoryType.GetMethod("CreateForType").Invoke(Activator.CreateInstance(factoryType, true), [entityType]);
+            var isSpecialBooleanProperty = helper.GetType().GetMethod("IsSpecialBooleanProperty", BindingFlags.Instance | BindingFlags.NonPublic);
 
-            var (isRegistered, type) = helper.IsSpecialBooleanProperty(entityType.GetProperty(propertyName));
+            var decision = isSpecialBooleanProperty.Invoke(helper, [entityType.GetProperty(propertyName)]);
 
-            Assert.Equal(expectedRegistered, isRegistered);
-            Assert.Equal(expectedType, type.ToString());
+            Assert.Equal(expected, decision.ToString());
         }
 
         [Theory]
@@ -65,7 +67,7 @@ namespace CYLATRO.Wawi.Style.Tests
             Assert.Throws<NotImplementedException>(() => column.IsValueAcceptable("x"));
         }
 
-        private sealed class ArtikellisteEntity
+        public sealed class ArtikellisteEntity
         {
             public string cIstAktiv { get; set; }
 
@@ -76,7 +78,7 @@ namespace CYLATRO.Wawi.Style.Tests
             public string cName { get; set; }
         }
 
-        private sealed class KundenlisteEntity
+        public sealed class KundenlisteEntity
         {
             public string cIstAktiv { get; set; }
         }
