@@ -48,6 +48,8 @@ public class BaseEdit : Control
 
     public event EditValueChangedEventHandler EditValueChanged;
 
+    public event CustomDisplayTextEventHandler CustomDisplayText;
+
     public object EditValue
     {
         get => GetValue(EditValueProperty);

@@ -11,6 +11,9 @@ public class LayoutItem : ContentControl
     public static readonly DependencyProperty LabelProperty =
         DependencyProperty.Register(nameof(Label), typeof(object), typeof(LayoutItem), new PropertyMetadata(null));
 
+    public static readonly DependencyProperty LabelTemplateProperty =
+        DependencyProperty.Register(nameof(LabelTemplate), typeof(DataTemplate), typeof(LayoutItem), new PropertyMetadata(null));
+
     public static readonly DependencyProperty LabelStyleProperty =
         DependencyProperty.Register(nameof(LabelStyle), typeof(Style), typeof(LayoutItem), new PropertyMetadata(null));
 
@@ -21,6 +24,12 @@ public class LayoutItem : ContentControl
     {
         get => GetValue(LabelProperty);
         set => SetValue(LabelProperty, value);
+    }
+
+    public DataTemplate LabelTemplate
+    {
+        get => (DataTemplate)GetValue(LabelTemplateProperty);
+        set => SetValue(LabelTemplateProperty, value);
     }
 
     public Style LabelStyle
