@@ -22,6 +22,9 @@ namespace cylatroDatabase.classes.cylatroDBClasses
         [Column("nAdmin")]
         public bool Admin { get; set; }
 
+        [NotMapped]
+        public string DisplayValue => cName;
+
         /// <summary>The user with this login name, or null.</summary>
         public static cylatroBenutzer FindByLogin(string login)
         {
