@@ -1,6 +1,13 @@
 using System.Drawing;
 using System.Windows.Forms;
+using System.Windows.Forms.Integration;
+using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Infrastructure.Ioc;
+using CYLATRO.Mvvm.Validation;
+using CYLATRO.Wawi.Contracts.Mvcvm.Controller;
+using CYLATRO.Wawi.Core.Windows;
+using CYLATRO.Wawi.Kundenverwaltung.Contracts.KundeBearbeiten.Abrechnung;
+using CYLATRO.Wawi.Kundenverwaltung.Contracts.Repository;
 
 namespace CYLATRO.Wawi
 {
@@ -22,6 +29,9 @@ namespace CYLATRO.Wawi
             var datei = new ToolStripMenuItem("Datei");
             datei.DropDownItems.Add("Beenden", null, (_, _) => Close());
             menu.Items.Add(datei);
+            var fulfillment = new ToolStripMenuItem("Fulfillment");
+            fulfillment.DropDownItems.Add(Entry("Kundenabrechnung …", ShowKundeAbrechnung));
+            menu.Items.Add(fulfillment);
             MainMenuStrip = menu;
 
             var status = new StatusStrip();
@@ -29,6 +39,43 @@ namespace CYLATRO.Wawi
 
             Controls.Add(status);
             Controls.Add(menu);
+        }
+
+        /// <summary>
+        /// The billing tab of the customer editor for a chosen customer (IKundeAbrechnungController):
+        /// loaded like the editor loads it, shown in a window, its changes saved when it closes.
+        /// </summary>
+        private void ShowKundeAbrechnung()
+        {
+            var kKunde = Microsoft.VisualBasic.Interaction.InputBox("Kunde (kKunde):", "Kundenabrechnung");
+            if (kKunde.Length == 0)
+                return;
+            var kunde = resolver.GetInstance<IKundeDataGateway>().GetKunde(new KundeKey(int.Parse(kKunde)))
+                        ?? throw new InvalidOperationException($"Der Kunde {kKunde} wurde nicht gefunden.");
+            // The WPF screens of the parts marshal to the dispatcher of the WPF application.
+            _ = System.Windows.Application.Current ?? new System.Windows.Application { ShutdownMode = System.Windows.ShutdownMode.OnExplicitShutdown };
+            var controller = resolver.GetInstance<IKundeAbrechnungController>();
+            Task.Run(async () =>
+            {
+                await controller.InitializeAsync();
+                await controller.SetKunde(kunde);
+                await controller.RefreshData();
+            }).GetAwaiter().GetResult();
+
+            var viewModel = controller.TabViewModel;
+            var view = ViewLocator.CreateView(viewModel);
+            var window = new Form { Text = viewModel.DisplayTitle, Size = new Size(900, 600) };
+            window.Controls.Add(new ElementHost { Dock = DockStyle.Fill, Child = view });
+            window.FormClosing += (_, e) =>
+            {
+                if (controller.ValidateChanges().ValidationState == ValidationState.Error)
+                    e.Cancel = true;
+                else
+                    controller.Model.Save(controller.Commit());
+            };
+            // Closing the tab ends its preview session.
+            window.FormClosed += (_, _) => ((IContentController)controller).Close();
+            window.Show(this);
         }
 
         private ToolStripMenuItem Entry(string text, Action action) =>

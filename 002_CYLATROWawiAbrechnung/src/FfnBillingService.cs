@@ -132,7 +132,7 @@ namespace CYLATRO.Wawi.Abrechnung
                 var billingDto = getBillingResult.Billing;
 
                 var orderInfo = _abrechnungDatagateway.FindOrderByKey(billingDto.OrderKey);
-                if (orderInfo.RechnungKey == null || orderInfo.RechnungKey.IsNew())
+                if (orderInfo != null && (orderInfo.RechnungKey == null || orderInfo.RechnungKey.IsNew()))
                 {
                     var billingAdressKey = new AdresseKey(orderInfo.RechnungsadressePk);
                     var shippingAdressKey = new AdresseKey(orderInfo.LieferadressePk);
@@ -147,8 +147,9 @@ namespace CYLATRO.Wawi.Abrechnung
                 return orderInfo;
             }
 
-            // Unlike CompleteBilling, the exception carried by the read result is rethrown here.
-            throw getBillingResult.Exception;
+            // The exception carried by the read result is rethrown here; a billing that is simply
+            // not found carries none and is reported like in CompleteBilling.
+            throw getBillingResult.Exception ?? new BillingNotFoundException(billingKey.kAbrechnung);
         }
 
         /// <summary>

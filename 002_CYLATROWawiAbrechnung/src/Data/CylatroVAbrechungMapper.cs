@@ -57,7 +57,7 @@ namespace CYLATRO.Wawi.Abrechnung.Data
                 ProductName = src.cBezeichnung,
                 ProductSku = src.cArtNr,
                 ProductUnit = src.cEinheit,
-                Type = src.nType,
+                Type = (BillingPosType)src.nType,
                 Sort = src.nSort,
                 Hint = src.cHinweis
             };

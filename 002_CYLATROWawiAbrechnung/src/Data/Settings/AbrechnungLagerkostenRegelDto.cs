@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using CYLATRO.Data.Contracts.Keys;
 using cylatroDatabase.classes.cylatroDBClasses.FulfillmentNetwork;
 using CYLATRO.Wawi.Abrechnung.Contracts.Ui;
@@ -98,20 +100,28 @@ namespace CYLATRO.Wawi.Abrechnung.Data.Settings
         /// </summary>
         internal static LagerkostenRegelnDto ToDto(this cylatroAbrechnunglagerplatz obj)
         {
-            // Copies the warehouse, supplier, bin, bin type, mode, cost calculation and article of
-            // the record. The zone key is not set here, so a rule read this way carries no zone.
-            // Mode and calculation become plain ints for the screen object.
+            // Copies the warehouse, supplier, bin, zone, bin type, mode, cost calculation and
+            // article of the record. Mode and calculation become plain ints for the screen object.
             return new LagerkostenRegelnDto
             {
                 AbrechnungLagerplatzKey = new AbrechnungLagerplatzKey(obj.kAbrechnungLagerplatz),
                 WarenlagerKey = new WarenlagerKey(obj.kWarenlager),
                 LieferantKey = new LieferantKey(obj.kLieferant),
                 WarenLagerPlatzKey = new WarenLagerPlatzKey(obj.kWarenLagerPlatz),
+                WarenLagerBereichKey = new WarenLagerBereichKey(obj.kWMSLagerBereich),
                 WarenLagerPlatzTyp = obj.kWarenLagerPlatzTyp,
                 Modus = (int)obj.nModus,
                 LagerkostenBerechnung = (int)obj.nLagerkostenBerechnung,
                 ArtikelKey = new ArtikelKey(obj.kArtikel)
             };
+        }
+
+        /// <summary>
+        /// Map every <see cref="cylatroAbrechnunglagerplatz"/> of the list to <see cref="LagerkostenRegelnDto"/>.
+        /// </summary>
+        internal static IEnumerable<LagerkostenRegelnDto> MapToDtos(this cylatroAbrechnunglagerplatzList list)
+        {
+            return list.Select(ToDto);
         }
 
         /// <summary>

@@ -8,7 +8,6 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Threading;
 using CYLATRO.Infrastructure.Shared;
-using CYLATRO.Mvvm.Controller;
 using CYLATRO.Mvvm.Validation;
 using CYLATRO.Wawi.Abrechnung.Contracts;
 using CYLATRO.Wawi.Abrechnung.Contracts.Ui;
@@ -179,7 +178,7 @@ namespace CYLATRO.Wawi.Abrechnung.Ui.Kunde
         {
             // If data never loaded, for example for a customer without an existing key, nothing is
             // compared and no change is reported.
-            if (!_model.IsLoaded)
+            if (!_model.IsLoaded || _model.Warehouses == null)
             {
                 return AbrechnungChangeSet.Unchanged();
             }

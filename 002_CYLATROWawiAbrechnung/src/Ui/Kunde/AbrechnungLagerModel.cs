@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Data.Contracts.TransferObjects.WMS;
-using cylatroDatabase.classes.cylatroDBClasses.FulfillmentNetwork.cylatroAbrechnunglagerplatzBase;
+using static cylatroDatabase.classes.cylatroDBClasses.FulfillmentNetwork.cylatroAbrechnunglagerplatzBase;
 using CYLATRO.Wawi.Abrechnung.Contracts.Ui;
 using CYLATRO.Wawi.Abrechnung.Data.Settings;
 using CYLATRO.Wawi.FulfillmentNetwork.Contracts.Shared.Warehouse;

@@ -3,7 +3,7 @@ using CYLATRO.Wawi.Contracts.Mvcvm.View;
 
 namespace CYLATRO.Wawi.Abrechnung.Ui.Kunde
 {
-    public partial class AbrechnungView : UserControl, IViewFor<AbrechnungViewModel>
+    internal partial class AbrechnungView : UserControl, IViewFor<AbrechnungViewModel>
     {
         /// <summary>
         /// Binds to AbrechnungViewModel through IViewFor.

@@ -8,6 +8,22 @@ namespace cylatroDatabase.classes.cylatroDBClasses
     [Table("tfirma", Schema = "dbo")]
     public class cylatroFirma
     {
+        public cylatroFirma()
+        {
+        }
+
+        /// <summary>Reads the company; one that does not exist keeps kFirma 0.</summary>
+        public cylatroFirma(int kFirma)
+        {
+            var row = cylatroFirmaList.FindByFirma(kFirma).FirstOrDefault();
+            if (row != null)
+            {
+                this.kFirma = row.kFirma;
+                cName = row.cName;
+                cLandISO = row.cLandISO;
+            }
+        }
+
         public int kFirma { get; set; }
 
         public string cName { get; set; }

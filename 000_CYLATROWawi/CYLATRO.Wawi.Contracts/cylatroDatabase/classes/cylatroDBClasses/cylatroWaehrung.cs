@@ -11,5 +11,11 @@ namespace cylatroDatabase.classes.cylatroDBClasses
         public string cEAMapping { get; set; }
 
         public string cName { get; set; }
+
+        /// <summary>Exchange rate to the standard currency.</summary>
+        public decimal fFaktor { get; set; }
+
+        [Column("nStandard")]
+        public bool IstStandard { get; set; }
     }
 }

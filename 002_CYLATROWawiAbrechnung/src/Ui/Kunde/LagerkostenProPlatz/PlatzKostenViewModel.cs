@@ -5,7 +5,7 @@ using CYLATRO.Data.Contracts.TransferObjects.WMS;
 using CYLATRO.Mvvm.ViewModels;
 using CYLATRO.Wawi.Abrechnung.Contracts.Ui;
 using CYLATRO.Wawi.Abrechnung.Properties;
-using CYLATRO.Wawi.ListView.Contracts.Annotations;
+using CYLATRO.Data.Contracts.Annotations;
 using static cylatroDatabase.classes.cylatroDBClasses.FulfillmentNetwork.cylatroAbrechnunglagerplatzBase;
 
 namespace CYLATRO.Wawi.Abrechnung.Ui.Kunde.LagerkostenProPlatz
@@ -57,11 +57,11 @@ namespace CYLATRO.Wawi.Abrechnung.Ui.Kunde.LagerkostenProPlatz
         /// unique when adding columns.
         /// </summary>
         [Display(ResourceType = typeof(Resources), Name = "LagerRegelnUebersicht_Column_Lagerplatz")]
-        [ListViewColumnSettings(true, true, 1, width: 80)]
+        [ListViewColumnSettings(true, true, 1, columnWidth: 80)]
         public string Lagerplatz { get; set; }
 
         [Display(ResourceType = typeof(Resources), Name = "LagerRegelnUebersicht_Column_Modus")]
-        [ListViewColumnSettings(true, true, 2, width: 40)]
+        [ListViewColumnSettings(true, true, 2, columnWidth: 40)]
         public AbrechnungLagerplatzModus Modus
         {
             get => _modus;
@@ -69,11 +69,11 @@ namespace CYLATRO.Wawi.Abrechnung.Ui.Kunde.LagerkostenProPlatz
         }
 
         [Display(ResourceType = typeof(Resources), Name = "LagerRegelnUebersicht_Column_Platztyp")]
-        [ListViewColumnSettings(true, true, 3, width: 80)]
+        [ListViewColumnSettings(true, true, 3, columnWidth: 80)]
         public WarenlagerPlatzTyp PlatzTyp { get; set; }
 
         [Display(ResourceType = typeof(Resources), Name = "LagerRegelnUebersicht_Column_Berechnung")]
-        [ListViewColumnSettings(true, true, 4, width: 80)]
+        [ListViewColumnSettings(true, true, 4, columnWidth: 80)]
         public LagerkostenBerechnung CalculationMode
         {
             get => _calculationMode;
@@ -81,15 +81,15 @@ namespace CYLATRO.Wawi.Abrechnung.Ui.Kunde.LagerkostenProPlatz
         }
 
         [Display(ResourceType = typeof(Resources), Name = "LagerRegelnUebersicht_Column_Nummer")]
-        [ListViewColumnSettings(true, true, 5, width: 25)]
+        [ListViewColumnSettings(true, true, 5, columnWidth: 25)]
         public long? RegelNummer { get; set; }
 
         [Display(ResourceType = typeof(Resources), Name = "LagerRegelnUebersicht_Column_Regel")]
-        [ListViewColumnSettings(true, true, 6, width: 80)]
+        [ListViewColumnSettings(true, true, 6, columnWidth: 80)]
         public string RegelArtikelNummer { get; set; }
 
         [Display(ResourceType = typeof(Resources), Name = "LagerRegelnUebersicht_Column_Ausnahme")]
-        [ListViewColumnSettings(true, true, 7, width: 100)]
+        [ListViewColumnSettings(true, true, 7, columnWidth: 100)]
         public string AusnahmeArtikelNummer
         {
             get => _ausnahmeArtikelNummer;
@@ -109,7 +109,7 @@ namespace CYLATRO.Wawi.Abrechnung.Ui.Kunde.LagerkostenProPlatz
         /// </summary>
         [Display(ResourceType = typeof(Resources), Name = "LagerRegelnUebersicht_Column_Preis")]
         [DisplayFormat(DataFormatString = "f2", ApplyFormatInEditMode = true)]
-        [ListViewColumnSettings(true, true, 8, width: 60)]
+        [ListViewColumnSettings(true, true, 8, columnWidth: 60)]
         public decimal? Price
         {
             get => _price;

@@ -35,7 +35,7 @@ namespace CYLATRO.Wawi.Abrechnung.Ui.Kunde.LagerkostenProPlatz
         /// The rule is saved per location with Modus fixed at 1 and no storage area, whatever the
         /// row's own Modus shows.
         /// </summary>
-        internal static LagerkostenRegelnDto ToDto(this PlatzKostenViewModel vm, AbrechnungModel model, Data.Contracts.Keys.WarenlagerKey warenlagerKey)
+        internal static LagerkostenRegelnDto ToDto(this PlatzKostenViewModel vm, AbrechnungModel model, CYLATRO.Data.Contracts.Keys.WarenlagerKey warenlagerKey)
         {
             return new LagerkostenRegelnDto
             {

@@ -6,7 +6,7 @@ using CYLATRO.Mvvm.ViewModels;
 using CYLATRO.Wawi.Abrechnung.Data.Settings;
 using CYLATRO.Wawi.Abrechnung.Properties;
 using CYLATRO.Wawi.Abrechnung.Ui.Kunde.LagerkostenRegeln.Commands;
-using CYLATRO.Wawi.ListView.Contracts.Annotations;
+using CYLATRO.Data.Contracts.Annotations;
 using cylatroDatabase.classes.cylatroDBClasses.FulfillmentNetwork;
 using Resources = CYLATRO.Wawi.Abrechnung.Properties.Resources;
 
@@ -54,7 +54,7 @@ internal class LagerkostenRegelViewModel : DeprecatedViewModelBase
 	public ArtikelKey ArtikelKey { get; set; }
 
 	[Display(ResourceType = typeof(Resources), Name = nameof(Resources.LagerRegeln_Column_Nummer))]
-	[ListViewColumnSettings(visible: true, configurable: true, 1, 30)]
+	[ListViewColumnSettings(isVisible: true, showColumnInColumnChooser: true, 1, 30)]
 	public long? RegelNummer
 	{
 		get => _regelNummer;
@@ -62,7 +62,7 @@ internal class LagerkostenRegelViewModel : DeprecatedViewModelBase
 	}
 
 	[Display(ResourceType = typeof(Resources), Name = nameof(Resources.LagerRegeln_Column_Modus))]
-	[ListViewColumnSettings(visible: true, configurable: true, 2, 40)]
+	[ListViewColumnSettings(isVisible: true, showColumnInColumnChooser: true, 2, 40)]
 	public AbrechnungLagerplatzModus Mode
 	{
 		get => _mode;
@@ -70,7 +70,7 @@ internal class LagerkostenRegelViewModel : DeprecatedViewModelBase
 	}
 
 	[Display(ResourceType = typeof(Resources), Name = nameof(Resources.LagerRegeln_Column_Lagerbereich))]
-	[ListViewColumnSettings(visible: true, configurable: true, 3, 100)]
+	[ListViewColumnSettings(isVisible: true, showColumnInColumnChooser: true, 3, 100)]
 	public LagerBereichDto Lagerbereich
 	{
 		get => _lagerBereich;
@@ -84,7 +84,7 @@ internal class LagerkostenRegelViewModel : DeprecatedViewModelBase
 	}
 	
 	[Display(ResourceType = typeof(Resources), Name = nameof(Resources.LagerRegeln_Column_Platztyp))]
-	[ListViewColumnSettings(visible: true, configurable: true, 4, 100)]
+	[ListViewColumnSettings(isVisible: true, showColumnInColumnChooser: true, 4, 100)]
 	public WarenlagerPlatzTyp? LagerPlatzTyp
 	{
 		get => _lagerPlatzTyp;
@@ -98,7 +98,7 @@ internal class LagerkostenRegelViewModel : DeprecatedViewModelBase
 	}
 
 	[Display(ResourceType = typeof(Resources), Name = nameof(Resources.LagerRegeln_Column_Berechnung))]
-	[ListViewColumnSettings(visible: true, configurable: true, 5, 80)]
+	[ListViewColumnSettings(isVisible: true, showColumnInColumnChooser: true, 5, 80)]
 	public LagerkostenBerechnung CalculationMode
 	{
 		get => _calculationMode;
@@ -106,7 +106,7 @@ internal class LagerkostenRegelViewModel : DeprecatedViewModelBase
 	}
 	
 	[Display(ResourceType = typeof(Resources), Name = nameof(Resources.LagerRegeln_Column_Abrechnungsposition))]
-	[ListViewColumnSettings(visible: true, configurable: true, 6, 100)]
+	[ListViewColumnSettings(isVisible: true, showColumnInColumnChooser: true, 6, 100)]
 	public string ArtikelNummer
 	{
 		get => _artikelNummer;
@@ -115,7 +115,7 @@ internal class LagerkostenRegelViewModel : DeprecatedViewModelBase
 	
 	[Display(ResourceType = typeof(Resources), Name = nameof(Resources.LagerRegeln_Column_Preis))]
 	[DisplayFormat(ApplyFormatInEditMode = true, DataFormatString = "f2")]
-	[ListViewColumnSettings(visible: true, configurable: true, 7, 60)]
+	[ListViewColumnSettings(isVisible: true, showColumnInColumnChooser: true, 7, 60)]
 	public decimal? Price
 	{
 		get => _price;

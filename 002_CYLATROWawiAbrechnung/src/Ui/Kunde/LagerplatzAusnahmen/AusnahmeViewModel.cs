@@ -7,9 +7,9 @@ using CYLATRO.Wawi.Abrechnung.Ui.Kunde.LagerkostenProPlatz;
 using CYLATRO.Wawi.Abrechnung.Contracts.Ui;
 using CYLATRO.Wawi.Abrechnung.Properties;
 using CYLATRO.Wawi.Abrechnung.Ui.Kunde.LagerplatzAusnahmen.Commands;
-using CYLATRO.Wawi.ListView.Contracts.Annotations;
+using CYLATRO.Data.Contracts.Annotations;
 
-using cylatroDatabase.classes.cylatroDBClasses.FulfillmentNetwork.cylatroAbrechnunglagerplatzBase;
+using static cylatroDatabase.classes.cylatroDBClasses.FulfillmentNetwork.cylatroAbrechnunglagerplatzBase;
 
 namespace CYLATRO.Wawi.Abrechnung.Ui.Kunde.LagerplatzAusnahmen
 {
@@ -47,7 +47,7 @@ namespace CYLATRO.Wawi.Abrechnung.Ui.Kunde.LagerplatzAusnahmen
         public WarenlagerPlatzTyp LagerPlatzTyp { get; set; }
 
         [Display(ResourceType = typeof(Resources), Name = nameof(Resources.LagerRegeln_Column_Nummer))]
-        [ListViewColumnSettings(isSortable: true, isSelectable: true, position: 1, width: 30)]
+        [ListViewColumnSettings(isVisible: true, showColumnInColumnChooser: true, visibleIndex: 1, columnWidth: 30)]
         public long? RegelNummer
         {
             get => _regelNummer;
@@ -55,7 +55,7 @@ namespace CYLATRO.Wawi.Abrechnung.Ui.Kunde.LagerplatzAusnahmen
         }
 
         [Display(ResourceType = typeof(Resources), Name = nameof(Resources.LagerRegelnUebersicht_Column_Lagerplatz))]
-        [ListViewColumnSettings(isSortable: true, isSelectable: true, position: 2, width: 100)]
+        [ListViewColumnSettings(isVisible: true, showColumnInColumnChooser: true, visibleIndex: 2, columnWidth: 100)]
         public string LagerplatzName
         {
             get => _lagerplatzName;
@@ -67,7 +67,7 @@ namespace CYLATRO.Wawi.Abrechnung.Ui.Kunde.LagerplatzAusnahmen
         /// selectable.
         /// </summary>
         [Display(ResourceType = typeof(Resources), Name = nameof(Resources.LagerRegeln_Column_Modus))]
-        [ListViewColumnSettings(isSortable: false, isSelectable: false, position: ListViewColumnSettingsAttribute.DoNotDisplay)]
+        [ListViewColumnSettings(isVisible: false, showColumnInColumnChooser: false)]
         public AbrechnungLagerplatzModus Mode
         {
             get => _mode;
@@ -75,7 +75,7 @@ namespace CYLATRO.Wawi.Abrechnung.Ui.Kunde.LagerplatzAusnahmen
         }
 
         [Display(ResourceType = typeof(Resources), Name = nameof(Resources.LagerRegeln_Column_Berechnung))]
-        [ListViewColumnSettings(isSortable: true, isSelectable: true, position: 3, width: 80)]
+        [ListViewColumnSettings(isVisible: true, showColumnInColumnChooser: true, visibleIndex: 3, columnWidth: 80)]
         public LagerkostenBerechnung CalculationMode
         {
             get => _calculationMode;
@@ -83,7 +83,7 @@ namespace CYLATRO.Wawi.Abrechnung.Ui.Kunde.LagerplatzAusnahmen
         }
 
         [Display(ResourceType = typeof(Resources), Name = nameof(Resources.LagerRegeln_Column_Abrechnungsposition))]
-        [ListViewColumnSettings(isSortable: true, isSelectable: true, position: 4, width: 100)]
+        [ListViewColumnSettings(isVisible: true, showColumnInColumnChooser: true, visibleIndex: 4, columnWidth: 100)]
         public string ArtikelNummer
         {
             get => _artikelNummer;
@@ -92,7 +92,7 @@ namespace CYLATRO.Wawi.Abrechnung.Ui.Kunde.LagerplatzAusnahmen
 
         [Display(ResourceType = typeof(Resources), Name = nameof(Resources.LagerRegeln_Column_Preis))]
         [DisplayFormat(DataFormatString = "f2", ApplyFormatInEditMode = true)]
-        [ListViewColumnSettings(isSortable: true, isSelectable: true, position: 5, width: 60)]
+        [ListViewColumnSettings(isVisible: true, showColumnInColumnChooser: true, visibleIndex: 5, columnWidth: 60)]
         public decimal? Price
         {
             get => _price;

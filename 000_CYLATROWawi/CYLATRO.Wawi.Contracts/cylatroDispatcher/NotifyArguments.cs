@@ -1,0 +1,10 @@
+namespace cylatroDispatcher
+{
+    /// <summary>
+    /// What happened to a dispatched object.
+    /// </summary>
+    public enum NotifyArguments
+    {
+        Add,
+    }
+}

@@ -1,0 +1,120 @@
+using System.Data;
+using CYLATRO.Data.Contracts.Keys;
+using CYLATRO.Stubs.SqlServer;
+using CYLATRO.Wawi.Abrechnung.Data.Settings;
+using CYLATRO.Wawi.Abrechnung.Ui.Kunde;
+using CYLATRO.Wawi.Abrechnung.Ui.Kunde.Allgemein;
+using CYLATRO.Wawi.Abrechnung.Ui.Kunde.LagerkostenProPlatz;
+using CYLATRO.Wawi.FulfillmentNetwork.Contracts.Fulfiller;
+using CYLATRO.Wawi.FulfillmentNetwork.Contracts.Shared.Customer;
+using CYLATRO.Wawi.Kundenverwaltung.Contracts.TransferObjects;
+using static cylatroDatabase.classes.cylatroDBClasses.FulfillmentNetwork.cylatroFulfillereinstellungenBase;
+
+namespace CYLATRO.Wawi.Abrechnung.Tests
+{
+    /// <summary>
+    /// Job A7, the customer billing tab, in the parts that run without WPF: the model with its preview
+    /// session, the general settings and the per-location cost list, built from the container as the
+    /// tab's controller builds them.
+    /// </summary>
+    public class KundeAbrechnungTests : AbrechnungTestBase
+    {
+        private const string RegelColumns =
+            "kAbrechnungLagerplatz, kLieferant, kWarenlager, kWarenLagerPlatz, kWarenLagerPlatzTyp, kWMSLagerBereich, nModus, nLagerkostenBerechnung, kArtikel, kBenutzer, nRegel, cArtNr, fVkPreis, cWarenLagerPlatzName";
+
+        private async Task<AbrechnungModel> LoadModel(params object[][] previewRules)
+        {
+            FulfillerSettings();
+            SqlServerStub.ForText("FulfillmentNetwork.tFulfillerLager").Returns(Rows("kWarenLager, cName", new object[] { 3, "Halle 1" }));
+            SqlServerStub.ForText("FROM dbo.tWMSLagerBereich").Returns(Rows("kWMSLagerBereich, kWarenLager, cKuerzel", new object[] { 2, 3, "A" }));
+            SqlServerStub.ForText("FROM dbo.tWarenLagerPlatz WHERE").Returns(Rows("kWarenLagerPlatz, kWarenLager, cName", new object[] { 11, 3, "A-01" }));
+            SqlServerStub.ForText("FROM FulfillmentNetwork.tAbrechnungLagerplatzPreview").Returns(Rows(RegelColumns, previewRules));
+            var model = new AbrechnungModel(Container.GetInstance<IAbrechnungSettingsGateway>(),
+                Container.GetInstance<IFulfillmentCustomerRepository>(), Container.GetInstance<IFfnFulfillerWarehouseService>());
+            await model.SetKunde(new KundeDto { KundeKey = new KundeKey(10) });
+            await model.LoadInitialData();
+            return model;
+        }
+
+        [Fact]
+        public async Task A7_Model_OpensAPreviewSessionAndSavesItWithTheCustomer()
+        {
+            var model = await LoadModel(new object[] { 1, 5, 3, 0, 0, 2, 4, 1, 42, 0, 1, "LK-1", 2.50m, null });
+
+            Assert.True(model.IsMerchant);
+            Assert.Equal(("Halle 1", "A", "A-01", "FA-"), (model.Warehouses.Single().Name, model.Warehouses.Single().LagerBereiche.Single().DisplayName,
+                model.Warehouses.Single().LagerPlaetze.Single().DisplayName, model.InitialSettings.Prefix));
+            var init = Sent("spAbrechnungLagerplatzErstellenInitPreview").Single();
+            Assert.Equal((5, 0, model.SessionId), ((int)init["kLieferant"], (int)init["kBenutzer"], (string)init["cSessionId"]));
+
+            var changes = model.GetChanges(new AbrechnungsSettingsDto(AbrechnungsZeitraum.Monatlich, new DateTime(2026, 1, 1), "RE-", "", BestandserfassungModus.Storage));
+            model.Save(changes);
+
+            Assert.Equal("RE-", Sent("UPDATE [FulfillmentNetwork].[tFulfillerEinstellungen]").Single()["cPrefixAbrechnung"]);
+            var save = Sent("spAbrechnungLagerplatzErstellen").Single();
+            Assert.Equal((5, 3, 0, model.SessionId), ((int)save["kLieferant"], (int)save["kWarenlager"], (int)save["nPreview"], (string)save["cSessionId"]));
+            var regel = ((DataTable)save["Regeln"]).Rows.Cast<DataRow>().Single();
+            Assert.Equal((2, 1, 42), ((int)regel["kWMSLagerBereich"], (int)regel["nLagerkostenBerechnung"], (int)regel["kArtikel"]));
+        }
+
+        [Theory]
+        [InlineData(2, true)]
+        [InlineData(9, false)]
+        public async Task A7_Model_Validate_RefusesDuplicateRulesOfAWarehouse(int zoneOfSecondRule, bool duplicate)
+        {
+            var model = await LoadModel(
+                new object[] { 1, 5, 3, 0, 0, 2, 4, 1, 42, 0, 1, "LK-1", 2.50m, null },
+                new object[] { 2, 5, 3, 0, 0, zoneOfSecondRule, 4, 1, 42, 0, 2, "LK-1", 2.50m, null });
+
+            var result = model.Validate();
+
+            Assert.Equal(duplicate ? 1 : 0, result.Errors.Count(e => e.Error.Contains("Halle 1")));
+        }
+
+        [Theory]
+        [InlineData(AbrechnungsZeitraum.Taeglich, "FA-{0:yyyyMMdd}-X")]
+        [InlineData(AbrechnungsZeitraum.Woechentlich, "FA-{0:yyyyMMdd}-{1:yyyyMMdd}-X")]
+        [InlineData(AbrechnungsZeitraum.Monatlich, "FA-{0:yyyyMMdd}-{2:yyyyMMdd}-X")]
+        public void A7_Allgemein_PreviewsTheBillingNumberFromTheInterval(AbrechnungsZeitraum interval, string expected)
+        {
+            var controller = Container.GetInstance<AbrechnungAllgemeinController>();
+            var viewModel = controller.ViewModel;
+
+            viewModel.Prefix = "FA-";
+            viewModel.Suffix = "-X";
+            viewModel.SelectedDayOfTheWeek = DayOfWeek.Wednesday;
+            viewModel.SelectedDayOfTheMonth = 15;
+            viewModel.SelectedInterval = interval;
+
+            var start = controller.CalculateCurrentInitialDate();
+            var expectedStart = interval switch
+            {
+                AbrechnungsZeitraum.Taeglich => DateTime.Today,
+                AbrechnungsZeitraum.Woechentlich => Enumerable.Range(0, 7).Select(d => new DateTime(DateTime.Today.Year, 1, 1).AddDays(d)).First(d => d.DayOfWeek == DayOfWeek.Wednesday),
+                _ => new DateTime(DateTime.Today.Year, 1, 15),
+            };
+            Assert.Equal(expectedStart, start);
+            Assert.Equal(string.Format(expected, start, start.AddDays(7), start.AddMonths(1)), viewModel.NumberPreview);
+        }
+
+        [Fact]
+        public async Task A7_ProPlatz_ShowsTheSessionsPreviewOfTheSelectedWarehouse()
+        {
+            var model = await LoadModel();
+            SqlServerStub.ForText("FROM FulfillmentNetwork.lvLagerkostenUebersicht").Returns(Rows(
+                "kAbrechnungLagerplatz, kWarenLagerPlatz, kArtikel, cName, nModus, kWarenlagerplatzTyp, nLagerkostenberechnung, nRegel, cArtNr, fVkPreis",
+                new object[] { 1, 11, 42, "A-01", 4, 1, 1, 1, "LK-1", 2.505m }));
+            var controller = Container.GetInstance<LagerkostenProPlatzController>();
+            controller.Init(model, null);
+            controller.SetWarehouse(model.Warehouses.Single());
+
+            controller.ReloadPreview();
+
+            var query = Sent("lvLagerkostenUebersicht").Single();
+            Assert.Equal((5, 3, model.SessionId), ((int)query["kLieferant"], (int)query["kWarenlager"], (string)query["cSessionId"]));
+            var row = controller.ViewModel.ListViewModel.DataSource.Single();
+            Assert.Equal((11, "A-01", 2.50m), (row.LagerplatzKey, row.LagerplatzName, row.Preis));
+            Assert.True(controller.ViewModel.ShowList);
+        }
+    }
+}
