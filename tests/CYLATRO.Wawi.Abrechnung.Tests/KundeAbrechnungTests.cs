@@ -5,6 +5,8 @@ using CYLATRO.Wawi.Abrechnung.Data.Settings;
 using CYLATRO.Wawi.Abrechnung.Ui.Kunde;
 using CYLATRO.Wawi.Abrechnung.Ui.Kunde.Allgemein;
 using CYLATRO.Wawi.Abrechnung.Ui.Kunde.LagerkostenProPlatz;
+using CYLATRO.Wawi.Abrechnung.Ui.Kunde.LagerkostenRegeln;
+using CYLATRO.Wawi.Abrechnung.Ui.Kunde.LagerplatzAusnahmen;
 using CYLATRO.Wawi.FulfillmentNetwork.Contracts.Fulfiller;
 using CYLATRO.Wawi.FulfillmentNetwork.Contracts.Shared.Customer;
 using CYLATRO.Wawi.Kundenverwaltung.Contracts.TransferObjects;
@@ -115,6 +117,48 @@ namespace CYLATRO.Wawi.Abrechnung.Tests
             var row = controller.ViewModel.ListViewModel.DataSource.Single();
             Assert.Equal((11, "A-01", 2.50m), (row.LagerplatzKey, row.LagerplatzName, row.Preis));
             Assert.True(controller.ViewModel.ShowList);
+        }
+
+        [Fact]
+        public async Task A7_Regeln_KeepTheZoneOfALoadedRuleAndAskForARebuildOnEveryEdit()
+        {
+            var model = await LoadModel();
+            var settings = Container.GetInstance<IAbrechnungSettingsGateway>();
+            var controller = Container.GetInstance<LagerkostenRegelnController>();
+            var reloads = 0;
+            controller.OnRequestReload += () => reloads++;
+            controller.Init(model);
+            controller.SetWarehouse(model.Warehouses.Single());
+            SqlServerStub.ForText("FROM FulfillmentNetwork.tAbrechnungLagerplatzPreview").Returns(Rows(RegelColumns,
+                new object[] { 1, 5, 3, 0, 0, 2, 4, 1, 42, 0, 1, "LK-1", 2.50m, null }));
+            controller.ReplaceRules(settings.GetPreviewRegeln(new LieferantKey(5), new WarenlagerKey(3), model.SessionId));
+
+            controller.AddRule();
+
+            Assert.Equal(1, reloads);
+            var rules = controller.GetCurrentRules();
+            Assert.Equal(new[] { (2, 4), (0, 2) }, rules.Select(r => (r.WarenLagerBereichKey?.kLagerBereich ?? 0, r.Modus)));
+            Assert.Equal("A", controller.ViewModel.Rules.First().Lagerbereich.DisplayName);
+        }
+
+        [Fact]
+        public async Task A7_Ausnahmen_TakeEachPickedLocationOnce()
+        {
+            var model = await LoadModel();
+            var controller = Container.GetInstance<LagerplatzAusnahmenController>();
+            var reloads = 0;
+            controller.OnRequestReload += () => reloads++;
+            controller.Init(model);
+            controller.SetWarehouse(model.Warehouses.Single());
+            var platz = new PlatzKostenEntity { LagerplatzKey = 11, LagerplatzName = "A-01", ArtikelKey = 42, Artikelnummer = "LK-1", Preis = 2.5m };
+
+            controller.AddExceptions(new[] { platz, new PlatzKostenEntity { LagerplatzKey = 0 } });
+            controller.AddExceptions(new[] { platz });
+
+            Assert.Equal(1, reloads);
+            var ausnahme = controller.GetCurrentAusnahmen().Single();
+            Assert.Equal((11, 3, 5, "A-01", 42), (ausnahme.WarenLagerPlatzKey.kWarenLagerPlatz, ausnahme.WarenlagerKey.kWarenlager,
+                ausnahme.LieferantKey.kLieferant, ausnahme.WarenLagerPlatzName, ausnahme.ArtikelKey.kArtikel));
         }
     }
 }
