@@ -59,8 +59,11 @@ namespace CYLATRO.Wawi
             {
                 await controller.InitializeAsync();
                 await controller.SetKunde(kunde);
-                await controller.RefreshData();
             }).GetAwaiter().GetResult();
+            // Like the customer editor, only a visible tab (a merchant's) is loaded and shown.
+            if (!controller.TabViewModel.IsVisible)
+                throw new InvalidOperationException($"Der Kunde {kKunde} ist kein Händler des Fulfillment-Netzwerks.");
+            Task.Run(controller.RefreshData).GetAwaiter().GetResult();
 
             var viewModel = controller.TabViewModel;
             var view = ViewLocator.CreateView(viewModel);

@@ -1,16 +1,25 @@
-using System.Windows.Forms;
+using CYLATRO.Wawi.Contracts.Windows;
+using CYLATRO.Wawi.Contracts.Windows.MessageBox;
+using MessageBoxIcon = CYLATRO.Wawi.Contracts.Windows.MessageBox.MessageBoxIcon;
 using CYLATRO.Wawi.FulfillmentNetwork.Contracts.Ui;
 
 namespace CYLATRO.Wawi.Core.FulfillmentNetwork
 {
     /// <summary>
-    /// Shows the fulfillment screens' messages in a message box of the main program.
+    /// Shows the fulfillment screens' messages through the program's message window service.
     /// </summary>
     public sealed class FfnMessageWindowService : IFfnMessageWindowService
     {
+        private readonly IMessageWindowService _messageWindowService;
+
+        public FfnMessageWindowService(IMessageWindowService messageWindowService)
+        {
+            _messageWindowService = messageWindowService;
+        }
+
         public void ShowErrorMessage(string message)
         {
-            MessageBox.Show(message, "CYLATRO Wawi", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            _messageWindowService.ShowMessage(message, "Fulfillment", MessageBoxButton.OK, MessageBoxIcon.Error);
         }
     }
 }
