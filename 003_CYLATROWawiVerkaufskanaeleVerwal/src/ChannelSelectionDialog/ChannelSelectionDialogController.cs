@@ -13,6 +13,8 @@ using System.Threading.Tasks;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.ChannelSelectionDialog
 {
+    using Resources = CYLATRO.Data.Contracts.Properties.Resources;
+
     /// <summary>
     /// Dialog for picking a channel when adding an account, with a licence management button and an
     /// add button.

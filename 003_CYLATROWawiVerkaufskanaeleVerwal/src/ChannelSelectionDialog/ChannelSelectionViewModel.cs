@@ -12,6 +12,8 @@ using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.ChannelSelectionDialog
 {
+    using Resources = CYLATRO.Data.Contracts.Properties.Resources;
+
     /// <summary>
     /// Holds the channel list, selection and licence counts of the selection dialog.
     /// </summary>

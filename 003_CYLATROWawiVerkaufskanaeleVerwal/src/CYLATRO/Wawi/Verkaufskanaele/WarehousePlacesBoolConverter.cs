@@ -28,7 +28,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele
         {
             // The cast yields null for any other element type, including a plain list of keys, so
             // such bindings show false rather than failing.
-            var items = value as IEnumerable<KeyNameViewModel<Data.Contracts.Keys.WarenLagerPlatzKey>>;
+            var items = value as IEnumerable<KeyNameViewData<Data.Contracts.Keys.WarenLagerPlatzKey>>;
 
             // Null and empty both give false; Any stops at the first element, so only one item is
             // enumerated.
