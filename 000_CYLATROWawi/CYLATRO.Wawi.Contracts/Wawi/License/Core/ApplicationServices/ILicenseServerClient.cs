@@ -7,4 +7,7 @@ public interface ILicenseServerClient
 {
     /// <summary>The licence's data; null when the server refuses or knows no such licence.</summary>
     IReadOnlyDictionary<string, string> GetLicense(string licenseName);
+
+    /// <summary>The licences of the client (application and metadata); none when the server refuses.</summary>
+    IEnumerable<(string ApplicationId, IReadOnlyDictionary<string, string> MetaData)> GetLicenses();
 }

@@ -1,0 +1,115 @@
+using System.ComponentModel;
+using System.Data;
+using System.Runtime.CompilerServices;
+using CYLATRO.Data.Contracts.Keys;
+using CYLATRO.Data.Contracts.TransferObjects.Distribution;
+using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts;
+
+namespace CYLATRO.Wawi.Core.Verkaufskanaele
+{
+    /// <summary>
+    /// An account of a sales channel as its factory reads it from the database: the values of its row by
+    /// column name, the values it was loaded or saved with (to see and undo changes) and its relations.
+    /// </summary>
+    public abstract class VerkaufskanalAccount : IVerkaufskanalAccount
+    {
+        private readonly Dictionary<string, object> _values = new(StringComparer.OrdinalIgnoreCase);
+        private Dictionary<string, object> _original = new(StringComparer.OrdinalIgnoreCase);
+
+        protected VerkaufskanalAccount(VerkaufskanalTable table, DistributionType distributionType)
+        {
+            Table = table;
+            DistributionType = distributionType;
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        internal VerkaufskanalTable Table { get; }
+
+        public DistributionType DistributionType { get; }
+
+        /// <summary>The row's key; negative while the account is not saved.</summary>
+        internal int Id
+        {
+            get => Get<int>(Table.KeyColumn);
+            set => _values[Table.KeyColumn] = value;
+        }
+
+        public DistributionAccountKey AccountKey => new(CreateKey(Id), DistributionType);
+
+        public string AccountName
+        {
+            get => Get<string>(Table.NameColumn);
+            set => Set(Table.NameColumn, value);
+        }
+
+        public bool IsAccountActive
+        {
+            get => Table.ActiveColumn == null || Get<bool>(Table.ActiveColumn);
+            set => Set(Table.ActiveColumn, value);
+        }
+
+        public bool IsAccountGesperrt => Table.LockedColumn != null && Get<bool>(Table.LockedColumn);
+
+        /// <summary>Added in this session, not saved yet.</summary>
+        public bool IsAdded => Id < 0;
+
+        public bool? AreRelationsLoaded { get; internal set; }
+
+        public bool AreRelationsLoading { get; internal set; }
+
+        internal bool IsChanged => IsAdded || _values.Any(value => !_original.TryGetValue(value.Key, out var original) || !Equals(original, value.Value));
+
+        internal IReadOnlyDictionary<string, object> Values => _values;
+
+        protected abstract IIdentityKey CreateKey(int id);
+
+        /// <summary>Takes the values of the row as loaded (or saved) values.</summary>
+        internal void Load(DataRow row)
+        {
+            foreach (DataColumn column in row.Table.Columns)
+            {
+                _values[column.ColumnName] = row[column] is DBNull ? null : row[column];
+            }
+            AcceptChanges();
+            RaisePropertyChanged(string.Empty);
+        }
+
+        internal void AcceptChanges() => _original = new Dictionary<string, object>(_values, StringComparer.OrdinalIgnoreCase);
+
+        internal void RejectChanges()
+        {
+            _values.Clear();
+            foreach (var value in _original)
+            {
+                _values[value.Key] = value.Value;
+            }
+            RaisePropertyChanged(string.Empty);
+        }
+
+        protected T Get<T>(string column)
+        {
+            if (!_values.TryGetValue(column, out var value) || value == null)
+            {
+                return default;
+            }
+            var type = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
+            return value is T typed ? typed : (T)Convert.ChangeType(value, type);
+        }
+
+        protected void Set(string column, object value, [CallerMemberName] string propertyName = null)
+        {
+            if (_values.TryGetValue(column, out var current) && Equals(current, value))
+            {
+                return;
+            }
+            _values[column] = value;
+            RaisePropertyChanged(propertyName);
+        }
+
+        /// <summary>Raises the change notification of a property that depends on others.</summary>
+        public void UpdateProperty(string propertyName) => RaisePropertyChanged(propertyName);
+
+        protected void RaisePropertyChanged(string propertyName) => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+    }
+}
