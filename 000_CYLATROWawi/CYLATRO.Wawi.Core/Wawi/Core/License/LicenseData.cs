@@ -1,0 +1,17 @@
+using CYLATRO.Wawi.License.Core.Contracts.License;
+
+namespace CYLATRO.Wawi.Core.License
+{
+    /// <summary>A licence of the client as the licence server lists it.</summary>
+    public sealed class LicenseData : IScxLicenseData
+    {
+        public LicenseData(string applicationId, IReadOnlyDictionary<string, string> metaData)
+        {
+            ApplicationId = applicationId;
+            MetaData = metaData ?? new Dictionary<string, string>();
+        }
+
+        public string ApplicationId { get; }
+        public IReadOnlyDictionary<string, string> MetaData { get; }
+    }
+}
