@@ -20,7 +20,7 @@ namespace CYLATRO.Shared.Threading
                 return;
             }
 
-            dispatcher.Invoke(action);
+            dispatcher.Invoke((Delegate)action);
         }
 
         public static Task OnUIThreadAsync(Action action)

@@ -1,0 +1,239 @@
+using System.ComponentModel;
+using System.Data;
+using System.Reactive.Subjects;
+using CYLATRO.Data.Contracts.Keys;
+using CYLATRO.Data.Contracts.TransferObjects.ArtikelVerwaltung;
+using CYLATRO.Data.Contracts.TransferObjects.Distribution;
+using CYLATRO.Stubs.SqlServer;
+using CYLATRO.Wawi.ArtikelVerwaltung.Core.Contracts.Repositories;
+using CYLATRO.Wawi.Contracts.Windows;
+using CYLATRO.Wawi.Contracts.Windows.Dialog;
+using CYLATRO.Wawi.Contracts.Windows.MessageBox;
+using CYLATRO.Wawi.Verkaufskanaele.Contracts;
+using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ChangeTracking;
+using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.Bi;
+using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Validation;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.AccountStatus;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.Bi;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Contracts;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Contracts.AccountStatus;
+using MessageBoxButton = CYLATRO.Wawi.Contracts.Windows.MessageBox.MessageBoxButton;
+
+namespace CYLATRO.Wawi.Verkaufskanaele.Tests
+{
+    /// <summary>
+    /// The management dialog of a channel type over the container the start builds: the dialog hosts
+    /// VerwaltungController, which hosts the channel's account editor and saves through it.
+    /// Registered as VerkaufskanaeleModule registers them (the module itself is not built yet).
+    /// </summary>
+    [Collection("SqlServerStub")]
+    public class VerwaltungControllerTests
+    {
+        private readonly FakeBiAccountFactory _factory = new();
+        private readonly RecordingMessageWindowService _messages = new();
+        private readonly VerwaltungController _content;
+
+        public VerwaltungControllerTests()
+        {
+            SqlServerStub.Reset();
+            SqlServerStub.ForText("FROM [dbo].[tBenutzer]").Returns(User());
+            var container = Bootstrapper.Start(new WawiSettings
+            {
+                ProviderName = "CYLATRO.Stubs.SqlServer", ServerAdress = "localhost", DatabaseName = "cylatro",
+                WawiUserName = "admin", WawiUserPassword = "geheim", MandantId = 1,
+            });
+            container.RegisterInstance<IMessageWindowService>(_messages);
+            container.RegisterInstance<IBiAccountFactory>(_factory);
+            container.RegisterInstance<IBiAccountService>(new FakeBiAccountService());
+            container.RegisterInstance<IKategorieTreeRepository>(new FakeKategorieTreeRepository());
+            container.RegisterType<VerwaltungController>();
+            container.RegisterType<VerwaltungMessageWindowService>();
+            container.RegisterType<IAccountStatusController, AccountStatusController>();
+            container.RegisterType<IVerwaltungDialogController, BiDialogController>(DistributionType.BI.ToString());
+            container.RegisterType<IVerwaltungAccountControllerBase, BiEditorController>(DistributionType.BI.ToString());
+
+            var dialog = (VerwaltungDialogControllerBase)container.GetInstance<IVerwaltungDialogController>(DistributionType.BI.ToString());
+            dialog.Initialize();
+            _content = dialog.DialogContentController;
+        }
+
+        [Fact]
+        public void TheDialogOfAChannelTypeHostsTheEditorOfThatTypeOnly()
+        {
+            Assert.Equal(DistributionType.BI, _content.SelectedDistributionType);
+            var editor = Assert.Single(_content.AccountControllers);
+            Assert.IsType<BiEditorController>(editor);
+        }
+
+        [Fact]
+        public void SaveIsEnabledOnlyWhileAnEditorHasChanges()
+        {
+            Assert.False(_content.IsSaveEnabled());
+
+            _factory.Changed = true;
+
+            Assert.True(_content.IsSaveEnabled());
+        }
+
+        [Fact]
+        public async Task ChangesWithValidationErrorsAreShownAndNotSaved()
+        {
+            _factory.Errors.Add(new ErrorMessage("Server fehlt"));
+
+            Assert.False(_content.CanBeSaved());
+            await _content.SaveChangesAsync();
+
+            Assert.Equal(0, _factory.Saved);
+            Assert.Contains("Server fehlt", _messages.Shown);
+        }
+
+        [Fact]
+        public async Task ValidChangesAreSavedThroughTheEditorOfTheChannel()
+        {
+            Assert.True(_content.CanBeSaved());
+
+            await _content.SaveChangesAsync();
+            await _content.CancelChangesAsync();
+
+            Assert.Equal(1, _factory.Saved);
+            Assert.Equal(1, _factory.Cancelled);
+        }
+
+        private static DataTable User()
+        {
+            var table = new DataTable();
+            table.Columns.Add("kBenutzer", typeof(int));
+            table.Columns.Add("cLogin", typeof(string));
+            table.Columns.Add("cName", typeof(string));
+            table.Columns.Add("cPasswort", typeof(string));
+            table.Columns.Add("nAdmin", typeof(bool));
+            table.Rows.Add(1, "admin", "admin", "geheim", true);
+            return table;
+        }
+
+        private sealed class ErrorMessage : IValidationMessage
+        {
+            public ErrorMessage(string text) => Message = text;
+
+            public string Title => "";
+
+            public string Message { get; }
+
+            public string AutoHideKey => null;
+        }
+
+        private sealed class Result : IValidationResult
+        {
+            public IEnumerable<IValidationMessage> Errors { get; set; } = Enumerable.Empty<IValidationMessage>();
+
+            public IEnumerable<IValidationMessage> Warnings => Enumerable.Empty<IValidationMessage>();
+
+            public IEnumerable<IValidationMessage> Informations => Enumerable.Empty<IValidationMessage>();
+        }
+
+        /// <summary>The BI accounts of the channel core (not written yet): none, and what the test sets.</summary>
+        private sealed class FakeBiAccountFactory : IBiAccountFactory
+        {
+            public bool Changed { get; set; }
+
+            public List<IValidationMessage> Errors { get; } = new();
+
+            public int Saved { get; private set; }
+
+            public int Cancelled { get; private set; }
+
+            public DistributionType DistributionType => DistributionType.BI;
+
+            public IObservable<DistributionAccountKey> WhenAccountAdded { get; } = new Subject<DistributionAccountKey>();
+
+            public IObservable<DistributionAccountKey> WhenAccountAuthentificated { get; } = new Subject<DistributionAccountKey>();
+
+            public IObservable<DistributionAccountKey> WhenAccountRemoved { get; } = new Subject<DistributionAccountKey>();
+
+            public bool HasChanges() => Changed;
+
+            public IEnumerable<IValidationResult> ValidateChanges() => new[] { new Result { Errors = Errors } };
+
+            public Task<IVerkaufskanalChangeSet<IBiAccount>> SaveChangesAsync(CancellationToken cancellationToken = default)
+            {
+                Saved++;
+                return Task.FromResult<IVerkaufskanalChangeSet<IBiAccount>>(null);
+            }
+
+            public Task CancelChangesAsync(CancellationToken cancellationToken = default)
+            {
+                Cancelled++;
+                return Task.CompletedTask;
+            }
+
+            public Task RefreshAsync(CancellationToken cancellationToken = default) => Task.CompletedTask;
+
+            public Task LoadAccountRelationsAsync(IEnumerable<IBiAccount> accounts, CancellationToken cancellationToken = default) => Task.CompletedTask;
+
+            public IBiAccount AddNewAccount(string accountName) => throw new NotSupportedException();
+
+            public void RemoveAccount(DistributionAccountKey accountKey) => throw new NotSupportedException();
+
+            public void ChangeIsActive(IBiAccount account, bool isActive) => throw new NotSupportedException();
+
+            public void ChangeServerWeb(IBiAccount account, string biServer) => throw new NotSupportedException();
+
+            public bool CanExecuteAuthentification(IBiAccount account) => false;
+
+            public IAccountAuthentificationResult ExecuteAuthentification(IBiAccount account) => throw new NotSupportedException();
+
+            public IEnumerator<IBiAccount> GetEnumerator() => Enumerable.Empty<IBiAccount>().GetEnumerator();
+
+            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+        }
+
+        private sealed class FakeBiAccountService : IBiAccountService
+        {
+            public bool HasLicense() => false;
+
+            public IBiAccountModel LoadModel() => null;
+        }
+
+        private sealed class FakeKategorieTreeRepository : IKategorieTreeRepository
+        {
+            public IEnumerable<KategorieDto> GetKategorieTreeItemsAll() => Enumerable.Empty<KategorieDto>();
+        }
+
+        /// <summary>Records the texts of the messages instead of showing them.</summary>
+        private sealed class RecordingMessageWindowService : IMessageWindowService
+        {
+            public List<string> Shown { get; } = new();
+
+            public DialogResult ShowMessage(string message, string title, MessageBoxButton button = MessageBoxButton.OK, MessageBoxIcon icon = MessageBoxIcon.None,
+                DialogResult defaultResult = DialogResult.None, bool ownedByMainWindow = true) => Record(message);
+
+            public DialogResult ShowMessage(string message, string title, MessageBoxButton button, bool ownedByMainWindow) => Record(message);
+
+            public DialogResult ShowMessage(string message, string title, MessageBoxButton button, MessageBoxIcon icon, bool ownedByMainWindow) => Record(message);
+
+            public DialogResult ShowMessage(string message, string title, MessageBoxButton button, MessageBoxIcon icon, DialogResult defaultResult,
+                MessageBoxAutoHideMode autoHideMode, MessageBoxAutoHideKey autoHideKey, bool ownedByMainWindow = true) => Record(message);
+
+            public IDialogCommandViewModel ShowCustomMessage(string message, string title, IList<IDialogCommandViewModel> buttons, MessageBoxIcon icon = MessageBoxIcon.None,
+                MessageBoxAutoHideMode autoHideMode = MessageBoxAutoHideMode.None, MessageBoxAutoHideKey autoHideKey = null, bool ownedByMainWindow = true)
+            {
+                Record(message);
+                return null;
+            }
+
+            public void HandleTask(Action action, string title, string message, bool canCancel = false, CYLATRO.Shared.SimpleProgress progress = null) => action();
+
+            private DialogResult Record(string message)
+            {
+                Shown.Add(message);
+                return DialogResult.OK;
+            }
+        }
+    }
+
+    [CollectionDefinition("SqlServerStub", DisableParallelization = true)]
+    public class SqlServerStubCollection
+    {
+    }
+}
