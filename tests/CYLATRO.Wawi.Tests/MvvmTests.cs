@@ -41,8 +41,8 @@ namespace CYLATRO.Wawi.Tests
             var refused = new DialogCommandViewModel("Nein", () => false);
             var open = new DialogCommandViewModel("Nur ausführen", new DelegateCommand(() => saved += 100), closesDialog: false);
 
-            dialog.Initialize();
-            dialog.Initialize();
+            dialog.InitializeAsync();
+            dialog.InitializeAsync();
             dialog.Execute(disabled);
             dialog.Execute(refused);
             dialog.Execute(open);

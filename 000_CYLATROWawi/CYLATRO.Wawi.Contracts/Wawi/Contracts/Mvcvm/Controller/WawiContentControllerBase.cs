@@ -30,6 +30,10 @@ namespace CYLATRO.Wawi.Contracts.Mvcvm.Controller
 
         public bool IsInitialized { get; private set; }
 
+        /// <summary>The asynchronous part of the initialisation, once it started.</summary>
+        public Task Initialization { get; private set; }
+
+        /// <summary>Runs <see cref="OnInitialize"/> and starts <see cref="OnInitializeAsync"/> (see <see cref="Initialization"/>).</summary>
         public void Initialize()
         {
             if (IsInitialized)
@@ -39,18 +43,13 @@ namespace CYLATRO.Wawi.Contracts.Mvcvm.Controller
 
             IsInitialized = true;
             OnInitialize();
+            Initialization = OnInitializeAsync();
         }
 
-        public async Task InitializeAsync()
+        public Task InitializeAsync()
         {
-            if (IsInitialized)
-            {
-                return;
-            }
-
-            IsInitialized = true;
-            OnInitialize();
-            await OnInitializeAsync().ConfigureAwait(true);
+            Initialize();
+            return Initialization;
         }
 
         public void Close()

@@ -34,10 +34,10 @@ namespace CYLATRO.Wawi.Contracts.Windows.Dialog
         /// <summary>The button the dialog was confirmed with (null until then, or when it was only closed).</summary>
         public IDialogCommandViewModel ConfirmedWith { get; private set; }
 
-        public void Initialize()
+        public Task InitializeAsync()
         {
             OnInitialize();
-            DialogContentController.Initialize();
+            return DialogContentController.InitializeAsync();
         }
 
         public void Execute(IDialogCommandViewModel command)

@@ -19,7 +19,8 @@ namespace CYLATRO.Wawi.Contracts.Windows.Dialog
 
         IDialogAccessProvider DialogAccessProvider { get; }
 
-        void Initialize();
+        /// <summary>Initialises the dialog and its content; the task ends when the content's asynchronous initialisation does.</summary>
+        Task InitializeAsync();
 
         /// <summary>A button was pressed: runs it and, if it closes the dialog, confirms the dialog with it.</summary>
         void Execute(IDialogCommandViewModel command);
