@@ -29,6 +29,8 @@ namespace CYLATRO.Wawi.Tests
             public decimal? fWert { get; set; }
 
             public DayOfWeek nTag { get; set; }
+
+            public string DisplayValue => Name;
         }
 
         public class Zeile : cylatroObject

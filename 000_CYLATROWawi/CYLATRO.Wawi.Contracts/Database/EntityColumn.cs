@@ -18,8 +18,6 @@ namespace CYLATRO.Database
 
         public string Name { get; }
 
-        public bool CanWrite => Property.SetMethod != null;
-
         public object GetValue(object entity) => Property.GetValue(entity);
 
         public void SetValue(object entity, object value) => Property.SetValue(entity, EntityMap.Convert(value, Property.PropertyType));
