@@ -1,3 +1,4 @@
+using System.Threading;
 using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Data.Contracts.TransferObjects.Distribution;
 using CYLATRO.Infrastructure.Ioc;

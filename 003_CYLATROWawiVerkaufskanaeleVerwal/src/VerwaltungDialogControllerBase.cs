@@ -1,3 +1,4 @@
+using System.Threading;
 using CYLATRO.Data.Contracts.TransferObjects.Distribution;
 using CYLATRO.Mvvm.Command;
 using CYLATRO.Wawi.Contracts.Windows.Dialog;

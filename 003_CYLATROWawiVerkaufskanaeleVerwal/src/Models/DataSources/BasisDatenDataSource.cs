@@ -1,3 +1,4 @@
+using System.Threading;
 using CYLATRO.Infrastructure.Ioc;
 using CYLATRO.Mvvm.DataSource;
 using CYLATRO.Mvvm.Threading;

@@ -1,3 +1,4 @@
+using System.Threading;
 namespace CYLATRO.Wawi.Pairing.Contracts;
 
 /// <summary>

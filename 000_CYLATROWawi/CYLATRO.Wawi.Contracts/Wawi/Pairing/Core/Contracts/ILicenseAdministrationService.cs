@@ -1,3 +1,4 @@
+using System.Threading;
 using CYLATRO.Wawi.License.Core.Contracts.License;
 
 namespace CYLATRO.Wawi.Pairing.Core.Contracts;
