@@ -1,3 +1,4 @@
+using System.Threading;
 using System.ComponentModel;
 using System.Data;
 using System.Reactive.Subjects;
