@@ -55,7 +55,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
             container.RegisterType<IVerwaltungAccountControllerBase, BiEditorController>(DistributionType.BI.ToString());
 
             var dialog = (VerwaltungDialogControllerBase)container.GetInstance<IVerwaltungDialogController>(DistributionType.BI.ToString());
-            dialog.Initialize();
+            dialog.InitializeAsync().GetAwaiter().GetResult();
             _content = dialog.DialogContentController;
         }
 
