@@ -2,12 +2,14 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Windows.Forms.Integration;
 using CYLATRO.Data.Contracts.Keys;
+using CYLATRO.Data.Contracts.TransferObjects.Distribution;
 using CYLATRO.Infrastructure.Ioc;
 using CYLATRO.Mvvm.Validation;
 using CYLATRO.Wawi.Contracts.Mvcvm.Controller;
 using CYLATRO.Wawi.Core.Windows;
 using CYLATRO.Wawi.Kundenverwaltung.Contracts.KundeBearbeiten.Abrechnung;
 using CYLATRO.Wawi.Kundenverwaltung.Contracts.Repository;
+using CYLATRO.Wawi.Verkaufskanaele.Contracts;
 
 namespace CYLATRO.Wawi
 {
@@ -32,6 +34,12 @@ namespace CYLATRO.Wawi
             var fulfillment = new ToolStripMenuItem("Fulfillment");
             fulfillment.DropDownItems.Add(Entry("Kundenabrechnung …", ShowKundeAbrechnung));
             menu.Items.Add(fulfillment);
+            var verkaufskanaele = new ToolStripMenuItem("Verkaufskanäle");
+            foreach (DistributionType distributionType in Enum.GetValues(typeof(DistributionType)))
+            {
+                verkaufskanaele.DropDownItems.Add(Entry($"{distributionType} …", () => ShowVerwaltung(distributionType)));
+            }
+            menu.Items.Add(verkaufskanaele);
             MainMenuStrip = menu;
 
             var status = new StatusStrip();
@@ -79,6 +87,14 @@ namespace CYLATRO.Wawi
             // Closing the tab ends its preview session.
             window.FormClosed += (_, _) => ((IContentController)controller).Close();
             window.Show(this);
+        }
+
+        /// <summary>The management dialog of the sales channels of one type (or all of them).</summary>
+        private void ShowVerwaltung(DistributionType distributionType)
+        {
+            // The WPF screens of the parts marshal to the dispatcher of the WPF application.
+            _ = System.Windows.Application.Current ?? new System.Windows.Application { ShutdownMode = System.Windows.ShutdownMode.OnExplicitShutdown };
+            resolver.GetInstance<IVerwaltungDialogService>().ShowDialog(distributionType);
         }
 
         private ToolStripMenuItem Entry(string text, Action action) =>

@@ -27,7 +27,8 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele.ShopBased
 
         public bool IsLocked => IsAccountGesperrt;
         public bool? IsAuthentificationValid { get; internal set; }
-        public bool CanEditServerDaten => IsAdded;
+        /// <summary>The web server data can be changed until the connection was tested successfully.</summary>
+        public bool CanEditServerDaten => IsAuthentificationValid != true;
         public bool IsTemporary => false;
         public bool IsOldConnector => Get<bool>("nAlterConnector");
 

@@ -36,8 +36,8 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele.ShopBased
 
         public bool? IsAuthentificationValid { get; internal set; }
 
-        /// <summary>The web server data can be changed until the shop is licensed.</summary>
-        public bool CanEditServerDaten => Lizenz.IsNew();
+        /// <summary>The web server data can be changed until the connection was tested successfully.</summary>
+        public bool CanEditServerDaten => IsAuthentificationValid != true;
 
         public bool IsLizenzNotInKundenkonto { get; set; }
 

@@ -1,0 +1,162 @@
+using System.Threading;
+using System.Data;
+using CYLATRO.Data.Contracts.TransferObjects.Distribution;
+using CYLATRO.Infrastructure.Ioc;
+using CYLATRO.Stubs.Marketplace;
+using CYLATRO.Stubs.ShopServer;
+using CYLATRO.Stubs.SqlServer;
+using CYLATRO.Stubs.VoucherCloud;
+using CYLATRO.Wawi.Contracts.Windows;
+using CYLATRO.Wawi.Contracts.Windows.Dialog;
+using CYLATRO.Wawi.Verkaufskanaele.Contracts;
+using CYLATRO.Wawi.Verkaufskanaele.Controls.VerificationInfo;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.AccountStatus;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Ebay;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.Bi;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroConnector;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroConnector.OldConnector;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroShop;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroShop.CustomerGroup;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroShop.Module;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroShop.Parameter;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Vouchers;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Vouchers.AddNewClient;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Vouchers.VoucherAddUser;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.ChannelSelectionDialog;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Contracts;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Contracts.AccountStatus;
+
+namespace CYLATRO.Wawi.Verkaufskanaele.Tests
+{
+    /// <summary>
+    /// The container the start builds (the channel core's services and the server stand-ins found by the
+    /// module scan), the SQL Server stand-in with the logged-in user, messages and dialogs recorded.
+    /// The channel types are registered as VerkaufskanaeleModule registers them (the module is not built yet).
+    /// </summary>
+    [Collection("SqlServerStub")]
+    public abstract class ChannelTestBase
+    {
+        protected readonly UnityTypeRegistrar Container;
+        protected readonly RecordingMessages Messages = new();
+        protected readonly RecordingDialogs Dialogs = new();
+
+        protected ChannelTestBase()
+        {
+            SqlServerStub.Reset();
+            ShopServerStub.Reset();
+            MarketplaceStub.Reset();
+            VoucherCloudStub.Reset();
+            SqlServerStub.ForText("FROM [dbo].[tBenutzer]").Returns(Table("kBenutzer:int,cLogin,cName,cPasswort,nAdmin:bool", 1, "admin", "admin", "geheim", true));
+            Container = Bootstrapper.Start(new WawiSettings
+            {
+                ProviderName = "CYLATRO.Stubs.SqlServer", ServerAdress = "localhost", DatabaseName = "cylatro",
+                WawiUserName = "admin", WawiUserPassword = "geheim", MandantId = 1,
+            });
+            Container.RegisterInstance<IMessageWindowService>(Messages);
+            Container.RegisterInstance<IExtendedMessageWindowService>(Messages);
+            Container.RegisterInstance<IDialogWindowService>(Dialogs);
+
+            Container.RegisterType<IVerwaltungDialogService, VerwaltungDialogService>();
+            Container.RegisterType<VerwaltungController>();
+            Container.RegisterType<ChannelSelectionDialogController>();
+            Container.RegisterType<ChannelSelectionController>();
+            Container.RegisterType<VerwaltungMessageWindowService>();
+            Container.RegisterType<IAccountStatusController, AccountStatusController>();
+            Container.RegisterType<VerificationInfoController>();
+            Register<KontenDialogController, IVerwaltungAccountControllerBase>(DistributionType.Konten);
+            Register<EbayDialogController, EbayAccountEditorController>(DistributionType.Ebay);
+            Container.RegisterType<EbayPictureController>();
+            Register<ConnectorDialogController, ConnectorAccountEditorController>(DistributionType.CylatroConnector);
+            Container.RegisterType<ConnectorMessageWindowService>();
+            Container.RegisterType<OldConnectorAssignmentController>();
+            Register<ShopDialogController, ShopEditorController>(DistributionType.CylatroShop);
+            Container.RegisterType<ModuleAddDialogController>();
+            Container.RegisterType<ModuleAddController>();
+            Container.RegisterType<ParameterDialogController>();
+            Container.RegisterType<ParameterController>();
+            Container.RegisterType<ParameterValidationService>();
+            Container.RegisterType<CustomerGroupDialogController>();
+            Container.RegisterType<CustomerGroupController>();
+            Register<VouchersDialogController, VouchersEditorController>(DistributionType.Vouchers);
+            Container.RegisterType<VoucherCloudAddNewClientDialogController>();
+            Container.RegisterType<VoucherCloudAddNewClientController>();
+            Container.RegisterType<VoucherAddUserDialogController>();
+            Container.RegisterType<VoucherAddUserController>();
+            Register<BiDialogController, BiEditorController>(DistributionType.BI);
+        }
+
+        private void Register<TDialog, TEditor>(DistributionType type)
+            where TDialog : IVerwaltungDialogController
+            where TEditor : IVerwaltungAccountControllerBase
+        {
+            Container.RegisterType<IVerwaltungDialogController, TDialog>(type.ToString());
+            if (typeof(TEditor) != typeof(IVerwaltungAccountControllerBase))
+            {
+                Container.RegisterType<IVerwaltungAccountControllerBase, TEditor>(type.ToString());
+            }
+        }
+
+        /// <summary>The management dialog of the channel type, initialised, with its account list loaded.</summary>
+        internal VerwaltungController OpenDialog(DistributionType type)
+        {
+            var dialog = (VerwaltungDialogControllerBase)Container.GetInstance<IVerwaltungDialogController>(type.ToString());
+            dialog.InitializeAsync().GetAwaiter().GetResult();
+            var content = dialog.DialogContentController;
+            WaitFor(() => !content.ViewModel.IsBusy);
+            return content;
+        }
+
+        /// <summary>
+        /// Reads the accounts of the hosted editors' channels and then the list (the host does not refresh
+        /// the channels' data sources yet; see the report).
+        /// </summary>
+        internal static void RefreshList(VerwaltungController content)
+        {
+            foreach (var editor in content.AccountControllers)
+            {
+                editor.GetAccountChannelDataSource().RefreshDataAsync().GetAwaiter().GetResult();
+            }
+            WaitFor(() => content.AccountControllers.All(editor => editor.GetAccountChannelDataSource().Cast<object>().Any()));
+            content.ViewModel.SearchCommand.Execute(null);
+            WaitFor(() => Listed(content).Count > 0);
+        }
+
+        internal static IReadOnlyList<VerkaufskanalAccountViewData> Listed(VerwaltungController content)
+            => content.ViewModel.AccountListViewModel.DataSource?.All() ?? Array.Empty<VerkaufskanalAccountViewData>();
+
+        protected static void WaitFor(Func<bool> condition)
+        {
+            var until = DateTime.UtcNow.AddSeconds(5);
+            while (!condition() && DateTime.UtcNow < until)
+            {
+                Thread.Sleep(20);
+            }
+        }
+
+        protected static StubCommandRecord Sent(string fragment)
+            => SqlServerStub.Commands.LastOrDefault(command => command.Text.Contains(fragment));
+
+        /// <summary>A table of "name[:type]" columns (string by default) and the rows' values one after another.</summary>
+        protected static DataTable Table(string columns, params object[] values)
+        {
+            var table = new DataTable();
+            foreach (var column in columns.Split(','))
+            {
+                var parts = column.Split(':');
+                table.Columns.Add(parts[0], parts.Length == 1 ? typeof(string) : parts[1] switch
+                {
+                    "int" => typeof(int),
+                    "bool" => typeof(bool),
+                    "decimal" => typeof(decimal),
+                    _ => typeof(string),
+                });
+            }
+            for (var index = 0; index < values.Length; index += table.Columns.Count)
+            {
+                table.Rows.Add(values.Skip(index).Take(table.Columns.Count).ToArray());
+            }
+            return table;
+        }
+    }
+}
