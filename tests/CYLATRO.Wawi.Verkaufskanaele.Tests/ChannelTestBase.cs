@@ -108,13 +108,15 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
         }
 
         /// <summary>
-        /// Reads the accounts of the hosted editors' channels and then the list (the host does not refresh
-        /// the channels' data sources yet; see the report).
+        /// Initialises the hosted editors and the status banner, reads the accounts of the editors' channels
+        /// and then the list. The host (VerwaltungController) does none of this yet; see the report.
         /// </summary>
         internal static void RefreshList(VerwaltungController content)
         {
             foreach (var editor in content.AccountControllers)
             {
+                (editor as IHasAccountStatusController)?.AccountStatusController?.Initialize();
+                editor.InitializeAsync().GetAwaiter().GetResult();
                 editor.GetAccountChannelDataSource().RefreshDataAsync().GetAwaiter().GetResult();
             }
             WaitFor(() => content.AccountControllers.All(editor => editor.GetAccountChannelDataSource().Cast<object>().Any()));

@@ -31,14 +31,14 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
         [Fact]
         public void TheListShowsTheActiveAccountsOfTheChannelReadFromTheDatabase()
         {
-            SqlServerStub.ForText("FROM dbo.tShop").Returns(Table("kShop:int,cName,nAktiv:bool,nGesperrt:bool,cServerWeb",
+            SqlServerStub.ForText("FROM dbo.tShop WHERE").Returns(Table("kShop:int,cName,nAktiv:bool,nGesperrt:bool,cServerWeb",
                 3, "Shop Nord", true, false, "https://nord.example/",
                 4, "Shop Süd", false, false, "https://sued.example/"));
 
             var content = OpenDialog(DistributionType.CylatroShop);
             RefreshList(content);
 
-            Assert.Equal((int)DistributionType.CylatroShop, Sent("FROM dbo.tShop")["nTyp"]);
+            Assert.Equal((int)DistributionType.CylatroShop, Sent("FROM dbo.tShop WHERE")["nTyp"]);
             Assert.Equal(new[] { "Shop Nord" }, Listed(content).Select(account => account.AccountName));
 
             content.ViewModel.SelectedFilterStatus = content.ViewModel.FilterStatusItems.First(item => item.Status == FilterStatusViewModel.StatusType.Inaktiv);

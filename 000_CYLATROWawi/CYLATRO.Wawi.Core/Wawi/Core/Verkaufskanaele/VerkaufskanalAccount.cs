@@ -15,6 +15,8 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele
     {
         private readonly Dictionary<string, object> _values = new(StringComparer.OrdinalIgnoreCase);
         private Dictionary<string, object> _original = new(StringComparer.OrdinalIgnoreCase);
+        private IIdentityKey _key;
+        private int _keyId;
 
         protected VerkaufskanalAccount(VerkaufskanalTable table, DistributionType distributionType)
         {
@@ -35,7 +37,22 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele
             set => _values[Table.KeyColumn] = value;
         }
 
-        public DistributionAccountKey AccountKey => new(CreateKey(Id), DistributionType);
+        /// <summary>The key of the row; one instance per id, as new keys equal no other instance.</summary>
+        protected IIdentityKey Key
+        {
+            get
+            {
+                var id = Id;
+                if (_key == null || _keyId != id)
+                {
+                    _key = CreateKey(id);
+                    _keyId = id;
+                }
+                return _key;
+            }
+        }
+
+        public DistributionAccountKey AccountKey => new(Key, DistributionType);
 
         public string AccountName
         {

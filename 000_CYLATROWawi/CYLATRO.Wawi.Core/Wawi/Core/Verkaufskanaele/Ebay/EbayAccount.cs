@@ -14,7 +14,7 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele.Ebay
         {
         }
 
-        public EbayUserKey EbayUserKey => new(Id);
+        public EbayUserKey EbayUserKey => (EbayUserKey)Key;
 
         public string EbayLoginName
         {

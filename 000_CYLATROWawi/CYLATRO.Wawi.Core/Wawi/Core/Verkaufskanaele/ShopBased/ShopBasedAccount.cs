@@ -11,7 +11,7 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele.ShopBased
         {
         }
 
-        public ShopKey ShopKey => new(Id);
+        public ShopKey ShopKey => (ShopKey)Key;
 
         protected override IIdentityKey CreateKey(int id) => new ShopKey(id);
     }
