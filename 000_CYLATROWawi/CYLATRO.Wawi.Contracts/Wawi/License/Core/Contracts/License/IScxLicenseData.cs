@@ -5,4 +5,6 @@ namespace CYLATRO.Wawi.License.Core.Contracts.License;
 /// </summary>
 public interface IScxLicenseData : ILicenseData
 {
+    /// <summary>The licence key.</summary>
+    string Key { get; }
 }
