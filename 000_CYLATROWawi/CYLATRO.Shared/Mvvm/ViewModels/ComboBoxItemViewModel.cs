@@ -16,5 +16,8 @@ namespace CYLATRO.Mvvm.ViewModels
         public T Value { get; }
 
         public override string ToString() => DisplayName;
+
+        /// <summary>An item of the value (named by the value), e.g. for a selection read from a stored value.</summary>
+        public static implicit operator ComboBoxItemViewModel<T>(T value) => new(value?.ToString(), value);
     }
 }

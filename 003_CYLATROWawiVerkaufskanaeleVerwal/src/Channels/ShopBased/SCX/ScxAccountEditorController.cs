@@ -440,7 +440,7 @@ internal sealed class ScxAccountEditorController
         _deliveryMethodDataSource.RefreshData();
         // The delivery-method cache is cleared first, so the shipping list rebinds to methods
         // edited in the dialog.
-        _shippingListViewController.RefreshData(false);
+        _shippingListViewController.RefreshData();
     }
 
     /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Globalization;
-using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Common;
 using System.Windows.Data;
 using System.Windows.Markup;
 using System.Windows.Media;

@@ -4,7 +4,6 @@ using System.Linq;
 using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Data.Contracts.TransferObjects;
 using CYLATRO.Data.Contracts.TransferObjects.CommonSelectors;
-using CYLATRO.Linq;
 using CYLATRO.Shared.Extensions;
 using CYLATRO.Data.Contracts.Annotations;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.SCX;

@@ -7,6 +7,8 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.SCX;
 /// </summary>
 public interface ISCXChannelPriceTypeModel
 {
+    int ChannelPriceTypeId { get; }
+
     string Name { get; }
 
     KundenGruppeKey SelectedCustomerGroupKey { get; set; }
