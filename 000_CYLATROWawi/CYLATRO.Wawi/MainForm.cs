@@ -22,6 +22,9 @@ namespace CYLATRO.Wawi
             var datei = new ToolStripMenuItem("Datei");
             datei.DropDownItems.Add("Beenden", null, (_, _) => Close());
             menu.Items.Add(datei);
+            var statistik = new ToolStripMenuItem("Statistik");
+            statistik.DropDownItems.Add(Entry("Vorlagen auswerten …", () => new StatistikForm().Show(this)));
+            menu.Items.Add(statistik);
             MainMenuStrip = menu;
 
             var status = new StatusStrip();
