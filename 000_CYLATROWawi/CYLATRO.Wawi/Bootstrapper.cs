@@ -1,15 +1,28 @@
+using System.Data.Common;
 using System.IO;
 using System.Reflection;
 using CYLATRO.Data.Contracts;
+using CYLATRO.Identity.Abstractions;
 using CYLATRO.Infrastructure.Ioc;
 using CYLATRO.Infrastructure.Modularity;
+using CYLATRO.Mvvm.Threading;
+using CYLATRO.Wawi.Contracts.Windows;
+using CYLATRO.Wawi.Contracts.Windows.Dialog;
+using CYLATRO.Wawi.Core.Database;
+using CYLATRO.Wawi.Core.ListView;
+using CYLATRO.Wawi.Core.UserManagement;
+using CYLATRO.Wawi.Core.Windows;
+using CYLATRO.Wawi.ListView.Contracts;
+using CYLATRO.Wawi.ListView.Contracts.TableListView;
+using CYLATRO.Wawi.UserManagement.Contracts;
+using cylatroDatabase;
 using log4net;
 
 namespace CYLATRO.Wawi
 {
     /// <summary>
-    /// Builds the program: the container with the program's own services, then every module found beside
-    /// the program configured into it.
+    /// Builds the program: the database context with the configured user logged in, the container with the
+    /// program's own services, then every module found beside the program configured into it.
     /// </summary>
     public static class Bootstrapper
     {
@@ -22,6 +35,23 @@ namespace CYLATRO.Wawi
             container.RegisterInstance(settings);
             container.RegisterInstance<IConnectionProfile>(settings);
             container.RegisterInstance<IWawiLoginCredentials>(settings);
+
+            var databaseContext = new DatabaseContext(DbProviderFactories.GetFactory(settings.ProviderName));
+            databaseContext.SetupContext(settings, settings, null, new MandantKey(settings.MandantId));
+            Log.Info($"Logged in as {BenutzerManager.Current.AngemeldeterBenutzer.cLogin} ({BenutzerManager.Current.kAngemeldeterBenutzer}) to {settings.ServerAdress}/{settings.DatabaseName}");
+            container.RegisterInstance(databaseContext);
+            container.RegisterInstance<IDatabaseContext>(databaseContext);
+            container.RegisterInstance<IUserAccountService>(new UserAccountService(databaseContext));
+
+            var messageWindowService = new MessageWindowService();
+            container.RegisterInstance<IMessageWindowService>(messageWindowService);
+            container.RegisterInstance<IExtendedMessageWindowService>(messageWindowService);
+            container.RegisterType<IDialogWindowService, DialogWindowService>();
+            container.RegisterType<IWindowService, WindowService>();
+            container.RegisterType<IDispatcherService, DispatcherService>();
+            container.RegisterInstance(new ListViewLayoutStore());
+            container.RegisterType(typeof(IListViewController<>), typeof(ListViewController<>));
+            container.RegisterType(typeof(ITableListViewController<>), typeof(ListViewController<>));
 
             foreach (var module in FindModules())
             {
@@ -38,10 +68,23 @@ namespace CYLATRO.Wawi
             return Directory.GetFiles(folder, "CYLATRO.*.dll")
                 .Select(file => Assembly.Load(AssemblyName.GetAssemblyName(file)))
                 .SelectMany(LoadableTypes)
-                .Where(type => typeof(ModuleBase).IsAssignableFrom(type) && !type.IsAbstract)
+                .Where(type => IsModule(type) && !type.IsAbstract)
                 .OrderBy(type => type.FullName)
                 .Select(type => (ModuleBase)Activator.CreateInstance(type))
                 .ToList();
+        }
+
+        // Under Mono a type whose fields hold WPF types can't be checked; such a type is no module.
+        private static bool IsModule(Type type)
+        {
+            try
+            {
+                return typeof(ModuleBase).IsAssignableFrom(type);
+            }
+            catch (TypeLoadException)
+            {
+                return false;
+            }
         }
 
         // Under Mono the WPF types of an assembly don't load; its other types still do.

@@ -1,8 +1,7 @@
 using System.Data;
 using CYLATRO.Data.Contracts.TransferObjects.Authorization;
-using CYLATRO.Database;
 using CYLATRO.Stubs.SqlServer;
-using cylatroDatabase;
+using CYLATRO.Wawi;
 
 namespace CYLATRO.Statistik.Tests
 {
@@ -12,15 +11,14 @@ namespace CYLATRO.Statistik.Tests
     {
     }
 
-    /// <summary>The program's data layer on the SQL Server stand-in, user 1 logged in and holding every right.</summary>
+    /// <summary>The program started on the SQL Server stand-in, user 1 logged in and holding every right.</summary>
     internal static class Umgebung
     {
         public static void Starte()
         {
             SqlServerStub.Reset();
-            DbConnectionManager.Current = new DbConnectionManager(SqlServerStubFactory.Instance, "Data Source=localhost");
             SqlServerStub.ForText("FROM [dbo].[tBenutzer]").Returns(Tabelle(new[] { "kBenutzer", "cLogin", "cName", "cPasswort" }, new object[] { 1, "admin", "Admin", "" }));
-            BenutzerManager.Anmelden("admin", "");
+            Bootstrapper.Start(new WawiSettings { ProviderName = "CYLATRO.Stubs.SqlServer", ServerAdress = "localhost", DatabaseName = "cylatro", WawiUserName = "admin", WawiUserPassword = "" });
             SqlServerStub.ForText("FROM dbo.tRecht").Returns(Rechte(Enum.GetValues(typeof(BenutzerRecht)).Cast<BenutzerRecht>()));
         }
 

@@ -18,6 +18,10 @@ namespace CYLATRO.Data.Contracts.Gateways.CommonSelector
 		List<LieferantDto> GetAvailableLieferanten();
 		IEnumerable<PlattformDto> GetAvailablePlattformen();
 		IEnumerable<VersandartDto> GetAvailableVersandarten();
+		/// <summary>
+		/// Only the shipping methods that are active.
+		/// </summary>
+		IEnumerable<VersandartDto> GetActiveVersandarten();
 		List<WarenlagerDto> GetAvailableWarenlager();
 		List<ZahlungsartDto> GetAvailableZahlungsarten();
 		IEnumerable<FirmaDto> GetAvailableFirmen();
@@ -28,5 +32,11 @@ namespace CYLATRO.Data.Contracts.Gateways.CommonSelector
 		IEnumerable<MerkmalSearchDto> GetAllMerkmalSearchEntries(List<SpracheKey> sprachen);
 		IEnumerable<AttributSearchDto> GetAvailableArtikelEigeneFelder();
 		IEnumerable<PlattformDto> GetArtikelBilderPlattformen();
+
+		IEnumerable<LandDto> GetAllLaender();
+		/// <summary>
+		/// The places of the filter's warehouse with one of its types and states.
+		/// </summary>
+		IEnumerable<WarenlagerPlatzDto> GetWarenlagerPlaetzeByWarenlager(WarenlagerPlatzFilterDto filter);
 	}
 }
