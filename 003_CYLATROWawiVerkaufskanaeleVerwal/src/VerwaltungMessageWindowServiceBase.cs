@@ -150,7 +150,7 @@ internal abstract class VerwaltungMessageWindowServiceBase
         };
     }
 
-    internal DialogResult ShowMessage(string message, string title, MessageBoxButton button, MessageBoxIcon icon)
+    internal DialogResult ShowMessage(string message, string title, MessageBoxButton button = MessageBoxButton.OK, MessageBoxIcon icon = MessageBoxIcon.None)
     {
         return OnShowMessage(message, title, button, icon);
     }
@@ -164,7 +164,7 @@ internal abstract class VerwaltungMessageWindowServiceBase
         return result ?? DialogResult.Cancel;
     }
 
-    internal IDialogCommandViewModel ShowCustomMessage(string messageBoxText, string caption, IList<IDialogCommandViewModel> buttons, MessageBoxIcon icon)
+    internal IDialogCommandViewModel ShowCustomMessage(string messageBoxText, string caption, IList<IDialogCommandViewModel> buttons, MessageBoxIcon icon = MessageBoxIcon.None)
     {
         IDialogCommandViewModel result = null;
 

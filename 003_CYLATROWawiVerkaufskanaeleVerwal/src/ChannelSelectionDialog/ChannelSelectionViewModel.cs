@@ -12,6 +12,8 @@ using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.ChannelSelectionDialog
 {
+    using Resources = CYLATRO.Data.Contracts.Properties.Resources;
+
     /// <summary>
     /// Holds the channel list, selection and licence counts of the selection dialog.
     /// </summary>
@@ -63,7 +65,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.ChannelSelectionDialog
             // Replaces the "@AppId" placeholder with the selected AppId; an invalid result opens
             // nothing.
             Uri.TryCreate(rawUrl!.Replace("@AppId", SelectedChannel!.AppId), UriKind.Absolute, out Uri? url);
-            url?.TryOpenUriWithDefaultBrowser();
+            url?.AbsoluteUri.TryOpenUriWithDefaultBrowser();
         }
 
         public bool IsAccountStatusVisible => !LicenseText.IsEmpty();

@@ -9,7 +9,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Contracts;
 /// Data source for the accounts of one distribution type, which reports changes and errors as
 /// observables.
 /// </summary>
-public interface IAccountChannelDataSource: IDataSource
+public interface IAccountChannelDataSource: IDataSource, System.Collections.IEnumerable
 {
     #region [  Public Properties  ]
 
@@ -36,6 +36,19 @@ public interface IAccountChannelDataSource: IDataSource
     {
         get;
     }
+
+    #endregion
+}
+
+/// <summary>
+/// Data source for the accounts of one distribution type, typed by the channel's account.
+/// </summary>
+public interface IAccountChannelDataSource<TAccount>: IAccountChannelDataSource, IDataSource<TAccount>
+{
+    #region [  Public Methods  ]
+
+    void Add(TAccount item);
+    bool Remove(TAccount item);
 
     #endregion
 }
