@@ -32,6 +32,9 @@ namespace CYLATRO.Wawi
             var fulfillment = new ToolStripMenuItem("Fulfillment");
             fulfillment.DropDownItems.Add(Entry("Kundenabrechnung …", ShowKundeAbrechnung));
             menu.Items.Add(fulfillment);
+            var statistik = new ToolStripMenuItem("Statistik");
+            statistik.DropDownItems.Add(Entry("Vorlagen auswerten …", () => new StatistikForm().Show(this)));
+            menu.Items.Add(statistik);
             MainMenuStrip = menu;
 
             var status = new StatusStrip();
