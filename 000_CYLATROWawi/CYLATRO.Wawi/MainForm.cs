@@ -40,6 +40,9 @@ namespace CYLATRO.Wawi
                 verkaufskanaele.DropDownItems.Add(Entry($"{distributionType} …", () => ShowVerwaltung(distributionType)));
             }
             menu.Items.Add(verkaufskanaele);
+            var statistik = new ToolStripMenuItem("Statistik");
+            statistik.DropDownItems.Add(Entry("Vorlagen auswerten …", () => new StatistikForm().Show(this)));
+            menu.Items.Add(statistik);
             MainMenuStrip = menu;
 
             var status = new StatusStrip();
