@@ -67,6 +67,20 @@ namespace CYLATRO.Statistik.Tests
         }
 
         [Fact]
+        public void S1_Auswertung_WithoutLimitOverAllDataFillsTheEmptyMonths()
+        {
+            ErgebnisZeilen();
+            var vorlage = MonatsUmsatz;
+            vorlage.AlleDatenBeachten = true;
+            vorlage.BausteinZeitlicheEinschraenkung = BausteinZeitlicheEinschraenkung.ErzeugeAbsolut(new DateTime(2024, 1, 1), new DateTime(2024, 4, 30));
+
+            var matrix = AuswertungsVorlageFactory.StarteAuswertung(vorlage);
+
+            Assert.Contains("LEFT JOIN", Batch.Text);
+            Assert.Equal(new[] { "01.2024", "02.2024", "03.2024", "04.2024" }, matrix.Rows.Select(row => row.Anzeigename));
+        }
+
+        [Fact]
         public void S2_Baukasten_OffersModulesCategoriesFormulasGroupingsAndChartTypes()
         {
             var module = BaukastenAuswertungsModule.LadeVerfuegbareModule();
