@@ -75,6 +75,16 @@ namespace CYLATRO.Wawi.Tests
         }
 
         [Fact]
+        public void Create_MarksARowAsStoredSoThatSavingItAgainUpdatesIt()
+        {
+            var zeile = new Zeile();
+
+            DB.ConnectionFactory().Create(new[] { zeile });
+
+            Assert.True(zeile.FilledFromDB);
+        }
+
+        [Fact]
         public void UpdateAndDelete_AddressTheRowByItsKeyColumn()
         {
             var vorlage = new Vorlage { Id = 5, Name = "Alt" };

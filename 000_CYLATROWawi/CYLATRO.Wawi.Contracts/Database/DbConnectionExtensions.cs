@@ -78,6 +78,12 @@ namespace CYLATRO.Database
                     {
                         command.ExecuteNonQuery();
                     }
+
+                    // The row exists now: saving it again updates it.
+                    if (entity is cylatroDatabase.cylatroObject row)
+                    {
+                        row.FilledFromDB = true;
+                    }
                 }
                 return 0;
             });

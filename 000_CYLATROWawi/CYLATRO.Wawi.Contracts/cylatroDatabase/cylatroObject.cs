@@ -10,9 +10,9 @@ namespace cylatroDatabase
     {
         private readonly Dictionary<string, object> _values = new(StringComparer.OrdinalIgnoreCase);
 
-        /// <summary>Whether the row was read from the database.</summary>
+        /// <summary>Whether the row was read from or written into the database.</summary>
         [NotMapped]
-        public bool FilledFromDB { get; private set; }
+        public bool FilledFromDB { get; internal set; }
 
         internal void SetValue(string column, object value)
         {
