@@ -13,5 +13,8 @@ namespace CYLATRO.Wawi.Core.License
 
         public string ApplicationId { get; }
         public IReadOnlyDictionary<string, string> MetaData { get; }
+
+        /// <summary>The licence key, as the licence server names it in the metadata ("key").</summary>
+        public string Key => MetaData.TryGetValue("key", out var key) ? key : null;
     }
 }
