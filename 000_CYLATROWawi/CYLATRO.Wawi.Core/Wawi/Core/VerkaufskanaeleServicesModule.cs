@@ -1,3 +1,4 @@
+using CYLATRO.Core.Contracts.Context;
 using CYLATRO.Data.Contracts.Gateways.CommonSelector;
 using CYLATRO.Infrastructure.Ioc;
 using CYLATRO.Infrastructure.Modularity;
@@ -5,18 +6,23 @@ using CYLATRO.Wawi.ArtikelVerwaltung.Contracts;
 using CYLATRO.Wawi.ArtikelVerwaltung.Core.Contracts.Repositories;
 using CYLATRO.Wawi.Core.Artikel;
 using CYLATRO.Wawi.Core.CommonSelector;
+using CYLATRO.Wawi.Core.Context;
 using CYLATRO.Wawi.Core.Kundenverwaltung;
 using CYLATRO.Wawi.Core.License;
 using CYLATRO.Wawi.Core.Pairing;
 using CYLATRO.Wawi.Core.UserManagement;
 using CYLATRO.Wawi.Core.Verkaufskanaele;
 using CYLATRO.Wawi.Core.Verkaufskanaele.Ebay;
+using CYLATRO.Wawi.Core.Verkaufskanaele.Scx;
 using CYLATRO.Wawi.Core.Verkaufskanaele.Shared;
 using CYLATRO.Wawi.Core.Verkaufskanaele.ShopBased;
 using CYLATRO.Wawi.Core.Verkaufskanaele.Vouchers;
+using CYLATRO.Wawi.Core.Versandverwaltung;
 using CYLATRO.Wawi.CoreConnector.Contracts.Kundenverwaltung;
 using CYLATRO.Wawi.CoreConnector.Contracts.Marketplace;
 using CYLATRO.Wawi.CoreConnector.Contracts.VoucherCloud;
+using CYLATRO.Wawi.CoreConnector.Contracts.Versandverwaltung;
+using CYLATRO.Wawi.Marketplace.Scx.Core.Contracts.Domain.Services.Shop;
 using CYLATRO.Wawi.Pairing.Contracts;
 using CYLATRO.Wawi.Pairing.Core.Contracts;
 using CYLATRO.Wawi.UserManagement.Contracts.Repository;
@@ -26,6 +32,7 @@ using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Shared;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.Bi;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.CylatroConnector;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.CylatroShop;
+using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.SCX;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Vouchers;
 using CYLATRO.Wawi.VoucherCloud.Contracts;
 using CYLATRO.Wawi.VoucherCloud.Core.Contracts.Features.EinzweckgutscheinEinloesungKorrektur;
@@ -52,6 +59,7 @@ namespace CYLATRO.Wawi.Core
             ioc.RegisterInstance<IEbayAccountFactory>(new EbayAccountFactory());
             ioc.RegisterInstance<IVouchersAccountFactory>(new VouchersAccountFactory());
             ioc.RegisterInstance<IBiAccountFactory>(new BiAccountFactory());
+            ioc.RegisterInstance<ISCXAccountFactory>(new ScxAccountFactory());
 
             ioc.RegisterType<IShopModuleService, ShopModuleService>();
             ioc.RegisterType<IShopParameterService, ShopParameterService>();
@@ -64,6 +72,12 @@ namespace CYLATRO.Wawi.Core
             ioc.RegisterType<IEinzweckgutscheinEinloesungKorrekturDialogService, EinzweckgutscheinEinloesungKorrekturDialogService>();
             ioc.RegisterType<IWawiTaxrateService, WawiTaxrateService>();
             ioc.RegisterType<ISimpleShopAccountService, SimpleShopAccountService>();
+
+            ioc.RegisterType<IScxAccountService, ScxAccountService>();
+            ioc.RegisterType<IScxVkvChannelService, ScxVkvChannelService>();
+            ioc.RegisterType<IScxSellerShopService, ScxSellerShopService>();
+            ioc.RegisterType<IApplicationContext, ApplicationContext>();
+            ioc.RegisterType<IVersandverwaltungCoreConnector, VersandverwaltungCoreConnector>();
 
             ioc.RegisterType<ICustomerGroupCoreConnector, CustomerGroupCoreConnector>();
             ioc.RegisterType<IKategorieTreeRepository, KategorieTreeRepository>();
