@@ -3,6 +3,7 @@ using System.Data;
 using CYLATRO.Data.Contracts.TransferObjects.Distribution;
 using CYLATRO.Infrastructure.Ioc;
 using CYLATRO.Stubs.Marketplace;
+using CYLATRO.Stubs.ScxHub;
 using CYLATRO.Stubs.ShopServer;
 using CYLATRO.Stubs.SqlServer;
 using CYLATRO.Stubs.VoucherCloud;
@@ -20,6 +21,7 @@ using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroShop;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroShop.CustomerGroup;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroShop.Module;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroShop.Parameter;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.SCX;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Vouchers;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Vouchers.AddNewClient;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Vouchers.VoucherAddUser;
@@ -47,6 +49,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
             ShopServerStub.Reset();
             MarketplaceStub.Reset();
             VoucherCloudStub.Reset();
+            ScxHubStub.Reset();
             SqlServerStub.ForText("FROM [dbo].[tBenutzer]").Returns(Table("kBenutzer:int,cLogin,cName,cPasswort,nAdmin:bool", 1, "admin", "admin", "geheim", true));
             Container = Bootstrapper.Start(new WawiSettings
             {
@@ -84,6 +87,11 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
             Container.RegisterType<VoucherAddUserDialogController>();
             Container.RegisterType<VoucherAddUserController>();
             Register<BiDialogController, BiEditorController>(DistributionType.BI);
+            Container.RegisterType<ScxAccountIdService>();
+            Register<SCXDialogController, ScxAccountEditorController>(DistributionType.SCX);
+            Container.RegisterType<SCXAccountSignUpDialogController>();
+            Container.RegisterType<SCXAccountSignUpController>();
+            Container.RegisterType<ScxMessageWindowService>();
         }
 
         private void Register<TDialog, TEditor>(DistributionType type)

@@ -25,14 +25,14 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
             MessageBoxAutoHideMode autoHideMode = MessageBoxAutoHideMode.None, MessageBoxAutoHideKey autoHideKey = null, bool ownedByMainWindow = true)
         {
             Record(message);
-            return buttons?.FirstOrDefault();
+            return null;
         }
 
         public IDialogCommandViewModel ShowCustomMessage(object contentViewModel, string title, IList<IDialogCommandViewModel> buttons, MessageBoxIcon icon = MessageBoxIcon.None,
             MessageBoxAutoHideMode autoHideMode = MessageBoxAutoHideMode.None, MessageBoxAutoHideKey autoHideKey = null)
         {
             Record(title);
-            return buttons?.FirstOrDefault();
+            return null;
         }
 
         public void HandleTask(Action action, string title, string message, bool canCancel = false, CYLATRO.Shared.SimpleProgress progress = null) => action();

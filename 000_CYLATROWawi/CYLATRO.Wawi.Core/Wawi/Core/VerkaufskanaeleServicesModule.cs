@@ -23,6 +23,7 @@ using CYLATRO.Wawi.CoreConnector.Contracts.Marketplace;
 using CYLATRO.Wawi.CoreConnector.Contracts.VoucherCloud;
 using CYLATRO.Wawi.CoreConnector.Contracts.Versandverwaltung;
 using CYLATRO.Wawi.Marketplace.Scx.Core.Contracts.Domain.Services.Shop;
+using CYLATRO.Wawi.Marketplace.Scx.Logger.Core.Contracts.Domain.Services;
 using CYLATRO.Wawi.Pairing.Contracts;
 using CYLATRO.Wawi.Pairing.Core.Contracts;
 using CYLATRO.Wawi.UserManagement.Contracts.Repository;
@@ -76,6 +77,7 @@ namespace CYLATRO.Wawi.Core
             ioc.RegisterType<IScxAccountService, ScxAccountService>();
             ioc.RegisterType<IScxVkvChannelService, ScxVkvChannelService>();
             ioc.RegisterType<IScxSellerShopService, ScxSellerShopService>();
+            ioc.RegisterType<IScxLoggerFactory, ScxLoggerFactory>();
             ioc.RegisterType<IApplicationContext, ApplicationContext>();
             ioc.RegisterType<IVersandverwaltungCoreConnector, VersandverwaltungCoreConnector>();
 
