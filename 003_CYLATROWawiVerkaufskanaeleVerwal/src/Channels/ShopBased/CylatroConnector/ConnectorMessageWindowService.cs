@@ -1,6 +1,7 @@
 using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Shared.Extensions;
 using CYLATRO.Wawi.Contracts.Windows;
+using CYLATRO.Wawi.Contracts.Windows.Dialog;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.CylatroConnector;
 using CYLATRO.Wawi.Verkaufskanaele.Properties;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroConnector.OldConnector;
@@ -19,13 +20,17 @@ internal sealed class ConnectorMessageWindowService : VerwaltungMessageWindowSer
 	}
 
 	/// <summary>
-	/// Initialize runs before Refresh on every call. The result is SelectedShopKey as it stands
-	/// once Refresh returns.
+	/// Initialize runs before Refresh on every call. The assignment is shown to the user; the result
+	/// is the SelectedShopKey the user leaves it with.
 	/// </summary>
 	internal ShopKey AskForOldConnectorAssignment(string accountName)
 	{
 		_oldConnectorAssignmentController.Initialize();
 		_oldConnectorAssignmentController.Refresh(accountName);
+		(MessageWindowService as IExtendedMessageWindowService)?.ShowCustomMessage(
+			_oldConnectorAssignmentController.ViewModel,
+			VerkaufswegeResources.OldConnectorAssignmentDialog_Title,
+			new List<IDialogCommandViewModel> { DialogCommandViewModel.OkCommand() });
 		return _oldConnectorAssignmentController.ViewModel.SelectedShopKey;
 	}
 
