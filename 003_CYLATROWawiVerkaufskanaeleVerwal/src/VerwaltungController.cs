@@ -205,22 +205,47 @@ internal sealed class VerwaltungController : VerwaltungControllerBase<Verwaltung
     {
         base.OnInitialize();
 
+        _accountStatusController.Initialize();
         foreach (IVerwaltungAccountControllerBase accountController in _accountControllers)
         {
             try
             {
+                accountController.Initialize();
                 accountController.OnStartup();
             }
             catch (Exception exception)
             {
-                _messageWindowService.ShowError(
-                    string.Format(VerwaltungResources.VerwaltungController_InitializeChannel_Error_Message, accountController.ChannelName),
-                    VerwaltungResources.VerwaltungController_InitializeChannel_Error_Title,
-                    exception);
+                ShowInitializeChannelError(accountController, exception);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Loads the accounts of each channel, then fills the account list.
+    /// </summary>
+    protected override async Task OnInitializeAsync()
+    {
+        foreach (IVerwaltungAccountControllerBase accountController in _accountControllers)
+        {
+            try
+            {
+                await accountController.GetAccountChannelDataSource().RefreshDataAsync().ConfigureAwait(true);
+            }
+            catch (Exception exception)
+            {
+                ShowInitializeChannelError(accountController, exception);
             }
         }
 
         RefreshAccounts();
+    }
+
+    private void ShowInitializeChannelError(IVerwaltungAccountControllerBase accountController, Exception exception)
+    {
+        _messageWindowService.ShowError(
+            string.Format(VerwaltungResources.VerwaltungController_InitializeChannel_Error_Message, accountController.ChannelName),
+            VerwaltungResources.VerwaltungController_InitializeChannel_Error_Title,
+            exception);
     }
 
     private void RefreshAccounts()

@@ -31,7 +31,10 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
     [Collection("SqlServerStub")]
     public class VerwaltungControllerTests
     {
-        private readonly FakeBiAccountFactory _factory = new();
+        private readonly FakeBiAccountFactory _factory = new()
+        {
+            Accounts = { new FakeBiAccount(1, "BI - Abgleich", active: true), new FakeBiAccount(2, "BI - alt", active: false) },
+        };
         private readonly RecordingMessageWindowService _messages = new();
         private readonly VerwaltungController _content;
 
@@ -65,6 +68,14 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
             Assert.Equal(DistributionType.BI, _content.SelectedDistributionType);
             var editor = Assert.Single(_content.AccountControllers);
             Assert.IsType<BiEditorController>(editor);
+        }
+
+        [Fact]
+        public void TheAccountListShowsTheActiveAccountsOfTheChannel()
+        {
+            Assert.True(SpinWait.SpinUntil(() => _content.ViewModel.AccountListViewModel.Items.Count > 0, 5000));
+            var row = Assert.Single(_content.ViewModel.AccountListViewModel.Items);
+            Assert.Equal("BI - Abgleich", row.AccountName);
         }
 
         [Fact]
@@ -138,6 +149,8 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
         {
             public bool Changed { get; set; }
 
+            public List<IBiAccount> Accounts { get; } = new();
+
             public List<IValidationMessage> Errors { get; } = new();
 
             public int Saved { get; private set; }
@@ -184,9 +197,35 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
 
             public IAccountAuthentificationResult ExecuteAuthentification(IBiAccount account) => throw new NotSupportedException();
 
-            public IEnumerator<IBiAccount> GetEnumerator() => Enumerable.Empty<IBiAccount>().GetEnumerator();
+            public IEnumerator<IBiAccount> GetEnumerator() => Accounts.ToList().GetEnumerator();
 
             System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
+        }
+
+        private sealed class FakeBiAccount : IBiAccount
+        {
+            public FakeBiAccount(int id, string name, bool active)
+            {
+                AccountKey = new DistributionAccountKey(new ShopKey(id), DistributionType.BI);
+                AccountName = name;
+                IsAccountActive = active;
+            }
+
+            public event PropertyChangedEventHandler PropertyChanged;
+
+            public DistributionAccountKey AccountKey { get; }
+
+            public DistributionType DistributionType => DistributionType.BI;
+
+            public string AccountName { get; }
+
+            public bool IsAccountActive { get; }
+
+            public bool IsAccountGesperrt => false;
+
+            public bool? AreRelationsLoaded => true;
+
+            public bool AreRelationsLoading => false;
         }
 
         private sealed class FakeBiAccountService : IBiAccountService
