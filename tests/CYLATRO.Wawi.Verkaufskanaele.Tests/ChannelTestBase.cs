@@ -116,17 +116,11 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
         }
 
         /// <summary>
-        /// Initialises the hosted editors and the status banner, reads the accounts of the editors' channels
-        /// and then the list. The host (VerwaltungController) does none of this yet; see the report.
+        /// Waits until the hosted editors' channels read their accounts, then refreshes the list: the dialog
+        /// fills its list right after starting the channels' loads, without waiting for them (see the report).
         /// </summary>
         internal static void RefreshList(VerwaltungController content)
         {
-            foreach (var editor in content.AccountControllers)
-            {
-                (editor as IHasAccountStatusController)?.AccountStatusController?.Initialize();
-                editor.InitializeAsync().GetAwaiter().GetResult();
-                editor.GetAccountChannelDataSource().RefreshDataAsync().GetAwaiter().GetResult();
-            }
             WaitFor(() => content.AccountControllers.All(editor => editor.GetAccountChannelDataSource().Cast<object>().Any()));
             content.ViewModel.SearchCommand.Execute(null);
             WaitFor(() => Listed(content).Count > 0);
