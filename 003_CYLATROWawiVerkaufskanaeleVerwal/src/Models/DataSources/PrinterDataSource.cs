@@ -1,4 +1,5 @@
 using CYLATRO.Ausgabe;
+using CYLATRO.Ausgabe.Contracts;
 using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Shared;
 using System.Collections.Generic;

@@ -1,4 +1,5 @@
 using System.Data;
+using CYLATRO.Database.Entities.Dbo;
 
 namespace CYLATRO.Database.Repositories.Dbo
 {
@@ -17,6 +18,8 @@ namespace CYLATRO.Database.Repositories.Dbo
         }
 
         private IDbConnection Connection => _connection ??= _connectionFactory();
+
+        public IEnumerable<SpracheEntity> FindAll() => Connection.FindAll<SpracheEntity>();
 
         public void Dispose()
         {

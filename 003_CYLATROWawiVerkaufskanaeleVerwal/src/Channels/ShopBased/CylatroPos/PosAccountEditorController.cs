@@ -16,7 +16,6 @@ using CYLATRO.Keys;
 using CYLATRO.Mvvm.Command;
 using CYLATRO.Mvvm.Controller;
 using CYLATRO.Wawi.ArtikelVerwaltung.Core.Contracts.Repositories;
-using CYLATRO.Wawi.Contracts.Mvcvm.ViewModel;
 using CYLATRO.Wawi.Contracts.Windows.Dialog;
 using CYLATRO.Wawi.Contracts.Windows.MessageBox;
 using CYLATRO.Wawi.ListView.Contracts;
@@ -455,7 +454,7 @@ internal class PosAccountEditorController : AccountEditorControllerBase<PosAccou
                 // An empty or new receipt printer key, or one with a blank name, is replaced by
                 // the data source's default printer. This writes to the account, so the account
                 // can change just by being opened.
-                if (newAccount.ReceiptPrinterKey.IsNullOrNew() || string.IsNullOrWhiteSpace(newAccount.ReceiptPrinterKey.DruckerName))
+                if (newAccount.ReceiptPrinterKey.IsNullOrNew() || string.IsNullOrWhiteSpace(newAccount.ReceiptPrinterKey.Name))
                 {
                     newAccount.ReceiptPrinterKey = new DruckerKey(_printerDataSource.GetDefaultDrucker().Value);
                 }
@@ -463,7 +462,7 @@ internal class PosAccountEditorController : AccountEditorControllerBase<PosAccou
             
             if (newAccount is not null)
             {
-                if (newAccount.VoucherPrinterKey.IsNullOrNew() || string.IsNullOrWhiteSpace(newAccount.VoucherPrinterKey.DruckerName))
+                if (newAccount.VoucherPrinterKey.IsNullOrNew() || string.IsNullOrWhiteSpace(newAccount.VoucherPrinterKey.Name))
                 {
                     newAccount.VoucherPrinterKey = new DruckerKey(_printerDataSource.GetDefaultDrucker().Value);
                 }

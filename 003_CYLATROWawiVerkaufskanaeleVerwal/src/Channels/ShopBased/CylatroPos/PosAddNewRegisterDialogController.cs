@@ -19,7 +19,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroPos
         {
             // Hidden command used only as the result when the content asks to close, so the user
             // sees only the cancel button.
-            _closeCommand = new(string.Empty, null) { CommandVisibility = System.Windows.Visibility.Collapsed };
+            _closeCommand = new(string.Empty, (System.Windows.Input.ICommand)null) { CommandVisibility = System.Windows.Visibility.Collapsed };
             DialogCommands.Add(_closeCommand);
             DialogCommands.Add(new DialogCommandViewModel(Properties.VerwaltungResources.Verkaufskanal_CylatroPos_AddNewRegister_Cancel, dialogContentController.CancelCommand));
             InitializeLocalizations();

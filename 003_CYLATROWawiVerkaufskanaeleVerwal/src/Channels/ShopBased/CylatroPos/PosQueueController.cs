@@ -9,7 +9,6 @@ using CYLATRO.Framework.Core.Tools;
 using CYLATRO.Infrastructure.Ioc;
 using CYLATRO.Mvvm.DataSource;
 using CYLATRO.Wawi.Contracts.Mvcvm.Controller;
-using CYLATRO.Wawi.Contracts.Mvcvm.ViewModel;
 using CYLATRO.Wawi.Contracts.Windows.Dialog;
 using CYLATRO.Wawi.ListView.Contracts;
 using CYLATRO.Wawi.Sync.Core.Services.Pos;
@@ -49,9 +48,9 @@ public class PosQueueController : WawiContentControllerBase<PosQueueViewModel>
         // Any change to a filter on the view model raises UpdateQueue, which reloads the list.
         ViewModel.UpdateQueue += OnUpdateQueue;
 
-        ViewModel.ResetCountCommand = new Mvvm.Command.DelegateCommand<IList<PosQueueItemViewModel>>(ResetCount, CanExecuteResetCount);
-        ViewModel.ShowJsonCommand = new Mvvm.Command.DelegateCommand<IList<PosQueueItemViewModel>>(ShowJson, CanExecuteShowJson);
-        ViewModel.OpenOrderCommand = new Mvvm.Command.DelegateCommand<IList<PosQueueItemViewModel>>(OpenOrder, CanOpenOrder);
+        ViewModel.ResetCountCommand = new CYLATRO.Mvvm.Command.DelegateCommand<IList<PosQueueItemViewModel>>(ResetCount, CanExecuteResetCount);
+        ViewModel.ShowJsonCommand = new CYLATRO.Mvvm.Command.DelegateCommand<IList<PosQueueItemViewModel>>(ShowJson, CanExecuteShowJson);
+        ViewModel.OpenOrderCommand = new CYLATRO.Mvvm.Command.DelegateCommand<IList<PosQueueItemViewModel>>(OpenOrder, CanOpenOrder);
 
         // Runs after the view model exists, because it fills the combo box lists and resets the
         // filter values on it.

@@ -1,7 +1,6 @@
 using CYLATRO.Infrastructure.Ioc.Interfaces;
 using CYLATRO.Mvvm.Command;
 using CYLATRO.Wawi.Contracts.Mvcvm.Controller;
-using CYLATRO.Wawi.Contracts.Mvcvm.ViewModel;
 using CYLATRO.Wawi.Verkaufskanaele.Properties;
 using Clipboard = System.Windows.Forms.Clipboard;
 

@@ -123,7 +123,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.VcsInvoiceDuplicateCl
 
             // Saves the user's column layout when the dialog closes. It is loaded again under the
             // same key in OnInitialize.
-            _listViewController.SaveCurrentListLayout();
+            ((ISaveListLayoutController)_listViewController).SaveCurrentListLayout();
         }
 
         protected override void OnInitialize()

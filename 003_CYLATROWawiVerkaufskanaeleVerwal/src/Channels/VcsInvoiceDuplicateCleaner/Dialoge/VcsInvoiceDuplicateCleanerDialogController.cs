@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows;
 using CYLATRO.Database;
+using CYLATRO.Mvvm.DataSource;
 using CYLATRO.Wawi.Contracts.Windows;
 using CYLATRO.Wawi.Contracts.Windows.Dialog;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.VcsInvoiceDuplicateCleaner.Resources;

@@ -20,7 +20,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.VcsInvoiceDuplicateCl
         /// <summary>
         /// Starts the automatic search and delete across all duplicates.
         /// </summary>
-        public ICommand<IReadOnlyList<VcsInvoiceDuplicateCleanerItemViewModel>>? DeleteDuplicateVcsAndLiteInvoiceCommand { get; set; }
+        public System.Windows.Input.ICommand? DeleteDuplicateVcsAndLiteInvoiceCommand { get; set; }
 
         /// <summary>
         /// Cancels the invoices of the selected rows.

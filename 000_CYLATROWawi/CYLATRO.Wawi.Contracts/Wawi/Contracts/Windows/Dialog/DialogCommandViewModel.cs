@@ -86,6 +86,13 @@ namespace CYLATRO.Wawi.Contracts.Windows.Dialog
             }
         }
 
+        /// <summary><see cref="IsVisible"/> as a WPF visibility.</summary>
+        public System.Windows.Visibility CommandVisibility
+        {
+            get => IsVisible ? System.Windows.Visibility.Visible : System.Windows.Visibility.Collapsed;
+            set => IsVisible = value == System.Windows.Visibility.Visible;
+        }
+
         /// <summary>Whether the button can be pressed: its command and the extra condition allow it.</summary>
         public bool CanExecute() => (Command?.CanExecute(null) ?? true) && (_canExecute?.Invoke() ?? true);
 
