@@ -1,7 +1,7 @@
 using CYLATRO.Wawi.Verkaufskanaele.Properties;
 using System;
 using CYLATRO.Data.Contracts.TransferObjects.Distribution;
-using CYLATRO.Wawi.Contracts.Account;
+using CYLATRO.Wawi.UserManagement.Contracts;
 using CYLATRO.Wawi.Contracts.Mvcvm.Controller;
 using CYLATRO.Wawi.Contracts.Verkaufskanaele;
 

@@ -1,6 +1,6 @@
 using CYLATRO.Wawi.Verkaufskanaele.Properties;
 using System;
-using CYLATRO.Wawi.Contracts.Account;
+using CYLATRO.Wawi.UserManagement.Contracts;
 using CYLATRO.Data.Contracts.TransferObjects.Authorization;
 using CYLATRO.Data.Contracts.TransferObjects.Distribution;
 using CYLATRO.Wawi.Contracts.Verkaufskanaele;
@@ -25,7 +25,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung
         {
             // Opening this dialog requires the CylatroShop settings right; the dialog title is
             // handed to the access provider along with it.
-            DialogAccessProvider = new UserDialogAccessProvider(
+            DialogAccessProvider = new AllClaimsRequiredAccessProvider(
                 userAccountService,
                 BenutzerRecht.CylatroShopEinstellungen,
                 VerwaltungResources.Dialogkopf_Titel_Verkaufskanal_CylatroShop);

@@ -1,7 +1,7 @@
 using CYLATRO.Wawi.Verkaufskanaele.Properties;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung;
 using System;
-using CYLATRO.Wawi.Contracts.Account;
+using CYLATRO.Wawi.UserManagement.Contracts;
 using CYLATRO.Data.Contracts.TransferObjects.Authorization;
 using CYLATRO.Wawi.Contracts.Verkaufskanaele;
 using CYLATRO.Wawi.Contracts.Windows.Dialog;
@@ -25,7 +25,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung
         {
             // Access to the eBay dialog depends on the eBay shop settings right; the title is
             // passed along, presumably for the access message.
-            DialogAccessProvider = new UserDialogAccessProvider(userAccountService,
+            DialogAccessProvider = new AllClaimsRequiredAccessProvider(userAccountService,
                 BenutzerRecht.EBayShopeinstellungen, VerwaltungResources.Dialogkopf_Titel_Verkaufskanal_Ebay);
 
             // The shared content controller is narrowed to eBay accounts here, so this call must

@@ -25,8 +25,8 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung
         /// <inheritdoc />
         public override void InitializeLocalizations()
         {
-            HeaderInformation.Title = VerwaltungResources.Verkaufskanal_Konten_DialogHeader_Title;
-            HeaderInformation.SubTitle = VerwaltungResources.Verkaufskanal_Konten_DialogHeader_SubTitle;
+            HeaderInformation.Title = VerwaltungResources.Dialogkopf_Titel_Verkaufskanal_Konten;
+            HeaderInformation.SubTitle = VerwaltungResources.Dialogkopf_Untertitel_Verkaufskanal_Konten;
         }
     }
 }

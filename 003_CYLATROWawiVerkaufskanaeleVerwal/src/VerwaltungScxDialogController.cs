@@ -1,7 +1,7 @@
 using CYLATRO.Wawi.Verkaufskanaele.Properties;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung;
 using System;
-using CYLATRO.Wawi.Contracts.Account;
+using CYLATRO.Wawi.UserManagement.Contracts;
 using CYLATRO.Data.Contracts.TransferObjects.Authorization;
 using CYLATRO.Wawi.Contracts.Verkaufskanaele;
 using CYLATRO.Wawi.Contracts.Windows.Dialog;
@@ -31,11 +31,11 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung
         /// <inheritdoc />
         public override void InitializeLocalizations()
         {
-            HeaderInformation.Title = VerwaltungResources.Dialogkopf_Titel_Verkaufskanal_Scx;
-            HeaderInformation.SubTitle = VerwaltungResources.Dialogkopf_Untertitel_Verkaufskanal_Scx;
+            HeaderInformation.Title = VerwaltungResources.Dialogkopf_Titel_Verkaufskanal_SCX;
+            HeaderInformation.SubTitle = VerwaltungResources.Dialogkopf_Untertitel_Verkaufskanal_SCX;
             // The documentation link resource must be an absolute URI, otherwise the Uri
             // constructor throws while localizations are set.
-            HeaderInformation.DocumentationLink = new Uri(VerwaltungResources.Dialogkopf_Dokumentationslink_Verkaufskanal_Scx);
+            HeaderInformation.DocumentationLink = new Uri(VerwaltungResources.Dialogkopf_Dokumentationslink_Verkaufskanal_SCX);
         }
     }
 }

@@ -66,7 +66,7 @@ internal class EbayAccountEditorController : AccountEditorControllerBase<EbayAcc
         };
     }
 
-    private void OpenSprachverwaltung()
+    internal void OpenSprachverwaltung()
     {
         _ebayAccountCoreConnector.OpenSiteLanguageMappingEditor();
     }

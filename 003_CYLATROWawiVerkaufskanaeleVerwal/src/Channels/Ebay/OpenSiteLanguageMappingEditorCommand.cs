@@ -17,7 +17,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Ebay
 
         public override void Execute(object parameter)
         {
-            _ebayAccountEditorController.OpenSiteLanguageMappingEditor();
+            _ebayAccountEditorController.OpenSprachverwaltung();
         }
     }
 }
