@@ -10,6 +10,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroPos
     using Data.Contracts.Gateways.CommonSelector;
     using Data.Contracts.Gateways.Kategorie;
     using CYLATRO.Ausgabe;
+    using CYLATRO.Ausgabe.Contracts;
 
     /// <summary>
     /// Holds the lookup lists the account editor offers. RefreshAll replaces every list as a whole,
