@@ -12,7 +12,7 @@ namespace CYLATRO.Mvvm.DataSource
     /// Refreshing replaces the items with what <see cref="OnFetchData"/> (by default the function given
     /// to the constructor) returns.
     /// </summary>
-    public class ObservableDataSource<T> : ObservableObject, IListDataSource<T>, INotifyCollectionChanged
+    public class ObservableDataSource<T> : ObservableObject, IListDataSource<T>, IList<T>, INotifyCollectionChanged
     {
         private readonly Func<IEnumerable<T>> _fetchData;
         private int _collectionChangesDisabled;
@@ -133,6 +133,20 @@ namespace CYLATRO.Mvvm.DataSource
         }
 
         public virtual void Clear() => InternalItems.Clear();
+
+        public int IndexOf(T item) => InternalItems.IndexOf(item);
+
+        public bool Contains(T item) => InternalItems.Contains(item);
+
+        public void CopyTo(T[] array, int arrayIndex) => InternalItems.CopyTo(array, arrayIndex);
+
+        bool ICollection<T>.IsReadOnly => false;
+
+        T IList<T>.this[int index]
+        {
+            get => InternalItems[index];
+            set => InternalItems[index] = value;
+        }
 
         public IEnumerator<T> GetEnumerator() => InternalItems.ToList().GetEnumerator();
 

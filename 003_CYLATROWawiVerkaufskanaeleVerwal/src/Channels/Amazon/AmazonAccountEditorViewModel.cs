@@ -3,8 +3,6 @@ using System.Reactive;
 using System.Windows;
 using System.Windows.Input;
 using CYLATRO.Framework.Core.Tools;
-using CYLATRO.Framework.Windows.Core.Mvvm.ViewModels;
-using CYLATRO.Mvvm.Extensions;
 using CYLATRO.Mvvm.ViewModels;
 using CYLATRO.Wawi.ListView.Contracts;
 using CYLATRO.Wawi.Marktplatz.Amazon.Core.Contracts.Domain.Models.Enums.Returns;
@@ -28,9 +26,9 @@ internal sealed class AmazonAccountEditorViewModel : VerwaltungAccountViewModelB
     /// </summary>
     public ObservableCollection<ComboBoxItemViewModel<AmazonRefundUploadType>> RefundUploadTypes { get; } =
         [
-            new (AmazonRefundUploadType.Auto.GetEnumDisplayAttributeName(), AmazonRefundUploadType.Auto),
-            new (AmazonRefundUploadType.NeutralReimbursement.GetEnumDisplayAttributeName(), AmazonRefundUploadType.NeutralReimbursement),
-            new (AmazonRefundUploadType.Call.GetEnumDisplayAttributeName(), AmazonRefundUploadType.Call)
+            new (AmazonRefundUploadType.Auto.GetEnumDisplayname(), AmazonRefundUploadType.Auto),
+            new (AmazonRefundUploadType.NeutralReimbursement.GetEnumDisplayname(), AmazonRefundUploadType.NeutralReimbursement),
+            new (AmazonRefundUploadType.Call.GetEnumDisplayname(), AmazonRefundUploadType.Call)
         ];
 
     /// <summary>

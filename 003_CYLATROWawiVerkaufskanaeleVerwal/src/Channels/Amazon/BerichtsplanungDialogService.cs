@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using CYLATRO.Infrastructure.Ioc;
 using CYLATRO.Wawi.Marktplatz.Amazon.Core.Contracts.Domain.Models.ReportType;
-using CYLATRO.Wawi.Windows.Contracts.Dialoge;
 using CYLATRO.Wawi.Marktplatz.Amazon.Core.Contracts.Domain.Services.ReportType;
 using CYLATRO.Wawi.Contracts.Windows.Dialog;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Amazon;
@@ -57,13 +56,13 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon
                 Pfad = viewModel.Pfad,
                 IntervallTyp = (byte)viewModel.IntervallSelectedItem,
                 ZeitraumTyp = (byte)viewModel.SelectedZeitraum,
-                RelativerZeitraumTyp = viewModel.SelectedZeitraum == BerichtZeitraum.Custom
+                RelativerZeitraumTyp = viewModel.SelectedZeitraum == BerichtZeitraum.Relativ
                     ? (byte)viewModel.RelativerZeitraumSelectedItem
                     : (byte)0,
-                StartUtc = viewModel.SelectedZeitraum == BerichtZeitraum.Absolute
+                StartUtc = viewModel.SelectedZeitraum == BerichtZeitraum.Absolut
                                         ? viewModel.VonDatum?.ToUniversalTime()
                                         : null,
-                EndeUtc = viewModel.SelectedZeitraum == BerichtZeitraum.Absolute
+                EndeUtc = viewModel.SelectedZeitraum == BerichtZeitraum.Absolut
                                         ? viewModel.BisDatum?.ToUniversalTime()
                                         : null,
 
@@ -72,7 +71,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon
                     PlattformId = item.PlattformKey.kPlattform
                 }).ToList(),
                 MarktplatzConcat = string.Join(", ", plattformDSSelectedItems.Select(item => item.PlattformName)),
-                IntervallStartUtc = viewModel.IntervallSelectedItem == BerichtIntervall.Monthly
+                IntervallStartUtc = viewModel.IntervallSelectedItem == BerichtIntervall.Monatlich
                     ? GetIntervallstartdatumUtc(viewModel.IntervallStartSelectedItem)
                     : null
             };
@@ -93,7 +92,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon
             {
                 case BerichtIntervallStart.Today:
                     return DateTime.UtcNow;
-                case BerichtIntervallStart.AfterNextMonthStart:
+                case BerichtIntervallStart.AmErsten:
                     // Start at the 1st of next month, e.g. on 14 May this is 1 June at midnight;
                     // on the 1st itself the start is the current time of that day.
                     return DateTime.UtcNow.Day != 1

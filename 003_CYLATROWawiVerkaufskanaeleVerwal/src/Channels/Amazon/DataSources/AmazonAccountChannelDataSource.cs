@@ -1,6 +1,3 @@
-using CYLATRO.Wawi.Marktplatz.Amazon.Application.Services.Account;
-using CYLATRO.Wawi.Marktplatz.Amazon.Core.Contracts.Domain.Services.Account;
-using CYLATRO.Wawi.Marktplatz.Amazon.Verwaltung.ViewModels.ChannelAccounts;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Amazon;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Models.DataSources;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using CYLATRO.Shared.Extensions;
 
 using CYLATRO.Wawi.Marktplatz.Amazon.Core.Contracts.Domain.Services.Plattform;
-using CYLATRO.Wawi.Marktplatz.Amazon.Verwaltung.ViewModels.ChannelAccounts;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Models.DataSources;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.DataSources;

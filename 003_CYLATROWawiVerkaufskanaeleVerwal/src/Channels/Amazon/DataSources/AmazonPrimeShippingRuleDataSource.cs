@@ -1,6 +1,4 @@
 using CYLATRO.Data.Contracts.Gateways.CommonSelector;
-using CYLATRO.Wawi.Marktplatz.Amazon.Verwaltung.ViewModels.ChannelAccounts;
-using CYLATRO.Wawi.Marktplatz.Amazon.Verwaltung.ViewModels.Channels;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Models.DataSources;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.DataSources;

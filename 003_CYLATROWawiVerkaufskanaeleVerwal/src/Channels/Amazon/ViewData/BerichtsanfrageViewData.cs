@@ -6,7 +6,6 @@ using CYLATRO.Data.Contracts.Annotations;
 using CYLATRO.Wawi.Verkaufskanaele.Core;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Amazon;
 using CYLATRO.Wawi.Verkaufskanaele.Properties;
-using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.ViewData.Grid;
 using System.ComponentModel.DataAnnotations;
 
 
@@ -79,7 +78,7 @@ internal sealed class BerichtsanfrageViewData : VerwaltungViewModelBase
         // interval shows empty.
         get
         {
-            return (BerichtIntervall)BerichtsanfrageModel.Intervall == BerichtIntervall.InEinemBestimmtenIntervall ? BerichtsanfrageModel.BerichtsanfrageEntity.IntervallStartUtc?.ToLocalTime().ToShortDateString() ?? string.Empty : string.Empty;
+            return (BerichtIntervall)BerichtsanfrageModel.Intervall == BerichtIntervall.Monatlich ? BerichtsanfrageModel.BerichtsanfrageEntity.IntervallStartUtc?.ToLocalTime().ToShortDateString() ?? string.Empty : string.Empty;
         }
     }
 }

@@ -10,7 +10,6 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.ViewData;
 
 
 using System.ComponentModel.DataAnnotations;
-using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.ViewData.Grid;
 /// <summary>
 /// Grid row for business-customer price settings of one marketplace and region.
 /// </summary>

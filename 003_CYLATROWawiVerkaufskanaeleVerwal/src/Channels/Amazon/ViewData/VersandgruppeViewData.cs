@@ -10,7 +10,6 @@ using CYLATRO.Data.Contracts.Annotations;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.ViewData;
 
-using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.ViewData.Grid;
 /// <summary>
 /// Rejects a shipping group name that another row already uses, ignoring case.
 /// </summary>

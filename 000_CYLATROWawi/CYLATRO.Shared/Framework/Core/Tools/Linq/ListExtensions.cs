@@ -1,3 +1,5 @@
+using System.Collections.ObjectModel;
+
 namespace CYLATRO.Framework.Core.Tools.Linq
 {
     public static class ListExtensions
@@ -13,6 +15,17 @@ namespace CYLATRO.Framework.Core.Tools.Linq
                 {
                     list.Add(item);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Adds the items to the collection, one after another.
+        /// </summary>
+        public static void AddRange<T>(this ObservableCollection<T> collection, IEnumerable<T> items)
+        {
+            foreach (var item in items)
+            {
+                collection.Add(item);
             }
         }
     }
