@@ -11,10 +11,12 @@ public class cylatroLogBase
         Info,
         Warnung,
         Fehler,
+        Verbose,
     }
 
     public enum Vorgang
     {
         Beschaltung,
+        None,
     }
 }
