@@ -176,6 +176,8 @@ internal sealed class VerwaltungController : VerwaltungControllerBase<Verwaltung
         {
             _subscriptions.Add(channelDataSource.WhenAccountAdded.Subscribe(OnAccountAdded));
             _subscriptions.Add(channelDataSource.WhenAccountRemoved.Subscribe(OnAccountRemoved));
+            // A channel's refresh returns before its accounts are loaded: the list follows when they are.
+            channelDataSource.DataRefreshed += (_, _) => RefreshAccounts();
         }
 
         _accountDataSource = new AccountDataSource(channelDataSources);
