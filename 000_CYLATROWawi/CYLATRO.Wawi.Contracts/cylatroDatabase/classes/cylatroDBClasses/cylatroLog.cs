@@ -29,4 +29,7 @@ public class cylatroLog : cylatroLogBase
                 break;
         }
     }
+
+    /// <summary>Writes an entry of the given kind for the process, concerning no object.</summary>
+    public static void Log(string message, Typ typ, Vorgang vorgang) => Log(message, typ, vorgang, 0);
 }
