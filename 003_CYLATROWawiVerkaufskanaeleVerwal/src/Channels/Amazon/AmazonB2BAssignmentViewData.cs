@@ -1,6 +1,7 @@
 using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Shared.ChangeTracking;
 using CYLATRO.Shared.Extensions;
+using CYLATRO.Wawi.Marktplatz.Amazon.Core.Contracts.Domain.Services.Plattform;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Amazon;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Models.DataSources;
 

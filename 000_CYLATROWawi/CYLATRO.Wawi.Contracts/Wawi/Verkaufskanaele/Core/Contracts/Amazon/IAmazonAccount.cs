@@ -31,6 +31,11 @@ public interface IAmazonAccount : IVerkaufskanalAccount, IHasCredentials
 
     IAmazonPlattform AmazonPlattform { get; set; }
 
+    PlattformKey PlattformKey { get; }
+
+    /// <summary>The customer group of the account's business (B2B) orders.</summary>
+    KundenGruppeKey CustomerGroupKey { get; set; }
+
     FirmaKey CompanyKey { get; set; }
 
     ZahlungsartKey PaymentMethodKey { get; set; }

@@ -12,4 +12,6 @@ public interface IAmazonPlattform
     string MarketPlaceId { get; }
 
     string Name { get; }
+
+    string PlattformBezeichnung { get; }
 }
