@@ -3,6 +3,7 @@ using System.Data;
 using CYLATRO.Data.Contracts.TransferObjects.Distribution;
 using CYLATRO.Infrastructure.Ioc;
 using CYLATRO.Stubs.Marketplace;
+using CYLATRO.Stubs.ScxHub;
 using CYLATRO.Stubs.ShopServer;
 using CYLATRO.Stubs.SqlServer;
 using CYLATRO.Stubs.VoucherCloud;
@@ -20,6 +21,7 @@ using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroShop;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroShop.CustomerGroup;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroShop.Module;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroShop.Parameter;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.SCX;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Vouchers;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Vouchers.AddNewClient;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Vouchers.VoucherAddUser;
@@ -47,6 +49,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
             ShopServerStub.Reset();
             MarketplaceStub.Reset();
             VoucherCloudStub.Reset();
+            ScxHubStub.Reset();
             SqlServerStub.ForText("FROM [dbo].[tBenutzer]").Returns(Table("kBenutzer:int,cLogin,cName,cPasswort,nAdmin:bool", 1, "admin", "admin", "geheim", true));
             Container = Bootstrapper.Start(new WawiSettings
             {
@@ -84,6 +87,11 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
             Container.RegisterType<VoucherAddUserDialogController>();
             Container.RegisterType<VoucherAddUserController>();
             Register<BiDialogController, BiEditorController>(DistributionType.BI);
+            Container.RegisterType<ScxAccountIdService>();
+            Register<SCXDialogController, ScxAccountEditorController>(DistributionType.SCX);
+            Container.RegisterType<SCXAccountSignUpDialogController>();
+            Container.RegisterType<SCXAccountSignUpController>();
+            Container.RegisterType<ScxMessageWindowService>();
         }
 
         private void Register<TDialog, TEditor>(DistributionType type)
@@ -108,17 +116,11 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
         }
 
         /// <summary>
-        /// Initialises the hosted editors and the status banner, reads the accounts of the editors' channels
-        /// and then the list. The host (VerwaltungController) does none of this yet; see the report.
+        /// Waits until the hosted editors' channels read their accounts, then refreshes the list: the dialog
+        /// fills its list right after starting the channels' loads, without waiting for them (see the report).
         /// </summary>
         internal static void RefreshList(VerwaltungController content)
         {
-            foreach (var editor in content.AccountControllers)
-            {
-                (editor as IHasAccountStatusController)?.AccountStatusController?.Initialize();
-                editor.InitializeAsync().GetAwaiter().GetResult();
-                editor.GetAccountChannelDataSource().RefreshDataAsync().GetAwaiter().GetResult();
-            }
             WaitFor(() => content.AccountControllers.All(editor => editor.GetAccountChannelDataSource().Cast<object>().Any()));
             content.ViewModel.SearchCommand.Execute(null);
             WaitFor(() => Listed(content).Count > 0);
