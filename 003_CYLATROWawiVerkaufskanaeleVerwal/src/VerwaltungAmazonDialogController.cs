@@ -1,7 +1,7 @@
 using CYLATRO.Wawi.Verkaufskanaele.Properties;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung;
 using System;
-using CYLATRO.Wawi.Contracts.Account;
+using CYLATRO.Wawi.UserManagement.Contracts;
 using CYLATRO.Data.Contracts.TransferObjects.Authorization;
 using CYLATRO.Wawi.Contracts.Verkaufskanaele;
 using CYLATRO.Wawi.Contracts.Windows.Dialog;
@@ -25,7 +25,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung
         {
             // The Amazon shop settings right guards this dialog; the title resource is reused for
             // the access provider.
-            DialogAccessProvider = new UserDialogAccessProvider(
+            DialogAccessProvider = new AllClaimsRequiredAccessProvider(
                 userAccountService,
                 BenutzerRecht.AmazonShopeinstellungen,
                 VerwaltungResources.Dialogkopf_Titel_Verkaufskanal_Amazon);
