@@ -25,7 +25,7 @@ internal abstract class AccountEditorControllerBase<TViewModel>
     : VerwaltungControllerBase<TViewModel>,
         IVerwaltungAccountControllerBase,
         IHasAccountStatusController
-    where TViewModel : class, IVerwaltungAccountViewModel
+    where TViewModel : class, Contracts.IVerwaltungAccountViewModel
 {
     /// <summary>
     /// Display-name cache shared by all editors; filled lazily per distribution type and never

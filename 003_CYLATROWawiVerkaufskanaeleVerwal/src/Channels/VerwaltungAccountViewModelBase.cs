@@ -17,6 +17,6 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels
         /// <summary>
         /// Non-generic interface callers read the same account, seen as the base account interface.
         /// </summary>
-        IVerkaufskanalAccountBase IVerwaltungAccountViewModel.CurrentAccount => this.CurrentAccount;
+        IVerkaufskanalAccountBase Contracts.IVerwaltungAccountViewModel.CurrentAccount => this.CurrentAccount;
     }
 }
