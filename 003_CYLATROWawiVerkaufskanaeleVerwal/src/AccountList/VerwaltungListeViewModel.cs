@@ -1,4 +1,4 @@
-using CYLATRO.Wawi.Contracts.ListView;
+using CYLATRO.Wawi.ListView.Contracts;
 using CYLATRO.Mvvm.ViewModel;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels;
 
