@@ -1559,6 +1559,36 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Properties {
             }
         }
         
+        public static string EbayAccountService_ValidateEbayAccount_EazyAuctionEinrichtung {
+            get {
+                return ResourceManager.GetString("EbayAccountService_ValidateEbayAccount_EazyAuctionEinrichtung", resourceCulture);
+            }
+        }
+        
+        public static string EbayAccountService_ValidateEbayAccount_KeinMarktplatzAusgewählt {
+            get {
+                return ResourceManager.GetString("EbayAccountService_ValidateEbayAccount_KeinMarktplatzAusgewählt", resourceCulture);
+            }
+        }
+        
+        public static string EbayAccountService_ValidateEbayAccount_Konto_0_ErfolgreichIn_1_ {
+            get {
+                return ResourceManager.GetString("EbayAccountService_ValidateEbayAccount_Konto_0_ErfolgreichIn_1_", resourceCulture);
+            }
+        }
+        
+        public static string EbayAccountService_ValidateEbayAccount_ZugangsdatenFalsch {
+            get {
+                return ResourceManager.GetString("EbayAccountService_ValidateEbayAccount_ZugangsdatenFalsch", resourceCulture);
+            }
+        }
+        
+        public static string EbayAccountService_ValidateEbayAccount_ZugangsdatenUnvollständig {
+            get {
+                return ResourceManager.GetString("EbayAccountService_ValidateEbayAccount_ZugangsdatenUnvollständig", resourceCulture);
+            }
+        }
+        
         public static string EbayPictureView_Confirm_No {
             get {
                 return ResourceManager.GetString("EbayPictureView_Confirm_No", resourceCulture);
