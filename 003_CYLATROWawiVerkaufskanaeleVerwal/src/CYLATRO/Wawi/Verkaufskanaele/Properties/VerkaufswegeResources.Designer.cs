@@ -1757,9 +1757,21 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Properties {
             }
         }
         
+        public static string ModuleViewModel_License_LizenzschlüsselBeschreibung {
+            get {
+                return ResourceManager.GetString("ModuleViewModel_License_LizenzschlüsselBeschreibung", resourceCulture);
+            }
+        }
+        
         public static string ModuleViewModel_Name_Erweiterung {
             get {
                 return ResourceManager.GetString("ModuleViewModel_Name_Erweiterung", resourceCulture);
+            }
+        }
+        
+        public static string ModuleViewModel_Name_ErweiterungBeschreibung {
+            get {
+                return ResourceManager.GetString("ModuleViewModel_Name_ErweiterungBeschreibung", resourceCulture);
             }
         }
         
