@@ -10,7 +10,7 @@ using CYLATRO.Infrastructure;
 using CYLATRO.Infrastructure.Ioc;
 using CYLATRO.Infrastructure.Shared;
 using CYLATRO.Mvvm.Command;
-using CYLATRO.Wawi.Contracts.CoreConnector;
+using CYLATRO.Wawi.CoreConnector.Contracts.VoucherCloud;
 using CYLATRO.Wawi.Contracts.Mvcvm.Controller;
 using CYLATRO.Wawi.Contracts.Mvcvm.View;
 using CYLATRO.Wawi.Contracts.Windows;
@@ -21,7 +21,7 @@ using CYLATRO.Wawi.Verkaufskanaele.Core.Domain.VoucherCloud;
 using CYLATRO.Wawi.Verkaufskanaele.Properties;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Validation;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Shared;
-using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.VoucherCloud.AddNewClient;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Vouchers.AddNewClient;
 using System.Windows.Input;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.VoucherCloud
@@ -160,14 +160,14 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.VoucherCloud
             if (_model.Accounts.Any())
             {
                 _messageWindowService.ShowMessage(VerwaltungResources.Verkaufskanal_Vouchers_UserMessage_OneClient,
-                                                  VerwaltungResources.Verkaufskanal_Vouchers_UserMessage_OneClient_Titel,
+                                                  VerwaltungResources.Verkaufskanal_Vouchers_UserMessage_OneClient_Title,
                                                   MessageBoxButton.OK);
                 return false;
             }
             if (!_voucherCloudCoreConnector.IstAktiv())
             {
                 _messageWindowService.ShowMessage(VerwaltungResources.Verkaufskanal_Vouchers_UserMessage_KeineLizenz,
-                                                  VerwaltungResources.Verkaufskanal_Vouchers_UserMessage_KeineLizenz_Titel,
+                                                  VerwaltungResources.Verkaufskanal_Vouchers_UserMessage_KeineLizenz_Title,
                                                   MessageBoxButton.OK);
                 return false;
             }
@@ -195,12 +195,12 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.VoucherCloud
                     // The async call is run on a pool thread and waited for there, so the UI
                     // thread blocks until the client arrives. A failed call surfaces as an
                     // AggregateException.
-                    var voucherClient = Task.Run(() => _voucherCloudService.GetClientAsync(pin).Result).Result;
+                    var voucherClient = Task.Run(() => _voucherCloudService.GetClientAsync(pin).Result.Client).Result;
                     // A null client means the PIN gave no account, and null is returned without a
                     // message.
                     if (voucherClient != null)
                     {
-                        var account = _model.CreateNewAccount(voucherClient.Name, voucherClient.ClientKey?.ClientId, voucherClient.Secret);
+                        var account = _model.CreateNewAccount(voucherClient.Name, voucherClient.ClientKey, voucherClient.Secret);
                         // The account's vouchers key also becomes its distribution account key. If
                         // AddAccount refuses the account, null is returned.
                         if (_model.AddAccount(account, new DistributionAccountKey(account.VouchersKey)))

@@ -1866,6 +1866,12 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Properties {
             }
         }
         
+        public static string Verkaufskanal_Vouchers_Default_ArtikelGutschein {
+            get {
+                return ResourceManager.GetString("Verkaufskanal_Vouchers_Default_ArtikelGutschein", resourceCulture);
+            }
+        }
+        
         public static string Verkaufskanal_Vouchers_Default_Zahlungsart {
             get {
                 return ResourceManager.GetString("Verkaufskanal_Vouchers_Default_Zahlungsart", resourceCulture);
@@ -1881,6 +1887,12 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Properties {
         public static string Verkaufskanal_Vouchers_DialogHeader_Title {
             get {
                 return ResourceManager.GetString("Verkaufskanal_Vouchers_DialogHeader_Title", resourceCulture);
+            }
+        }
+        
+        public static string Verkaufskanal_Vouchers_Error_KeinArtikelGutschein {
+            get {
+                return ResourceManager.GetString("Verkaufskanal_Vouchers_Error_KeinArtikelGutschein", resourceCulture);
             }
         }
         
