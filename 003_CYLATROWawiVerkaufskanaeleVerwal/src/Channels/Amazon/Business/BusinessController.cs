@@ -6,6 +6,7 @@ using CYLATRO.Mvvm.ViewModel;
 using CYLATRO.Wawi.Contracts.Mvcvm.Controller;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Domain.Amazon;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.Shared;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.ViewData;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Shared;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.Business
@@ -47,7 +48,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.Business
                 SelectedB2BCustomerGroupFrViewModel = account.SelectedB2BCustomerGroupFr,
                 SelectedB2BCustomerGroupItViewModel = account.SelectedB2BCustomerGroupIt,
 
-                CustomerGroupViewItems = new ObservableDataSource<KundengruppeViewModel>(GetKundenGruppen)
+                CustomerGroupViewItems = new ObservableDataSource<KundengruppeViewData>(GetKundenGruppen)
             };
         }
 
@@ -64,12 +65,12 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.Business
             _currentAccount.SelectedB2BCustomerGroupIt = ViewModel.SelectedB2BCustomerGroupItViewModel;
         }
 
-        private IEnumerable<KundengruppeViewModel> GetKundenGruppen()
+        private IEnumerable<KundengruppeViewData> GetKundenGruppen()
         {
             // Builds new items on every call. An empty session list gives no choices, and a null
             // list makes Select throw.
             return _sessionData.AvailableKundenGruppen
-                .Select(x => new KundengruppeViewModel(x.KundenGruppeKey, x.Name))
+                .Select(x => new KundengruppeViewData(x.KundenGruppeKey, x.Name))
                 .ToList();
         }
     }

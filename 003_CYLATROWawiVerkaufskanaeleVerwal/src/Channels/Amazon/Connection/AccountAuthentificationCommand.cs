@@ -13,7 +13,6 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.Connection
         /// Command object responsible for checking the Amazon login credentials.
         /// </summary>
         public AccountAuthentificationCommand(ConnectionController connectionController)
-	        : base(null)
         {
 	        // Execute forwards to the controller, which reads the view model the controller
 	        // currently holds.

@@ -82,32 +82,29 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.Connection
 				SelectedCompany = account.SelectedCompany
 			};
 
-			viewModel.AvailableCompanies = new Mvvm.DataSource.ObservableDataSource<FirmaViewModel>(sessionData.AvailableFirmen.Select(company =>
+			viewModel.AvailableCompanies = new CYLATRO.Mvvm.DataSource.ObservableDataSource<KeyNameViewData<FirmaKey>>(sessionData.AvailableFirmen.Select(company =>
 			{
-				return new FirmaViewModel(company);
+				return new KeyNameViewData<FirmaKey>(company.Key, company.Name);
 			}));
 
-			viewModel.AvailableMarketplaces = new Mvvm.DataSource.ObservableDataSource<PlattformViewModel>(sessionData.AvailablePlattformen.Select(plattform =>
+			viewModel.AvailableMarketplaces = new CYLATRO.Mvvm.DataSource.ObservableDataSource<KeyNameViewData<PlattformKey>>(sessionData.AvailablePlattformen.Select(plattform =>
 			{
-				return new PlattformViewModel(plattform);
+				return new KeyNameViewData<PlattformKey>(plattform.PlattformKey, plattform.Bezeichnung);
 			}));
 
 			// The entry with key 0 comes first, labelled with the logged-in user, so the user box
 			// always offers it even when no users are available.
-			var userList = new List<BenutzerViewModel>()
+			var userList = new List<KeyNameViewData<BenutzerKey>>()
 			{
-				new BenutzerViewModel(new Data.Contracts.TransferObjects.Authorization.BenutzerSelectionDto()
-				{
-					BenutzerKey = new Data.Contracts.Keys.BenutzerKey(0),
-					BenutzerName = VerwaltungResources.Verkaufskanal_Amazon_Verbindung_Benutzer_AngemeldeterBenutzer
-				})
+				new KeyNameViewData<BenutzerKey>(new Data.Contracts.Keys.BenutzerKey(0),
+					VerwaltungResources.Verkaufskanal_Amazon_Verbindung_Benutzer_AngemeldeterBenutzer)
 			};
 			userList.AddRange(sessionData.AvailableUsers.Select(user =>
 			{
-				return new BenutzerViewModel(user);
+				return new KeyNameViewData<BenutzerKey>(user.BenutzerKey, user.BenutzerName);
 			}));
 
-			viewModel.AvailableUsers = new Mvvm.DataSource.ObservableDataSource<BenutzerViewModel>(userList);
+			viewModel.AvailableUsers = new CYLATRO.Mvvm.DataSource.ObservableDataSource<KeyNameViewData<BenutzerKey>>(userList);
 
 			return viewModel;
 		}
@@ -153,7 +150,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.Connection
 				{
 					var weight = error.Weight;
 					_messageWindowService.ShowMessage(error.Message,
-						weight == ValidationWeight.Info
+						weight == ValidationWeight.Information
 							? VerwaltungResources.Validierung_Information
 							: VerwaltungResources.Validierung_FehlerBeimSpeicher,
 						MessageBoxButton.OK,

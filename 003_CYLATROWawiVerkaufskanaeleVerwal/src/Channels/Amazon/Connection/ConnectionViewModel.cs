@@ -23,9 +23,9 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.Connection
         private BenutzerKey _selectedUser;
         private bool _useApa;
 
-        private IDataSource<PlattformViewModel> _availableMarketplaces;
-        private IDataSource<FirmaViewModel> _availableCompanies;
-        private IDataSource<BenutzerViewModel> _availableUsers;
+        private IDataSource<KeyNameViewData<PlattformKey>> _availableMarketplaces;
+        private IDataSource<KeyNameViewData<FirmaKey>> _availableCompanies;
+        private IDataSource<KeyNameViewData<BenutzerKey>> _availableUsers;
 
         #endregion
 
@@ -178,7 +178,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.Connection
         /// <summary>
         /// Gets or sets the list of supported marketplaces.
         /// </summary>
-        public IDataSource<PlattformViewModel> AvailableMarketplaces
+        public IDataSource<KeyNameViewData<PlattformKey>> AvailableMarketplaces
         {
             get
             {
@@ -193,7 +193,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.Connection
         /// <summary>
         /// Gets or sets the companies and organizations.
         /// </summary>
-        public IDataSource<FirmaViewModel> AvailableCompanies
+        public IDataSource<KeyNameViewData<FirmaKey>> AvailableCompanies
         {
             get
             {
@@ -208,7 +208,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.Connection
         /// <summary>
         /// Its first entry, key 0, stands for the logged-in user.
         /// </summary>
-        public IDataSource<BenutzerViewModel> AvailableUsers
+        public IDataSource<KeyNameViewData<BenutzerKey>> AvailableUsers
         {
             get
             {

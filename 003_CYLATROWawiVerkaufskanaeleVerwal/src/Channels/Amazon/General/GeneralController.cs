@@ -1,6 +1,8 @@
 using System.Linq;
 using CYLATRO.Data.Contracts.TransferObjects.Verkaufskanaele;
+using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Data.Contracts.Gateways.StammdatenVerwaltung;
+using CYLATRO.Data.Contracts.TransferObjects.StammdatenVerwaltung;
 using CYLATRO.Mvvm.ViewModel;
 using CYLATRO.Shared.Extensions;
 using CYLATRO.Wawi.Contracts.Mvcvm.Controller;
@@ -22,10 +24,10 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.General
     {
         private AmazonAccount _currentAccount;
         private readonly IMessageWindowService _messageWindowService;
-        private readonly IAuftragsfarbenDataGateway _auftragsfarbenDataGateway;
+        private readonly IStammdatenVerwaltungDataGateway _auftragsfarbenDataGateway;
 
         public GeneralController(IMessageWindowService messageWindowService,
-            IAuftragsfarbenDataGateway auftragsfarbenDataGateway)
+            IStammdatenVerwaltungDataGateway auftragsfarbenDataGateway)
         {
             _messageWindowService = messageWindowService;
             _auftragsfarbenDataGateway = auftragsfarbenDataGateway;
@@ -115,12 +117,12 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.General
             vm.UseOrderNotice = account.UseOrderNotice;
             vm.OrderNotice = account.OrderNotice;
 
-            vm.PaymentListItems = sessionData.Zahlungsarten.Select(x => new ZahlungsartViewModel(x.Key, x.Bezeichnung))
+            vm.PaymentListItems = sessionData.Zahlungsarten.Select(x => new KeyNameViewData<ZahlungsartKey>(x.Key, x.Bezeichnung))
                 .ToList();
             vm.ProcessingTimeListItems = EnumExtensions.GetAllEnumValues<ProcessingTimeType>().Select(typ =>
-                new ProcessingTimeViewModel(typ, EnumExtensions.GetValueDisplayName<ProcessingTimeType>(typ.ToString()))).ToList();
+                new KeyNameViewData<ProcessingTimeType>(typ, EnumExtensions.GetValueDisplayName<ProcessingTimeType>(typ.ToString()))).ToList();
             vm.PositionNameSourceListItems = EnumExtensions.GetAllEnumValues<PositionNameSourceType>().Select(
-                typ => new PositionNameSourceViewModel(typ, EnumExtensions.GetValueDisplayName<PositionNameSourceType>(typ.ToString())))
+                typ => new KeyNameViewData<PositionNameSourceType>(typ, EnumExtensions.GetValueDisplayName<PositionNameSourceType>(typ.ToString())))
                 .ToList();
 
             return vm;

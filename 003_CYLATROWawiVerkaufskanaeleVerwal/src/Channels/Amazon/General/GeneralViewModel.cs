@@ -33,8 +33,8 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.General
             set { SetField(ref _sellerName, value); }
         }
 
-        private IList<ZahlungsartViewModel> _paymentListItems;
-        private IList<PositionNameSourceViewModel> _positionNameSourceListItems;
+        private IList<KeyNameViewData<ZahlungsartKey>> _paymentListItems;
+        private IList<KeyNameViewData<PositionNameSourceType>> _positionNameSourceListItems;
         private bool _ordersAutomaticallyPaid;
         /// <summary>
         /// Stores the key of the chosen payment type, not an entry of PaymentListItems.
@@ -59,7 +59,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.General
         /// this stays null.
         /// </summary>
         private DateTime? _vcsFrom;
-        private IList<ProcessingTimeViewModel> _processingTimeListItems;
+        private IList<KeyNameViewData<ProcessingTimeType>> _processingTimeListItems;
 
         public bool SendCurrentStock
         {
@@ -130,7 +130,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.General
             set { SetField(ref _vcsFrom, value); }
         }
 
-        public IList<ProcessingTimeViewModel> ProcessingTimeListItems
+        public IList<KeyNameViewData<ProcessingTimeType>> ProcessingTimeListItems
         {
             get { return _processingTimeListItems; }
             set { SetField(ref _processingTimeListItems, value); }
@@ -194,13 +194,13 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.General
         /// Only replacing the whole list goes through this setter. Adding or removing items inside
         /// the list does not.
         /// </summary>
-        public IList<ZahlungsartViewModel> PaymentListItems
+        public IList<KeyNameViewData<ZahlungsartKey>> PaymentListItems
         {
             get { return _paymentListItems; }
             set { SetField(ref _paymentListItems, value); }
         }
 
-        public IList<PositionNameSourceViewModel> PositionNameSourceListItems
+        public IList<KeyNameViewData<PositionNameSourceType>> PositionNameSourceListItems
         {
             get { return _positionNameSourceListItems; }
             set { SetField(ref _positionNameSourceListItems, value); }

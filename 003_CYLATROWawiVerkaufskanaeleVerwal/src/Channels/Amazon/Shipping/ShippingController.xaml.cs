@@ -31,15 +31,15 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.Shipping
         /// placeholder with a new VersandartKey, so the First() fallbacks in LoadDataIntoEditor
         /// always find an element.
         /// </summary>
-        private IEnumerable<VersandArtViewModel> GetVersandarten()
+        private IEnumerable<DeliveryMethodViewData> GetVersandarten()
         {
             var result = _sessionData.Versandarten.Select(
-                x => new VersandArtViewModel(x.Key, x.Bezeichnung)).ToList();
+                x => new DeliveryMethodViewData(x.Key, x.Bezeichnung)).ToList();
 
             if (!result.Any())
             {
                 result.Add(
-                    new VersandArtViewModel(new VersandartKey(), VerwaltungResources.Verkaufskanal_Amazon_Versand_ComboBox_KeineVersandartenErfasst));
+                    new DeliveryMethodViewData(new VersandartKey(), VerwaltungResources.Verkaufskanal_Amazon_Versand_ComboBox_KeineVersandartenErfasst));
             }
 
             return result;
@@ -49,16 +49,16 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.Shipping
         /// Same rule as GetVersandarten, limited to methods flagged IstAmazonPrime and with its own
         /// placeholder text.
         /// </summary>
-        private IEnumerable<VersandArtViewModel> GetPrimeVersandarten()
+        private IEnumerable<DeliveryMethodViewData> GetPrimeVersandarten()
         {
             var result = _sessionData.Versandarten
                 .Where(v => v.IstAmazonPrime)
-                .Select(x => new VersandArtViewModel(x.Key, x.Bezeichnung)).ToList();
+                .Select(x => new DeliveryMethodViewData(x.Key, x.Bezeichnung)).ToList();
 
             if (!result.Any())
             {
                 result.Add(
-                    new VersandArtViewModel(new VersandartKey(), VerwaltungResources.Verkaufskanal_Amazon_Versand_ComboBox_KeinePrimeVersandartenErfasst));
+                    new DeliveryMethodViewData(new VersandartKey(), VerwaltungResources.Verkaufskanal_Amazon_Versand_ComboBox_KeinePrimeVersandartenErfasst));
             }
 
             return result;
@@ -84,33 +84,33 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.Shipping
 
             // A stored key that matches no listed method is replaced by the first entry, which may
             // be the placeholder.
-            if (ViewModel.AvailableVersandarten.All(i => i.VersandartKey != ViewModel.SelectedVersandartStandard))
+            if (ViewModel.AvailableVersandarten.All(i => i.Key != ViewModel.SelectedVersandartStandard))
             {
-                ViewModel.SelectedVersandartStandard = ViewModel.AvailableVersandarten.First().VersandartKey;
+                ViewModel.SelectedVersandartStandard = ViewModel.AvailableVersandarten.First().Key;
             }
 
-            if (ViewModel.AvailableVersandarten.All(i => i.VersandartKey != ViewModel.SelectedVersandartSchnellversand))
+            if (ViewModel.AvailableVersandarten.All(i => i.Key != ViewModel.SelectedVersandartSchnellversand))
             {
-                ViewModel.SelectedVersandartSchnellversand = ViewModel.AvailableVersandarten.First().VersandartKey;
+                ViewModel.SelectedVersandartSchnellversand = ViewModel.AvailableVersandarten.First().Key;
             }
 
-            if (ViewModel.AvailableVersandarten.All(i => i.VersandartKey != ViewModel.SelectedVersandartNextDayPrime))
+            if (ViewModel.AvailableVersandarten.All(i => i.Key != ViewModel.SelectedVersandartNextDayPrime))
             {
-                ViewModel.SelectedVersandartNextDayPrime = ViewModel.AvailableVersandarten.First().VersandartKey;
+                ViewModel.SelectedVersandartNextDayPrime = ViewModel.AvailableVersandarten.First().Key;
             }
 
-            if (ViewModel.AvailableVersandarten.All(i => i.VersandartKey != ViewModel.SelectedVersandartSecondDayPrime))
+            if (ViewModel.AvailableVersandarten.All(i => i.Key != ViewModel.SelectedVersandartSecondDayPrime))
             {
-                ViewModel.SelectedVersandartSecondDayPrime = ViewModel.AvailableVersandarten.First().VersandartKey;
+                ViewModel.SelectedVersandartSecondDayPrime = ViewModel.AvailableVersandarten.First().Key;
             }
 
             // Seller-fulfilled Prime is the only option checked against the Prime-only list. The
             // two premium options above use the full list.
             if (ViewModel.AvailablePrimeVersandarten.All(i =>
-                i.VersandartKey != ViewModel.SelectedVersandartSellerFulfilledPrime))
+                i.Key != ViewModel.SelectedVersandartSellerFulfilledPrime))
             {
                 ViewModel.SelectedVersandartSellerFulfilledPrime =
-                    ViewModel.AvailablePrimeVersandarten.First().VersandartKey;
+                    ViewModel.AvailablePrimeVersandarten.First().Key;
             }
         }
 
@@ -126,8 +126,8 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.Shipping
                 SelectedVersandartNextDayPrime = account.NextDayPremiumDelivery,
                 SelectedVersandartSecondDayPrime = account.SecondDayPremiumDelivery,
                 SelectedVersandartSellerFulfilledPrime = account.SellerFulfilledPrimeDelivery,
-                AvailableVersandarten = new ObservableDataSource<VersandArtViewModel>(GetVersandarten),
-                AvailablePrimeVersandarten = new ObservableDataSource<VersandArtViewModel>(GetPrimeVersandarten)
+                AvailableVersandarten = new ObservableDataSource<DeliveryMethodViewData>(GetVersandarten),
+                AvailablePrimeVersandarten = new ObservableDataSource<DeliveryMethodViewData>(GetPrimeVersandarten)
             };
         }
 

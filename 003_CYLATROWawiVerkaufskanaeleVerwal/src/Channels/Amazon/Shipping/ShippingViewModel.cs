@@ -14,8 +14,8 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.Shipping
         #region Member
 
         private string _sellerName;
-        private IDataSource<VersandArtViewModel> _availableVersandarten;
-        private IDataSource<VersandArtViewModel> _availablePrimeVersandarten;
+        private IDataSource<DeliveryMethodViewData> _availableVersandarten;
+        private IDataSource<DeliveryMethodViewData> _availablePrimeVersandarten;
         private VersandartKey _selectedVersandartStandard;
         private VersandartKey _selectedVersandartSchnellversand;
         private VersandartKey _selectedVersandartNextDayPrime;
@@ -35,7 +35,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.Shipping
         /// <summary>
         /// Full list of shipping methods, used for standard, expedited and both premium options.
         /// </summary>
-        public IDataSource<VersandArtViewModel> AvailableVersandarten
+        public IDataSource<DeliveryMethodViewData> AvailableVersandarten
         {
             get => _availableVersandarten;
             set => SetField(ref _availableVersandarten, value);
@@ -45,7 +45,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.Shipping
         /// Holds only methods flagged IstAmazonPrime. The controller checks SellerFulfilledPrime
         /// against this list.
         /// </summary>
-        public IDataSource<VersandArtViewModel> AvailablePrimeVersandarten
+        public IDataSource<DeliveryMethodViewData> AvailablePrimeVersandarten
         {
             get => _availablePrimeVersandarten;
             set => SetField(ref _availablePrimeVersandarten, value);

@@ -70,6 +70,8 @@ namespace CYLATRO.Wawi.Contracts.Windows.Dialog
 
         public DialogResult DialogResult { get; }
 
+        public DialogResult DialogResultOnActivation => DialogResult;
+
         public bool IsDefault { get; }
 
         public bool IsCancel { get; }

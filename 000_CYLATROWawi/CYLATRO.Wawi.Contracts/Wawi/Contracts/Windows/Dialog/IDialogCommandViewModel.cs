@@ -17,6 +17,9 @@ namespace CYLATRO.Wawi.Contracts.Windows.Dialog
 
         DialogResult DialogResult { get; }
 
+        /// <summary>The result the dialog is given when this command is chosen (the one a custom message returns).</summary>
+        DialogResult DialogResultOnActivation { get; }
+
         bool IsDefault { get; }
 
         bool IsCancel { get; }

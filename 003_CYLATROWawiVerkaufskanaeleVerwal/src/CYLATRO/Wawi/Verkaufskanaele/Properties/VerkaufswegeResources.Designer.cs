@@ -59,6 +59,84 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Properties {
             }
         }
         
+        public static string AmazonAccountService_Authentificate_AmazonKonto_0_ErfolgreichGeprüft {
+            get {
+                return ResourceManager.GetString("AmazonAccountService_Authentificate_AmazonKonto_0_ErfolgreichGeprüft", resourceCulture);
+            }
+        }
+        
+        public static string AmazonAccountService_Authentificate_KontoÜberprüfen {
+            get {
+                return ResourceManager.GetString("AmazonAccountService_Authentificate_KontoÜberprüfen", resourceCulture);
+            }
+        }
+        
+        public static string AmazonAccountService_Authentificate_UngültigeRückmeldungVomServer {
+            get {
+                return ResourceManager.GetString("AmazonAccountService_Authentificate_UngültigeRückmeldungVomServer", resourceCulture);
+            }
+        }
+        
+        public static string AmazonAccountService_ValidateFields_AGBZustimmen {
+            get {
+                return ResourceManager.GetString("AmazonAccountService_ValidateFields_AGBZustimmen", resourceCulture);
+            }
+        }
+        
+        public static string AmazonAccountService_ValidateFields_AGBZustimmenCaption {
+            get {
+                return ResourceManager.GetString("AmazonAccountService_ValidateFields_AGBZustimmenCaption", resourceCulture);
+            }
+        }
+        
+        public static string AmazonAccountService_ValidateFields_AGBÖffnenButton {
+            get {
+                return ResourceManager.GetString("AmazonAccountService_ValidateFields_AGBÖffnenButton", resourceCulture);
+            }
+        }
+        
+        public static string AmazonAccountService_ValidateFields_AGBÖffnenUrl {
+            get {
+                return ResourceManager.GetString("AmazonAccountService_ValidateFields_AGBÖffnenUrl", resourceCulture);
+            }
+        }
+        
+        public static string AmazonAccountService_ValidateFields_KeinAmazonAuthToken {
+            get {
+                return ResourceManager.GetString("AmazonAccountService_ValidateFields_KeinAmazonAuthToken", resourceCulture);
+            }
+        }
+        
+        public static string AmazonAccountService_ValidateFields_KeinSellerName {
+            get {
+                return ResourceManager.GetString("AmazonAccountService_ValidateFields_KeinSellerName", resourceCulture);
+            }
+        }
+        
+        public static string AmazonAccountService_ValidateFields_KeineMarketplaceId {
+            get {
+                return ResourceManager.GetString("AmazonAccountService_ValidateFields_KeineMarketplaceId", resourceCulture);
+            }
+        }
+        
+        public static string AmazonAccountService_ValidateFields_KeineMultichannelEmailAdresse {
+            get {
+                return ResourceManager.GetString("AmazonAccountService_ValidateFields_KeineMultichannelEmailAdresse", resourceCulture);
+            }
+        }
+        
+        public static string AmazonAccountService_ValidateFields_KeineSellerId {
+            get {
+                return ResourceManager.GetString("AmazonAccountService_ValidateFields_KeineSellerId", resourceCulture);
+            }
+        }
+        
+        public static string AmazonAccountService_ValidateFields_KeineZahlungsart {
+            get {
+                return ResourceManager.GetString("AmazonAccountService_ValidateFields_KeineZahlungsart", resourceCulture);
+            }
+        }
+        
         public static string Amazon_AmazonAccountEditorView_HeaderBerichte {
             get {
                 return ResourceManager.GetString("Amazon_AmazonAccountEditorView_HeaderBerichte", resourceCulture);

@@ -323,6 +323,18 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Properties {
             }
         }
         
+        public static string Validierung_FehlerBeimSpeicher {
+            get {
+                return ResourceManager.GetString("Validierung_FehlerBeimSpeicher", resourceCulture);
+            }
+        }
+        
+        public static string Verkaufskanal_Amazon_Verbindung_AgbUrl {
+            get {
+                return ResourceManager.GetString("Verkaufskanal_Amazon_Verbindung_AgbUrl", resourceCulture);
+            }
+        }
+        
         public static string eA_Konten_Import {
             get {
                 return ResourceManager.GetString("eA-Konten-Import", resourceCulture);
