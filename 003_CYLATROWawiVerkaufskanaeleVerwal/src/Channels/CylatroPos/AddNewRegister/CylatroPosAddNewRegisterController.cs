@@ -18,14 +18,16 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroPos.AddNewRegi
     internal class CylatroPosAddNewRegisterController: WawiContentControllerBase<CylatroPosAddNewRegisterViewModel>
     {
         private readonly IMessageWindowService _messageWindowService;
+        private readonly PairingService _pairingService;
         /// <summary>
         /// Cancellation is one-way. After Cancel, this controller cannot pair again.
         /// </summary>
         private readonly CancellationTokenSource _ts = new CancellationTokenSource();
 
-        public CylatroPosAddNewRegisterController(IMessageWindowService messageWindowService)
+        public CylatroPosAddNewRegisterController(IMessageWindowService messageWindowService, PairingService pairingService)
         {
             this._messageWindowService = messageWindowService;
+            this._pairingService = pairingService;
             base.ViewModel = new CylatroPosAddNewRegisterViewModel();
 
             this.CancelCommand = new DelegateCommand(Cancel);
@@ -59,9 +61,9 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroPos.AddNewRegi
 
             try
             {
-                var service = new PairingService();
-                var authenticationData = service.GetServerData();
-                this.ViewModel.IpAddress = authenticationData.Ip;
+                var service = this._pairingService;
+                var authenticationData = service.GetServerDataAsync().GetAwaiter().GetResult();
+                this.ViewModel.IpAddress = authenticationData.IpAdress;
                 this.ViewModel.Port = authenticationData.Port.ToString();
                 this.ViewModel.AuthCode = authenticationData.AuthCode.ToString();
 
@@ -90,7 +92,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroPos.AddNewRegi
                     CancellationToken.None, TaskContinuationOptions.OnlyOnRanToCompletion,
                     TaskScheduler.FromCurrentSynchronizationContext());
             }
-            catch (ServerNotConfiguredException)
+            catch (ServerNotStartedForTenantException)
             {
                 this._messageWindowService.ShowMessage(VerwaltungResources.Verkaufskanal_CylatroPos_UserMessage_ServerNotConfigured_Text,
                     VerwaltungResources.Verkaufskanal_CylatroPos_UserMessage_ServerNotConfigured_Caption,

@@ -1752,6 +1752,12 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Properties {
             }
         }
         
+        public static string Verkaufskanal_CylatroPos_UserMessage_ServerNotConfigured_Text {
+            get {
+                return ResourceManager.GetString("Verkaufskanal_CylatroPos_UserMessage_ServerNotConfigured_Text", resourceCulture);
+            }
+        }
+        
         public static string Verkaufskanal_CylatroPos_UserMessage_ServerNotForCurrentTenantStarted_Text {
             get {
                 return ResourceManager.GetString("Verkaufskanal_CylatroPos_UserMessage_ServerNotForCurrentTenantStarted_Text", resourceCulture);
