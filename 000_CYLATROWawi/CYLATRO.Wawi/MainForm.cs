@@ -10,6 +10,7 @@ using CYLATRO.Wawi.Core.Windows;
 using CYLATRO.Wawi.Kundenverwaltung.Contracts.KundeBearbeiten.Abrechnung;
 using CYLATRO.Wawi.Kundenverwaltung.Contracts.Repository;
 using CYLATRO.Wawi.Verkaufskanaele.Contracts;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.VcsInvoiceDuplicateCleaner.Dialoge;
 
 namespace CYLATRO.Wawi
 {
@@ -39,6 +40,7 @@ namespace CYLATRO.Wawi
             {
                 verkaufskanaele.DropDownItems.Add(Entry($"{distributionType} …", () => ShowVerwaltung(distributionType)));
             }
+            verkaufskanaele.DropDownItems.Add(Entry("VCS-Rechnungsduplikate …", () => new VcsInvoiceDuplicateCleanerDialogService().Run()));
             menu.Items.Add(verkaufskanaele);
             var statistik = new ToolStripMenuItem("Statistik");
             statistik.DropDownItems.Add(Entry("Vorlagen auswerten …", () => new StatistikForm().Show(this)));

@@ -1,3 +1,5 @@
+using CYLATRO.Ausgabe;
+using CYLATRO.Ausgabe.Contracts;
 using CYLATRO.Core.Contracts.Context;
 using CYLATRO.Data.Contracts.Gateways.CommonSelector;
 using CYLATRO.Infrastructure.Ioc;
@@ -18,6 +20,7 @@ using CYLATRO.Wawi.Core.Verkaufskanaele.Shared;
 using CYLATRO.Wawi.Core.Verkaufskanaele.ShopBased;
 using CYLATRO.Wawi.Core.Verkaufskanaele.Vouchers;
 using CYLATRO.Wawi.Core.Versandverwaltung;
+using CYLATRO.Wawi.Core.Verkaufsverwaltung;
 using CYLATRO.Wawi.CoreConnector.Contracts.Kundenverwaltung;
 using CYLATRO.Wawi.CoreConnector.Contracts.Marketplace;
 using CYLATRO.Wawi.CoreConnector.Contracts.VoucherCloud;
@@ -32,9 +35,11 @@ using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Ebay;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Shared;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.Bi;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.CylatroConnector;
+using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.CylatroPos;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.CylatroShop;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.SCX;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Vouchers;
+using CYLATRO.Wawi.Verkaufsverwaltung.Contracts.Auftragsdetails;
 using CYLATRO.Wawi.VoucherCloud.Contracts;
 using CYLATRO.Wawi.VoucherCloud.Core.Contracts.Features.EinzweckgutscheinEinloesungKorrektur;
 
@@ -61,6 +66,7 @@ namespace CYLATRO.Wawi.Core
             ioc.RegisterInstance<IVouchersAccountFactory>(new VouchersAccountFactory());
             ioc.RegisterInstance<IBiAccountFactory>(new BiAccountFactory());
             ioc.RegisterInstance<ISCXAccountFactory>(new ScxAccountFactory());
+            ioc.RegisterInstance<IPosAccountFactory>(new PosAccountFactory());
 
             ioc.RegisterType<IShopModuleService, ShopModuleService>();
             ioc.RegisterType<IShopParameterService, ShopParameterService>();
@@ -87,6 +93,9 @@ namespace CYLATRO.Wawi.Core
             ioc.RegisterType<IBenutzerDataGateway, BenutzerDataGateway>();
             ioc.RegisterType<ILicenseAdministrationService, LicenseAdministrationService>();
             ioc.RegisterType<IPairingAdministrationUiService, PairingAdministrationUiService>();
+            ioc.RegisterType<ICylatroPosCoreConnector, CylatroPosCoreConnector>();
+            ioc.RegisterType<IAuftragsdetailsDialogService, AuftragsdetailsDialogService>();
+            ioc.RegisterInstance<IDruckerRepository>(DruckerRepository.Instance);
         }
     }
 }

@@ -64,6 +64,7 @@ namespace CYLATRO.Wawi.Core.Database
         {
             SetupSqlConnection(connectionProfile.ServerAdress, connectionProfile.DatabaseName, connectionProfile.UserName, connectionProfile.Password, 30);
             MandantKey = mandantKey;
+            cylatroDatabase.classes.cylatroDBClasses.cylatroMandant.AktuellerMandant = new(mandantKey.kMandant);
 
             var benutzerManager = BenutzerManager.Anmelden(loginCredentials.WawiUserName, loginCredentials.WawiUserPassword);
             if (currentUserKey != null && !currentUserKey.IsNew() && currentUserKey.kBenutzer != benutzerManager.kAngemeldeterBenutzer)

@@ -75,7 +75,10 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele
 
         public bool AreRelationsLoading { get; internal set; }
 
-        internal bool IsChanged => IsAdded || _values.Any(value => !_original.TryGetValue(value.Key, out var original) || !Equals(original, value.Value));
+        /// <summary>Related data (e.g. registers, shipping methods) changed since the account was read or saved.</summary>
+        internal bool AreRelationsChanged { get; set; }
+
+        internal bool IsChanged => IsAdded || AreRelationsChanged || _values.Any(value => !_original.TryGetValue(value.Key, out var original) || !Equals(original, value.Value));
 
         internal IReadOnlyDictionary<string, object> Values => _values;
 
@@ -92,10 +95,20 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele
             RaisePropertyChanged(string.Empty);
         }
 
-        internal void AcceptChanges() => _original = new Dictionary<string, object>(_values, StringComparer.OrdinalIgnoreCase);
+        internal void AcceptChanges()
+        {
+            _original = new Dictionary<string, object>(_values, StringComparer.OrdinalIgnoreCase);
+            AreRelationsChanged = false;
+        }
 
         internal void RejectChanges()
         {
+            if (AreRelationsChanged)
+            {
+                // The related data is read again when the account is selected next.
+                AreRelationsChanged = false;
+                AreRelationsLoaded = null;
+            }
             _values.Clear();
             foreach (var value in _original)
             {
