@@ -14,6 +14,7 @@ using CYLATRO.Wawi.Core.License;
 using CYLATRO.Wawi.Core.Pairing;
 using CYLATRO.Wawi.Core.UserManagement;
 using CYLATRO.Wawi.Core.Verkaufskanaele;
+using CYLATRO.Wawi.Core.Verkaufskanaele.Amazon;
 using CYLATRO.Wawi.Core.Verkaufskanaele.Ebay;
 using CYLATRO.Wawi.Core.Verkaufskanaele.Scx;
 using CYLATRO.Wawi.Core.Verkaufskanaele.Shared;
@@ -30,7 +31,11 @@ using CYLATRO.Wawi.Marketplace.Scx.Logger.Core.Contracts.Domain.Services;
 using CYLATRO.Wawi.Pairing.Contracts;
 using CYLATRO.Wawi.Pairing.Core.Contracts;
 using CYLATRO.Wawi.UserManagement.Contracts.Repository;
+using CYLATRO.Wawi.Marktplatz.Amazon.Core.Contracts.Domain.Services.Buchungsdaten;
+using CYLATRO.Wawi.Marktplatz.Amazon.Core.Contracts.Domain.Services.Plattform;
+using CYLATRO.Wawi.Marktplatz.Amazon.UI.Contracts.ApplicationServices.Preisglaettung;
 using CYLATRO.Wawi.Verkaufskanaele.Contracts;
+using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Amazon;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Ebay;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Shared;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.Bi;
@@ -67,6 +72,7 @@ namespace CYLATRO.Wawi.Core
             ioc.RegisterInstance<IBiAccountFactory>(new BiAccountFactory());
             ioc.RegisterInstance<ISCXAccountFactory>(new ScxAccountFactory());
             ioc.RegisterInstance<IPosAccountFactory>(new PosAccountFactory());
+            ioc.RegisterInstance<IAmazonAccountFactory>(new AmazonAccountFactory());
 
             ioc.RegisterType<IShopModuleService, ShopModuleService>();
             ioc.RegisterType<IShopParameterService, ShopParameterService>();
@@ -96,6 +102,13 @@ namespace CYLATRO.Wawi.Core
             ioc.RegisterType<ICylatroPosCoreConnector, CylatroPosCoreConnector>();
             ioc.RegisterType<IAuftragsdetailsDialogService, AuftragsdetailsDialogService>();
             ioc.RegisterInstance<IDruckerRepository>(DruckerRepository.Instance);
+
+            ioc.RegisterType<IAmazonAccountService, AmazonAccountService>();
+            ioc.RegisterType<IAmazonPlattformService, AmazonPlattformService>();
+            ioc.RegisterType<IAmazonInvoiceService, AmazonInvoiceService>();
+            ioc.RegisterType<IPreisglaettungUiService, PreisglaettungUiService>();
+            ioc.RegisterType<IVersandgruppeModel, AmazonVersandgruppeModel>();
+            ioc.RegisterType<IBerichtsanfrageModel, AmazonBerichtsanfrageModel>();
         }
     }
 }
