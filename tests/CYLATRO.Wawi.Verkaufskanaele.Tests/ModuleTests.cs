@@ -17,8 +17,8 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
 {
     /// <summary>
     /// The start finds VerkaufskanaeleModule beside the program and configures it: each channel type's
-    /// management dialog and account editor come from its keyed registrations. The Amazon and POS editors
-    /// are registered too but wait for their channel core (and the Amazon editor holds WPF types).
+    /// management dialog and account editor come from its keyed registrations. The Amazon editor
+    /// is registered too but holds WPF types.
     /// </summary>
     [Collection("SqlServerStub")]
     public class ModuleTests
@@ -27,7 +27,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
         [InlineData(DistributionType.Verkaufskanaele, typeof(VerkaufskanaeleDialogController), null)]
         [InlineData(DistributionType.Konten, typeof(KontenDialogController), null)]
         [InlineData(DistributionType.Amazon, typeof(AmazonDialogController), null)]
-        [InlineData(DistributionType.CylatroPos, typeof(PosDialogController), null)]
+        [InlineData(DistributionType.CylatroPos, typeof(PosDialogController), typeof(PosAccountEditorController))]
         [InlineData(DistributionType.Ebay, typeof(EbayDialogController), typeof(EbayAccountEditorController))]
         [InlineData(DistributionType.CylatroConnector, typeof(ConnectorDialogController), typeof(ConnectorAccountEditorController))]
         [InlineData(DistributionType.CylatroShop, typeof(ShopDialogController), typeof(ShopEditorController))]

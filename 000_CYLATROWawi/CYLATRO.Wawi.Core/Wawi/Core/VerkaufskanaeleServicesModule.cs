@@ -33,7 +33,9 @@ using CYLATRO.Wawi.Pairing.Core.Contracts;
 using CYLATRO.Wawi.UserManagement.Contracts.Repository;
 using CYLATRO.Wawi.Marktplatz.Amazon.Core.Contracts.Domain.Services.Buchungsdaten;
 using CYLATRO.Wawi.Marktplatz.Amazon.Core.Contracts.Domain.Services.Plattform;
+using CYLATRO.Wawi.Marktplatz.Amazon.Core.Contracts.Domain.Services.ReportType;
 using CYLATRO.Wawi.Marktplatz.Amazon.UI.Contracts.ApplicationServices.Preisglaettung;
+using CYLATRO.Wawi.Marktplatz.Amazon.UI.Contracts.ApplicationServices.Returns;
 using CYLATRO.Wawi.Verkaufskanaele.Contracts;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Amazon;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Ebay;
@@ -107,6 +109,8 @@ namespace CYLATRO.Wawi.Core
             ioc.RegisterType<IAmazonPlattformService, AmazonPlattformService>();
             ioc.RegisterType<IAmazonInvoiceService, AmazonInvoiceService>();
             ioc.RegisterType<IPreisglaettungUiService, PreisglaettungUiService>();
+            ioc.RegisterType<IReportTypeService, ReportTypeService>();
+            ioc.RegisterType<IAmazonReturnReasonConfigurationDialogService, AmazonReturnReasonConfigurationDialogService>();
             ioc.RegisterType<IVersandgruppeModel, AmazonVersandgruppeModel>();
             ioc.RegisterType<IBerichtsanfrageModel, AmazonBerichtsanfrageModel>();
         }
