@@ -9,7 +9,8 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele.Amazon
 {
     /// <summary>
     /// An Amazon account (dbo.pf_amazon_user): the seller, its marketplace and settings, and its shipping
-    /// groups (dbo.pf_amazon_versandgruppen).
+    /// groups (dbo.pf_amazon_versandgruppen), report requests, price configurations and
+    /// warehouse assignments.
     /// </summary>
     public sealed class AmazonAccount : VerkaufskanalAccount, IAmazonAccount
     {
@@ -106,7 +107,9 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele.Amazon
 
         public ObservableCollection<IVersandgruppeModel> VersandgruppeModels { get; } = new();
         public ObservableCollection<IBerichtsanfrageModel> BerichtsanfrageModels { get; } = new();
-        public IEnumerable<IPreiskonfigurationModel> PreiskonfigurationModels => Enumerable.Empty<IPreiskonfigurationModel>();
-        public IEnumerable<IAmazonWarenlagerMarktplatzModel> AmazonWarenlagerMarktplatzModels => Enumerable.Empty<IAmazonWarenlagerMarktplatzModel>();
+        internal List<AmazonPreiskonfigurationModel> PreiskonfigurationList { get; } = new();
+        internal List<AmazonWarenlagerMarktplatzModel> WarenlagerMarktplatzList { get; } = new();
+        public IEnumerable<IPreiskonfigurationModel> PreiskonfigurationModels => PreiskonfigurationList;
+        public IEnumerable<IAmazonWarenlagerMarktplatzModel> AmazonWarenlagerMarktplatzModels => WarenlagerMarktplatzList;
     }
 }

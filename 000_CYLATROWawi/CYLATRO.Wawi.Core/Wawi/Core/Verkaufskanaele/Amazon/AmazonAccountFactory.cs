@@ -1,4 +1,5 @@
 using System.Data;
+using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Data.Contracts.TransferObjects.Distribution;
 using CYLATRO.Entities.Amazon.Table;
 using CYLATRO.Entities.dbo.Table;
@@ -88,7 +89,39 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele.Amazon
             {
                 account.BerichtsanfrageModels.Add(request);
             }
+            var kundenGruppen = Sql.Rows("SELECT kKundenGruppe, cName FROM dbo.tKundenGruppe").Rows.Cast<DataRow>()
+                .Select(row => (new KundenGruppeKey(row.Field<int>("kKundenGruppe")), row.Field<string>("cName"))).ToList();
+            account.PreiskonfigurationList.Clear();
+            account.PreiskonfigurationList.AddRange(Sql.Rows("SELECT k.kPreiskonfiguration, p.cName, p.cBezeichnung, k.kKundenGruppe, k.nPreisglaettungAktiv " +
+                                                             "FROM Amazon.tPreiskonfiguration k JOIN dbo.pf_amazon_plattform p ON p.kPlattform = k.kPlattform WHERE k.kUser = @kUser",
+                    new cylatroDBParameter("@kUser", account.Id)).Rows.Cast<DataRow>()
+                .Select(row => new AmazonPreiskonfigurationModel(row.Field<int>("kPreiskonfiguration"), row.Field<string>("cName"), row.Field<string>("cBezeichnung"), kundenGruppen,
+                    row.Field<int?>("kKundenGruppe") is int k ? new KundenGruppeKey(k) : null, row.Field<bool>("nPreisglaettungAktiv"), () => account.AreRelationsChanged = true)));
+            account.WarenlagerMarktplatzList.Clear();
+            account.WarenlagerMarktplatzList.AddRange(Sql.Rows("SELECT w.kWarenLager, l.cName, w.kPlattform, w.cMarketplaceId " +
+                                                               "FROM Amazon.tWarenlagerMarktplatz w JOIN dbo.tWarenLager l ON l.kWarenLager = w.kWarenLager WHERE w.kUser = @kUser",
+                    new cylatroDBParameter("@kUser", account.Id)).Rows.Cast<DataRow>()
+                .Select(row => new AmazonWarenlagerMarktplatzModel(row.Field<int>("kWarenLager"), row.Field<string>("cName"),
+                    row.Field<int?>("kPlattform") is int kPlattform ? new PlattformKey(kPlattform) : null, row.Field<string>("cMarketplaceId"), () => account.AreRelationsChanged = true)));
             account.AreRelationsChanged = false;
+        }
+
+        private static void SaveSettingsPerMarketplace(AmazonAccount account)
+        {
+            foreach (var preiskonfiguration in account.PreiskonfigurationList.Where(model => model.IsChanged))
+            {
+                Sql.Execute("UPDATE Amazon.tPreiskonfiguration SET kKundenGruppe = @kKundenGruppe, nPreisglaettungAktiv = @nPreisglaettungAktiv WHERE kPreiskonfiguration = @kPreiskonfiguration",
+                    new cylatroDBParameter("@kKundenGruppe", (object)preiskonfiguration.KundenGruppeKey?.kKundenGruppe ?? DBNull.Value),
+                    new cylatroDBParameter("@nPreisglaettungAktiv", preiskonfiguration.PreisglaettungAktiv), new cylatroDBParameter("@kPreiskonfiguration", preiskonfiguration.Id));
+                preiskonfiguration.IsChanged = false;
+            }
+            foreach (var zuordnung in account.WarenlagerMarktplatzList.Where(model => model.IsChanged))
+            {
+                Sql.Execute("UPDATE Amazon.tWarenlagerMarktplatz SET kPlattform = @kPlattform, cMarketplaceId = @cMarketplaceId WHERE kUser = @kUser AND kWarenLager = @kWarenLager",
+                    new cylatroDBParameter("@kPlattform", (object)zuordnung.PlattformKey?.kPlattform ?? DBNull.Value), new cylatroDBParameter("@cMarketplaceId", zuordnung.MarketplaceId),
+                    new cylatroDBParameter("@kUser", account.Id), new cylatroDBParameter("@kWarenLager", zuordnung.KWarenLager));
+                zuordnung.IsChanged = false;
+            }
         }
 
         protected override void SaveRelations(AmazonAccount account)
@@ -138,6 +171,7 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele.Amazon
                         new cylatroDBParameter("@kBerichtsanfrage", request.Id), new cylatroDBParameter("@kPlattform", marktplatz.PlattformId));
                 }
             }
+            SaveSettingsPerMarketplace(account);
         }
     }
 }
