@@ -1,3 +1,5 @@
+using CYLATRO.Ausgabe;
+using CYLATRO.Ausgabe.Contracts;
 using CYLATRO.Core.Contracts.Context;
 using CYLATRO.Data.Contracts.Gateways.CommonSelector;
 using CYLATRO.Infrastructure.Ioc;
@@ -12,12 +14,14 @@ using CYLATRO.Wawi.Core.License;
 using CYLATRO.Wawi.Core.Pairing;
 using CYLATRO.Wawi.Core.UserManagement;
 using CYLATRO.Wawi.Core.Verkaufskanaele;
+using CYLATRO.Wawi.Core.Verkaufskanaele.Amazon;
 using CYLATRO.Wawi.Core.Verkaufskanaele.Ebay;
 using CYLATRO.Wawi.Core.Verkaufskanaele.Scx;
 using CYLATRO.Wawi.Core.Verkaufskanaele.Shared;
 using CYLATRO.Wawi.Core.Verkaufskanaele.ShopBased;
 using CYLATRO.Wawi.Core.Verkaufskanaele.Vouchers;
 using CYLATRO.Wawi.Core.Versandverwaltung;
+using CYLATRO.Wawi.Core.Verkaufsverwaltung;
 using CYLATRO.Wawi.CoreConnector.Contracts.Kundenverwaltung;
 using CYLATRO.Wawi.CoreConnector.Contracts.Marketplace;
 using CYLATRO.Wawi.CoreConnector.Contracts.VoucherCloud;
@@ -27,14 +31,22 @@ using CYLATRO.Wawi.Marketplace.Scx.Logger.Core.Contracts.Domain.Services;
 using CYLATRO.Wawi.Pairing.Contracts;
 using CYLATRO.Wawi.Pairing.Core.Contracts;
 using CYLATRO.Wawi.UserManagement.Contracts.Repository;
+using CYLATRO.Wawi.Marktplatz.Amazon.Core.Contracts.Domain.Services.Buchungsdaten;
+using CYLATRO.Wawi.Marktplatz.Amazon.Core.Contracts.Domain.Services.Plattform;
+using CYLATRO.Wawi.Marktplatz.Amazon.Core.Contracts.Domain.Services.ReportType;
+using CYLATRO.Wawi.Marktplatz.Amazon.UI.Contracts.ApplicationServices.Preisglaettung;
+using CYLATRO.Wawi.Marktplatz.Amazon.UI.Contracts.ApplicationServices.Returns;
 using CYLATRO.Wawi.Verkaufskanaele.Contracts;
+using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Amazon;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Ebay;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Shared;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.Bi;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.CylatroConnector;
+using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.CylatroPos;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.CylatroShop;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.SCX;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Vouchers;
+using CYLATRO.Wawi.Verkaufsverwaltung.Contracts.Auftragsdetails;
 using CYLATRO.Wawi.VoucherCloud.Contracts;
 using CYLATRO.Wawi.VoucherCloud.Core.Contracts.Features.EinzweckgutscheinEinloesungKorrektur;
 
@@ -61,6 +73,8 @@ namespace CYLATRO.Wawi.Core
             ioc.RegisterInstance<IVouchersAccountFactory>(new VouchersAccountFactory());
             ioc.RegisterInstance<IBiAccountFactory>(new BiAccountFactory());
             ioc.RegisterInstance<ISCXAccountFactory>(new ScxAccountFactory());
+            ioc.RegisterInstance<IPosAccountFactory>(new PosAccountFactory());
+            ioc.RegisterInstance<IAmazonAccountFactory>(new AmazonAccountFactory());
 
             ioc.RegisterType<IShopModuleService, ShopModuleService>();
             ioc.RegisterType<IShopParameterService, ShopParameterService>();
@@ -87,6 +101,18 @@ namespace CYLATRO.Wawi.Core
             ioc.RegisterType<IBenutzerDataGateway, BenutzerDataGateway>();
             ioc.RegisterType<ILicenseAdministrationService, LicenseAdministrationService>();
             ioc.RegisterType<IPairingAdministrationUiService, PairingAdministrationUiService>();
+            ioc.RegisterType<ICylatroPosCoreConnector, CylatroPosCoreConnector>();
+            ioc.RegisterType<IAuftragsdetailsDialogService, AuftragsdetailsDialogService>();
+            ioc.RegisterInstance<IDruckerRepository>(DruckerRepository.Instance);
+
+            ioc.RegisterType<IAmazonAccountService, AmazonAccountService>();
+            ioc.RegisterType<IAmazonPlattformService, AmazonPlattformService>();
+            ioc.RegisterType<IAmazonInvoiceService, AmazonInvoiceService>();
+            ioc.RegisterType<IPreisglaettungUiService, PreisglaettungUiService>();
+            ioc.RegisterType<IReportTypeService, ReportTypeService>();
+            ioc.RegisterType<IAmazonReturnReasonConfigurationDialogService, AmazonReturnReasonConfigurationDialogService>();
+            ioc.RegisterType<IVersandgruppeModel, AmazonVersandgruppeModel>();
+            ioc.RegisterType<IBerichtsanfrageModel, AmazonBerichtsanfrageModel>();
         }
     }
 }
