@@ -1,5 +1,4 @@
 using CYLATRO.Mvvm.ViewModel;
-using CYLATRO.Shared.Messaging;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroPos
 {
