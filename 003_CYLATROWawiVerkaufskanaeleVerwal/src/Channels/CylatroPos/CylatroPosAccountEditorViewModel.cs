@@ -5,10 +5,12 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroPos
     using System.Linq;
     using Core.Domain.CylatroPos;
     using Data.Contracts.Keys;
-    using Mvvm.DataSource;
+    using CYLATRO.Mvvm.DataSource;
     using Controls.StatusControl;
     using CYLATRO.Data.Contracts.TransferObjects.Distribution;
-    using Wawi.Contracts.ListView;
+    using Wawi.ListView.Contracts;
+    using Core.Domain.ShopBased.CylatroPos;
+    using ShopBased.CylatroPos.ViewData;
 
     /// <summary>
     /// Editor for one POS account. The constructor copies the account's values into its own fields,

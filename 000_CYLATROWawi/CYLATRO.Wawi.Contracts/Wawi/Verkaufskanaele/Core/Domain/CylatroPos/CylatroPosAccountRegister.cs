@@ -8,6 +8,12 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Core.Domain.CylatroPos;
 /// </summary>
 public class CylatroPosAccountRegister
 {
+    public CylatroPosAccountRegister(string description, string authToken)
+    {
+        Description = description;
+        AuthToken = authToken;
+    }
+
     public ShopSubshopKey SubshopKey { get; set; }
 
     public string Description { get; set; }
