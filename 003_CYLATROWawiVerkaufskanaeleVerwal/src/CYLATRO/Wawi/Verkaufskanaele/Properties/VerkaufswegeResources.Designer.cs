@@ -3394,5 +3394,71 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Properties {
                 return ResourceManager.GetString("VerwaltungController_SaveAsync_Error", resourceCulture);
             }
         }
+        
+        public static string CylatroShopIEnumerableViewModel_Name {
+            get {
+                return ResourceManager.GetString("CylatroShopIEnumerableViewModel_Name", resourceCulture);
+            }
+        }
+        
+        public static string CylatroShopIEnumerableViewModel_Name_Description {
+            get {
+                return ResourceManager.GetString("CylatroShopIEnumerableViewModel_Name_Description", resourceCulture);
+            }
+        }
+        
+        public static string CylatroShopIEnumerableViewModel_Selected_Aktiv {
+            get {
+                return ResourceManager.GetString("CylatroShopIEnumerableViewModel_Selected_Aktiv", resourceCulture);
+            }
+        }
+        
+        public static string CylatroShopIEnumerableViewModel_Selected_Aktiv_Description {
+            get {
+                return ResourceManager.GetString("CylatroShopIEnumerableViewModel_Selected_Aktiv_Description", resourceCulture);
+            }
+        }
+        
+        public static string CylatroShopIEnumerableViewModel_Standard {
+            get {
+                return ResourceManager.GetString("CylatroShopIEnumerableViewModel_Standard", resourceCulture);
+            }
+        }
+        
+        public static string CylatroShopIEnumerableViewModel_Standard_Description {
+            get {
+                return ResourceManager.GetString("CylatroShopIEnumerableViewModel_Standard_Description", resourceCulture);
+            }
+        }
+        
+        public static string ParameterValidationService_AnzahlDateienMin50 {
+            get {
+                return ResourceManager.GetString("ParameterValidationService_AnzahlDateienMin50", resourceCulture);
+            }
+        }
+        
+        public static string ParameterValidationService_QuickSyncMin100 {
+            get {
+                return ResourceManager.GetString("ParameterValidationService_QuickSyncMin100", resourceCulture);
+            }
+        }
+        
+        public static string ParameterValidationService_AnzahlBilderMin15 {
+            get {
+                return ResourceManager.GetString("ParameterValidationService_AnzahlBilderMin15", resourceCulture);
+            }
+        }
+        
+        public static string ParameterValidationService_ArchivMin512KB {
+            get {
+                return ResourceManager.GetString("ParameterValidationService_ArchivMin512KB", resourceCulture);
+            }
+        }
+        
+        public static string ParameterValidationService_BildArchivMin128KB {
+            get {
+                return ResourceManager.GetString("ParameterValidationService_BildArchivMin128KB", resourceCulture);
+            }
+        }
     }
 }
