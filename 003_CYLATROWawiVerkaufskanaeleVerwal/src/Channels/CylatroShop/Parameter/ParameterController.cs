@@ -1,7 +1,7 @@
 using System.Windows.Input;
 using DevExpress.Mvvm;
 using CYLATRO.Data.Contracts.TransferObjects.Vertriebswege;
-using CYLATRO.Data.Contracts.Gateways.Shop;
+using CYLATRO.Data.DataGateway.Contracts.Shop;
 using CYLATRO.Wawi.Contracts.Mvcvm.Controller;
 using CYLATRO.Wawi.Contracts.Windows.Dialog;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroShop.Shared;
