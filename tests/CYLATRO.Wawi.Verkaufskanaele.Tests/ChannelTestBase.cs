@@ -34,7 +34,6 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
     /// <summary>
     /// The container the start builds (the channel core's services and the server stand-ins found by the
     /// module scan), the SQL Server stand-in with the logged-in user, messages and dialogs recorded.
-    /// The channel types are registered as VerkaufskanaeleModule registers them (the module is not built yet).
     /// </summary>
     [Collection("SqlServerStub")]
     public abstract class ChannelTestBase
@@ -59,50 +58,6 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
             Container.RegisterInstance<IMessageWindowService>(Messages);
             Container.RegisterInstance<IExtendedMessageWindowService>(Messages);
             Container.RegisterInstance<IDialogWindowService>(Dialogs);
-
-            Container.RegisterType<IVerwaltungDialogService, VerwaltungDialogService>();
-            Container.RegisterType<VerwaltungController>();
-            Container.RegisterType<ChannelSelectionDialogController>();
-            Container.RegisterType<ChannelSelectionController>();
-            Container.RegisterType<VerwaltungMessageWindowService>();
-            Container.RegisterType<IAccountStatusController, AccountStatusController>();
-            Container.RegisterType<VerificationInfoController>();
-            Register<KontenDialogController, IVerwaltungAccountControllerBase>(DistributionType.Konten);
-            Register<EbayDialogController, EbayAccountEditorController>(DistributionType.Ebay);
-            Container.RegisterType<EbayPictureController>();
-            Register<ConnectorDialogController, ConnectorAccountEditorController>(DistributionType.CylatroConnector);
-            Container.RegisterType<ConnectorMessageWindowService>();
-            Container.RegisterType<OldConnectorAssignmentController>();
-            Register<ShopDialogController, ShopEditorController>(DistributionType.CylatroShop);
-            Container.RegisterType<ModuleAddDialogController>();
-            Container.RegisterType<ModuleAddController>();
-            Container.RegisterType<ParameterDialogController>();
-            Container.RegisterType<ParameterController>();
-            Container.RegisterType<ParameterValidationService>();
-            Container.RegisterType<CustomerGroupDialogController>();
-            Container.RegisterType<CustomerGroupController>();
-            Register<VouchersDialogController, VouchersEditorController>(DistributionType.Vouchers);
-            Container.RegisterType<VoucherCloudAddNewClientDialogController>();
-            Container.RegisterType<VoucherCloudAddNewClientController>();
-            Container.RegisterType<VoucherAddUserDialogController>();
-            Container.RegisterType<VoucherAddUserController>();
-            Register<BiDialogController, BiEditorController>(DistributionType.BI);
-            Container.RegisterType<ScxAccountIdService>();
-            Register<SCXDialogController, ScxAccountEditorController>(DistributionType.SCX);
-            Container.RegisterType<SCXAccountSignUpDialogController>();
-            Container.RegisterType<SCXAccountSignUpController>();
-            Container.RegisterType<ScxMessageWindowService>();
-        }
-
-        private void Register<TDialog, TEditor>(DistributionType type)
-            where TDialog : IVerwaltungDialogController
-            where TEditor : IVerwaltungAccountControllerBase
-        {
-            Container.RegisterType<IVerwaltungDialogController, TDialog>(type.ToString());
-            if (typeof(TEditor) != typeof(IVerwaltungAccountControllerBase))
-            {
-                Container.RegisterType<IVerwaltungAccountControllerBase, TEditor>(type.ToString());
-            }
         }
 
         /// <summary>The management dialog of the channel type, initialised, with its account list loaded.</summary>
