@@ -26,7 +26,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
     /// <summary>
     /// The management dialog of a channel type over the container the start builds: the dialog hosts
     /// VerwaltungController, which hosts the channel's account editor and saves through it.
-    /// Registered as VerkaufskanaeleModule registers them (the module itself is not built yet).
+    /// The BI channel's factory is replaced by a recording one, so the controller's own rules show.
     /// </summary>
     [Collection("SqlServerStub")]
     public class VerwaltungControllerTests
@@ -51,11 +51,6 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
             container.RegisterInstance<IBiAccountFactory>(_factory);
             container.RegisterInstance<IBiAccountService>(new FakeBiAccountService());
             container.RegisterInstance<IKategorieTreeRepository>(new FakeKategorieTreeRepository());
-            container.RegisterType<VerwaltungController>();
-            container.RegisterType<VerwaltungMessageWindowService>();
-            container.RegisterType<IAccountStatusController, AccountStatusController>();
-            container.RegisterType<IVerwaltungDialogController, BiDialogController>(DistributionType.BI.ToString());
-            container.RegisterType<IVerwaltungAccountControllerBase, BiEditorController>(DistributionType.BI.ToString());
 
             var dialog = (VerwaltungDialogControllerBase)container.GetInstance<IVerwaltungDialogController>(DistributionType.BI.ToString());
             dialog.InitializeAsync().GetAwaiter().GetResult();
