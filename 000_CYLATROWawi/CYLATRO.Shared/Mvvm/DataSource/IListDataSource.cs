@@ -7,6 +7,8 @@ namespace CYLATRO.Mvvm.DataSource
     {
         int Count { get; }
 
+        T this[int index] { get; }
+
         void Add(T item);
 
         void AddRange(IEnumerable<T> items);

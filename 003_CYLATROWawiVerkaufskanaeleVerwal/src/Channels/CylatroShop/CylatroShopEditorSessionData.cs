@@ -5,7 +5,7 @@ using CYLATRO.Data.Contracts.TransferObjects.CommonSelectors;
 using CYLATRO.Data.Contracts.TransferObjects.Vertriebswege;
 using CYLATRO.Data.Contracts.Gateways.CommonSelector;
 using CYLATRO.Data.Contracts.Gateways.Kategorie;
-using CYLATRO.Data.Contracts.Gateways.Shop;
+using CYLATRO.Data.DataGateway.Contracts.Shop;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroShop
 {
@@ -28,7 +28,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroShop
 
         private readonly List<KundenGruppeDto> _customerGroupDtos = new List<KundenGruppeDto>();
         private readonly List<SpracheDto> _languageDtos = new List<SpracheDto>();
-        private readonly List<WaehrungDto> _wahreungDtos = new List<WaehrungDto>();
+        private readonly List<CYLATRO.Data.Contracts.TransferObjects.Vertriebswege.WaehrungDto> _wahreungDtos = new List<CYLATRO.Data.Contracts.TransferObjects.Vertriebswege.WaehrungDto>();
 
         public IReadOnlyList<FirmaDto> AvailableCompanies { get; private set; }
         public IReadOnlyList<KategorieDto> AvailableCategories { get; private set; }
@@ -97,7 +97,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroShop
             };
         }
 
-        private static CurrencyViewModel MapToViewModel(WaehrungDto arg)
+        private static CurrencyViewModel MapToViewModel(CYLATRO.Data.Contracts.TransferObjects.Vertriebswege.WaehrungDto arg)
         {
             return new CurrencyViewModel
             {

@@ -4,7 +4,7 @@ using System.Windows.Input;
 using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Data.Contracts.TransferObjects.Distribution;
 using CYLATRO.Mvvm.DataSource;
-using CYLATRO.Wawi.Contracts.ListView;
+using CYLATRO.Wawi.ListView.Contracts;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Shared;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroShop.Shared;
 

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using CYLATRO.Data.Contracts.TransferObjects.Authorization;
 using CYLATRO.Identity.Abstractions;
 
@@ -14,5 +15,8 @@ namespace CYLATRO.Wawi.UserManagement.Contracts
 
         /// <summary>Whether the logged-in user holds the right (an administrator holds every right).</summary>
         bool HatRecht(BenutzerRecht recht);
+
+        /// <summary>The product licences of the connected account.</summary>
+        IEnumerable<ProductLicense> ProductLicenses { get; }
     }
 }

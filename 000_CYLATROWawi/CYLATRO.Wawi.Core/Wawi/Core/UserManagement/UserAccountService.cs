@@ -27,6 +27,9 @@ namespace CYLATRO.Wawi.Core.UserManagement
 
         public MandantKey ConnectedMandantKey => _databaseContext.MandantKey;
 
+        /// <summary>None: the licence server's stand-in refuses every licence, so the program knows no product licences.</summary>
+        public IEnumerable<ProductLicense> ProductLicenses => new ProductLicense[0];
+
         public bool HatRecht(BenutzerRecht recht)
         {
             var benutzer = BenutzerManager.Current?.AngemeldeterBenutzer;

@@ -1,7 +1,7 @@
 using CYLATRO.Mvvm.Command;
 using CYLATRO.Wawi.Contracts.Windows.Dialog;
 using CYLATRO.Wawi.Verkaufskanaele.Properties;
-using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroShop.Parameter;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroShop.Parameter;
 using System.Windows;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroShop.Commands;

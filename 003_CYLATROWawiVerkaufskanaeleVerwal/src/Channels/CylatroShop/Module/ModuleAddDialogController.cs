@@ -17,7 +17,7 @@ internal sealed class ModuleAddDialogController : DialogController<ModuleAddCont
         HeaderInformation.DocumentationLink = new Uri("https://www.shop-vendor.example/online-shopsystem/funktionen/erweiterungen-module");
         // Save passes the three properties below, which must be set before the dialog opens.
         // ActivateModule is async void, so this returns before activation finishes.
-        DialogCommands.Add(DialogCommandViewModel.SaveCommand(new Mvvm.Command.DelegateCommand(() =>
+        DialogCommands.Add(DialogCommandViewModel.SaveCommand(new CYLATRO.Mvvm.Command.DelegateCommand(() =>
         {
             _moduleAddController.ActivateModule(ShopConfiguration, RefreshModules, AppendToAddedModules);
         }, () => _moduleAddController.ViewModel.SaveButtonEnabled)));

@@ -4,7 +4,7 @@ using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Data.Contracts.TransferObjects.Distribution;
 using CYLATRO.Data.Contracts.TransferObjects.License;
 using CYLATRO.Domain.Wawi.Vertriebswege.Shop;
-using CYLATRO.Wawi.Contracts.Account;
+using CYLATRO.Wawi.UserManagement.Contracts;
 using CYLATRO.Wawi.Verkaufskanaele.Properties;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Validation;
 

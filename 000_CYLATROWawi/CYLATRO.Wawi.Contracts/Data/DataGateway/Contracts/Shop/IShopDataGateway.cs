@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using CYLATRO.Data.Contracts.TransferObjects.Vertriebswege;
+using CYLATRO.Domain.Wawi.Vertriebswege.Shop;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Domain.CylatroPos;
 
 namespace CYLATRO.Data.DataGateway.Contracts.Shop;
@@ -11,4 +14,10 @@ public interface IShopDataGateway
     CylatroPosAccountsModel GetCylatroPosAccounts();
 
     void SaveCylatroPosAccounts(CylatroPosAccountsChangeSet changeSet);
+
+    ShopConfigurationModel GetShopConfiguration();
+
+    void SaveShopConfiguration(ShopConfigurationChangeSet changeSet);
+
+    IEnumerable<WaehrungDto> GetAllWaehrungen();
 }

@@ -3460,5 +3460,155 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Properties {
                 return ResourceManager.GetString("ParameterValidationService_BildArchivMin128KB", resourceCulture);
             }
         }
+        
+        public static string CylatroShopEditorController_Verbindungstest_Caption {
+            get {
+                return ResourceManager.GetString("CylatroShopEditorController_Verbindungstest_Caption", resourceCulture);
+            }
+        }
+        
+        public static string CylatroShopAddModuleCommand_Execute_CYLATROShopNichtLizensiert {
+            get {
+                return ResourceManager.GetString("CylatroShopAddModuleCommand_Execute_CYLATROShopNichtLizensiert", resourceCulture);
+            }
+        }
+        
+        public static string CylatroShopEditorController_CanAddNewAccount_Lizenzfehler {
+            get {
+                return ResourceManager.GetString("CylatroShopEditorController_CanAddNewAccount_Lizenzfehler", resourceCulture);
+            }
+        }
+        
+        public static string CylatroShopRemoveModuleCommand_Modul_Entfernt {
+            get {
+                return ResourceManager.GetString("CylatroShopRemoveModuleCommand_Modul_Entfernt", resourceCulture);
+            }
+        }
+        
+        public static string CylatroShopRemoveModuleCommand_Caption {
+            get {
+                return ResourceManager.GetString("CylatroShopRemoveModuleCommand_Caption", resourceCulture);
+            }
+        }
+        
+        public static string CylatroShopRemoveModule_Http_Fehler {
+            get {
+                return ResourceManager.GetString("CylatroShopRemoveModule_Http_Fehler", resourceCulture);
+            }
+        }
+        
+        public static string CylatroShopRemoveModule_Unbekannter_Fehler {
+            get {
+                return ResourceManager.GetString("CylatroShopRemoveModule_Unbekannter_Fehler", resourceCulture);
+            }
+        }
+        
+        public static string CylatroShopEditorController_ValidateChanges_Multishop2Gebraucht {
+            get {
+                return ResourceManager.GetString("CylatroShopEditorController_ValidateChanges_Multishop2Gebraucht", resourceCulture);
+            }
+        }
+        
+        public static string CylatroShopEditorController_DeleteAccount_ShopLöschen_Button_Löschen {
+            get {
+                return ResourceManager.GetString("CylatroShopEditorController_DeleteAccount_ShopLöschen_Button_Löschen", resourceCulture);
+            }
+        }
+        
+        public static string CylatroShopEditorController_DeleteAccount_ShopLöschen {
+            get {
+                return ResourceManager.GetString("CylatroShopEditorController_DeleteAccount_ShopLöschen", resourceCulture);
+            }
+        }
+        
+        public static string CylatroShopEditorController_DeleteAccount_ShopLöschenCaption {
+            get {
+                return ResourceManager.GetString("CylatroShopEditorController_DeleteAccount_ShopLöschenCaption", resourceCulture);
+            }
+        }
+        
+        public static string CylatroShopEditorController_Verbindungstest_Textboxen_Leer {
+            get {
+                return ResourceManager.GetString("CylatroShopEditorController_Verbindungstest_Textboxen_Leer", resourceCulture);
+            }
+        }
+        
+        public static string CylatroShopEditorController_Verbindungstest_Erfolgreich {
+            get {
+                return ResourceManager.GetString("CylatroShopEditorController_Verbindungstest_Erfolgreich", resourceCulture);
+            }
+        }
+        
+        public static string CylatroShopEditorController_Verbindungstest_Zugangsdaten_Falsch {
+            get {
+                return ResourceManager.GetString("CylatroShopEditorController_Verbindungstest_Zugangsdaten_Falsch", resourceCulture);
+            }
+        }
+        
+        public static string CylatroShopEditorController_Verbindungstest_Inkompatible_Wawi_Version {
+            get {
+                return ResourceManager.GetString("CylatroShopEditorController_Verbindungstest_Inkompatible_Wawi_Version", resourceCulture);
+            }
+        }
+        
+        public static string CylatroShopEditorController_Verbindungstest_Http_Error {
+            get {
+                return ResourceManager.GetString("CylatroShopEditorController_Verbindungstest_Http_Error", resourceCulture);
+            }
+        }
+        
+        public static string CylatroShopEditorController_Verbindungstest_Ungueltige_URL {
+            get {
+                return ResourceManager.GetString("CylatroShopEditorController_Verbindungstest_Ungueltige_URL", resourceCulture);
+            }
+        }
+        
+        public static string CylatroShopEditorController_Verbindungstest_Unbekannter_Fehler {
+            get {
+                return ResourceManager.GetString("CylatroShopEditorController_Verbindungstest_Unbekannter_Fehler", resourceCulture);
+            }
+        }
+        
+        public static string CylatroShopEditorController_ShowKomplettAbgleichMessageBox_Text {
+            get {
+                return ResourceManager.GetString("CylatroShopEditorController_ShowKomplettAbgleichMessageBox_Text", resourceCulture);
+            }
+        }
+        
+        public static string CylatroShopEditorController_ShowKomplettAbgleichMessageBox_Caption {
+            get {
+                return ResourceManager.GetString("CylatroShopEditorController_ShowKomplettAbgleichMessageBox_Caption", resourceCulture);
+            }
+        }
+        
+        public static string CylatroShopAddModuleCommand_Execute_Lizenzschlüssel_0_BereitsAktiv {
+            get {
+                return ResourceManager.GetString("CylatroShopAddModuleCommand_Execute_Lizenzschlüssel_0_BereitsAktiv", resourceCulture);
+            }
+        }
+        
+        public static string CylatroShopEditorView_Lizenzschlüssel {
+            get {
+                return ResourceManager.GetString("CylatroShopEditorView_Lizenzschlüssel", resourceCulture);
+            }
+        }
+        
+        public static string CylatroShopAddModule_Http_Fehler {
+            get {
+                return ResourceManager.GetString("CylatroShopAddModule_Http_Fehler", resourceCulture);
+            }
+        }
+        
+        public static string CylatroShopModuleAddController_Title {
+            get {
+                return ResourceManager.GetString("CylatroShopModuleAddController_Title", resourceCulture);
+            }
+        }
+        
+        public static string CylatroShopModuleAddController_Subtitle {
+            get {
+                return ResourceManager.GetString("CylatroShopModuleAddController_Subtitle", resourceCulture);
+            }
+        }
     }
 }
