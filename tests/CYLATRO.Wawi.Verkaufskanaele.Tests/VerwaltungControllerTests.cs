@@ -35,7 +35,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
         {
             Accounts = { new FakeBiAccount(1, "BI - Abgleich", active: true), new FakeBiAccount(2, "BI - alt", active: false) },
         };
-        private readonly RecordingMessageWindowService _messages = new();
+        private readonly RecordingMessages _messages = new() { Answer = DialogResult.OK };
         private readonly VerwaltungController _content;
 
         public VerwaltungControllerTests()
@@ -233,37 +233,6 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
         private sealed class FakeKategorieTreeRepository : IKategorieTreeRepository
         {
             public IEnumerable<KategorieDto> GetKategorieTreeItemsAll() => Enumerable.Empty<KategorieDto>();
-        }
-
-        /// <summary>Records the texts of the messages instead of showing them.</summary>
-        private sealed class RecordingMessageWindowService : IMessageWindowService
-        {
-            public List<string> Shown { get; } = new();
-
-            public DialogResult ShowMessage(string message, string title, MessageBoxButton button = MessageBoxButton.OK, MessageBoxIcon icon = MessageBoxIcon.None,
-                DialogResult defaultResult = DialogResult.None, bool ownedByMainWindow = true) => Record(message);
-
-            public DialogResult ShowMessage(string message, string title, MessageBoxButton button, bool ownedByMainWindow) => Record(message);
-
-            public DialogResult ShowMessage(string message, string title, MessageBoxButton button, MessageBoxIcon icon, bool ownedByMainWindow) => Record(message);
-
-            public DialogResult ShowMessage(string message, string title, MessageBoxButton button, MessageBoxIcon icon, DialogResult defaultResult,
-                MessageBoxAutoHideMode autoHideMode, MessageBoxAutoHideKey autoHideKey, bool ownedByMainWindow = true) => Record(message);
-
-            public IDialogCommandViewModel ShowCustomMessage(string message, string title, IList<IDialogCommandViewModel> buttons, MessageBoxIcon icon = MessageBoxIcon.None,
-                MessageBoxAutoHideMode autoHideMode = MessageBoxAutoHideMode.None, MessageBoxAutoHideKey autoHideKey = null, bool ownedByMainWindow = true)
-            {
-                Record(message);
-                return null;
-            }
-
-            public void HandleTask(Action action, string title, string message, bool canCancel = false, CYLATRO.Shared.SimpleProgress progress = null) => action();
-
-            private DialogResult Record(string message)
-            {
-                Shown.Add(message);
-                return DialogResult.OK;
-            }
         }
     }
 
