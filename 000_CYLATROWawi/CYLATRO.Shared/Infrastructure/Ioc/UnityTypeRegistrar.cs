@@ -30,8 +30,9 @@ namespace CYLATRO.Infrastructure.Ioc
 
         public bool TryGetInstance<T>(out T instance)
         {
-            instance = container.IsRegistered<T>() ? container.Resolve<T>() : default;
-            return container.IsRegistered<T>();
+            var registered = container.IsRegistered<T>();
+            instance = registered ? container.Resolve<T>() : default;
+            return registered;
         }
     }
 }
