@@ -1,6 +1,8 @@
 using System.Windows.Forms;
+using System.Windows.Input;
 using System.Windows.Threading;
 using CYLATRO.Infrastructure.Ioc;
+using CYLATRO.Mvvm.Command;
 using CYLATRO.Shared.Threading;
 using log4net;
 using log4net.Config;
@@ -19,6 +21,8 @@ namespace CYLATRO.Wawi
             Application.SetCompatibleTextRenderingDefault(false);
             Application.ThreadException += (_, e) => ShowError(e.Exception);
             ExecuteAction.UIDispatcher = Dispatcher.CurrentDispatcher;
+            CommandBase.JoinRequerySuggested = handler => CommandManager.RequerySuggested += handler;
+            CommandBase.LeaveRequerySuggested = handler => CommandManager.RequerySuggested -= handler;
 
             var settings = WawiSettings.FromAppConfig();
             UnityTypeRegistrar container;
