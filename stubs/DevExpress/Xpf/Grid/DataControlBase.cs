@@ -18,6 +18,12 @@ public class DataControlBase : Control
         DependencyProperty.Register(nameof(SelectedItem), typeof(object), typeof(DataControlBase),
             new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
 
+    public static readonly DependencyProperty SelectedItemsProperty =
+        DependencyProperty.Register(nameof(SelectedItems), typeof(IList), typeof(DataControlBase), new PropertyMetadata(null));
+
+    public static readonly DependencyProperty SelectionModeProperty =
+        DependencyProperty.Register(nameof(SelectionMode), typeof(MultiSelectMode), typeof(DataControlBase), new PropertyMetadata(MultiSelectMode.None));
+
     private readonly List<int> _selectedRowHandles = new();
 
     public object ItemsSource
@@ -30,6 +36,18 @@ public class DataControlBase : Control
     {
         get => GetValue(SelectedItemProperty);
         set => SetValue(SelectedItemProperty, value);
+    }
+
+    public IList SelectedItems
+    {
+        get => (IList)GetValue(SelectedItemsProperty);
+        set => SetValue(SelectedItemsProperty, value);
+    }
+
+    public MultiSelectMode SelectionMode
+    {
+        get => (MultiSelectMode)GetValue(SelectionModeProperty);
+        set => SetValue(SelectionModeProperty, value);
     }
 
     public void UnselectAll() => _selectedRowHandles.Clear();
