@@ -67,8 +67,9 @@ ORDER BY cName";
                 RegelNr = row["nRegel"] is DBNull ? null : Convert.ToInt64(row["nRegel"]),
                 Artikelnummer = row["cArtNr"] as string,
                 VkPreis = row["fVkPreis"] is DBNull ? null : Convert.ToDecimal(row["fVkPreis"]),
-                ArtikelKeyIndividuell = new ArtikelKey(Int(row, "kArtikel")),
-                ArtikelnummerIndividuell = row["cArtNr"] as string,
+                // Only an exception (Modus 1) gives the location an article of its own.
+                ArtikelKeyIndividuell = Int(row, "nModus") == 1 ? new ArtikelKey(Int(row, "kArtikel")) : null,
+                ArtikelnummerIndividuell = Int(row, "nModus") == 1 ? row["cArtNr"] as string : null,
             });
         }
 
