@@ -30,12 +30,12 @@ internal partial class LagerkostenProPlatzController
 	}
 
 	/// <summary>
-	/// Picks the article of the location's exception; a location without an exception is left as it is.
+	/// Picks the article of the location's exception; no location, or one without an exception, is left as it is.
 	/// </summary>
 	internal void SelectExceptionProduct(PlatzKostenViewModel platzKosten)
 	{
 		var ausnahme = _ausnahmenController.ViewModel.Rules
-			.FirstOrDefault(x => x.LagerPlatzKey.kWarenLagerPlatz == platzKosten.WarenLagerPlatzKey.kWarenLagerPlatz);
+			.FirstOrDefault(x => x.LagerPlatzKey.kWarenLagerPlatz == platzKosten?.WarenLagerPlatzKey.kWarenLagerPlatz);
 		if (ausnahme is null)
 			return;
 

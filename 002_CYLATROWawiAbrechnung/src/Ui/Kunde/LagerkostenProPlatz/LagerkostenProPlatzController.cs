@@ -30,6 +30,8 @@ internal partial class LagerkostenProPlatzController : WawiContentControllerBase
 		
 		ViewModel = new LagerkostenProPlatzViewModel(_listController.ViewModel,
 			new ReloadPreviewCommand(this),
+			new ClearExceptionsCommand(this),
+			new SelectExceptionProductCommand(this),
 			new AddExceptionsCommand(this));
 	}
 

@@ -13,20 +13,36 @@ internal class LagerkostenProPlatzViewModel : DeprecatedViewModelBase
 	private bool _needsReload = true;
 
 	public LagerkostenProPlatzViewModel(ITableListViewModel<PlatzKostenEntity> listViewModel, 
-		ReloadPreviewCommand clearExceptionsCommand,
+		ReloadPreviewCommand reloadPreviewCommand,
+		ClearExceptionsCommand clearExceptionsCommand,
+		SelectExceptionProductCommand selectExceptionProductCommand,
 		AddExceptionsCommand addExceptionsCommand)
 	{
 		ListViewModel = listViewModel;
-		// The parameter named clearExceptionsCommand is stored as the reload command.
-		ReloadPreview = clearExceptionsCommand;
+		ReloadPreview = reloadPreviewCommand;
+		ClearExceptions = clearExceptionsCommand;
+		SelectExceptionProduct = selectExceptionProductCommand;
 		AddExceptions = addExceptionsCommand;
+		listViewModel.SelectedItems.CollectionChanged += (_, _) => RaisePropertiesChanged(nameof(SelectedPlaetze), nameof(SelectedPlatz));
 	}
 	
 	public ITableListViewModel<PlatzKostenEntity> ListViewModel { get; }
 
 	public ReloadPreviewCommand ReloadPreview { get; }
+
+	public ClearExceptionsCommand ClearExceptions { get; }
+
+	public SelectExceptionProductCommand SelectExceptionProduct { get; }
 	
 	public AddExceptionsCommand AddExceptions { get; }
+
+	/// <summary>
+	/// The locations selected in the list, as the exception commands take them; the first is the one
+	/// whose exception article is picked.
+	/// </summary>
+	public IReadOnlyList<PlatzKostenViewModel> SelectedPlaetze => ListViewModel.SelectedItems.Select(x => x.ToViewModel()).ToList();
+
+	public PlatzKostenViewModel SelectedPlatz => SelectedPlaetze.FirstOrDefault();
 
 	public bool HasAssignedWarehouse
 	{

@@ -32,6 +32,18 @@ namespace CYLATRO.Wawi.Abrechnung.Ui.Kunde.LagerkostenProPlatz
         }
 
         /// <summary>
+        /// A location of the preview list, as the exception commands take it: its key and name.
+        /// </summary>
+        internal static PlatzKostenViewModel ToViewModel(this PlatzKostenEntity entity)
+        {
+            return new PlatzKostenViewModel(Array.Empty<LagerkostenBerechnung>())
+            {
+                WarenLagerPlatzKey = new CYLATRO.Data.Contracts.Keys.WarenLagerPlatzKey(entity.LagerplatzKey),
+                Lagerplatz = entity.LagerplatzName
+            };
+        }
+
+        /// <summary>
         /// The rule is saved per location with Modus fixed at 1 and no storage area, whatever the
         /// row's own Modus shows.
         /// </summary>
