@@ -1,5 +1,7 @@
 using System.Data;
+using System.Windows.Input;
 using CYLATRO.Data.Contracts.Keys;
+using CYLATRO.Mvvm.Command;
 using CYLATRO.Stubs.SqlServer;
 using CYLATRO.Wawi.Abrechnung.Data.Settings;
 using CYLATRO.Wawi.Abrechnung.Ui.Kunde;
@@ -7,6 +9,7 @@ using CYLATRO.Wawi.Abrechnung.Ui.Kunde.Allgemein;
 using CYLATRO.Wawi.Abrechnung.Ui.Kunde.LagerkostenProPlatz;
 using CYLATRO.Wawi.Abrechnung.Ui.Kunde.LagerkostenRegeln;
 using CYLATRO.Wawi.Abrechnung.Ui.Kunde.LagerplatzAusnahmen;
+using CYLATRO.Wawi.CoreConnector.Contracts.Artikel;
 using CYLATRO.Wawi.FulfillmentNetwork.Contracts.Fulfiller;
 using CYLATRO.Wawi.FulfillmentNetwork.Contracts.Shared.Customer;
 using CYLATRO.Wawi.Kundenverwaltung.Contracts.TransferObjects;
@@ -23,6 +26,15 @@ namespace CYLATRO.Wawi.Abrechnung.Tests
     {
         private const string RegelColumns =
             "kAbrechnungLagerplatz, kLieferant, kWarenlager, kWarenLagerPlatz, kWarenLagerPlatzTyp, kWMSLagerBereich, nModus, nLagerkostenBerechnung, kArtikel, kBenutzer, nRegel, cArtNr, fVkPreis, cWarenLagerPlatzName";
+
+        private const string UebersichtColumns =
+            "kAbrechnungLagerplatz, kWarenLagerPlatz, kArtikel, cName, nModus, kWarenlagerplatzTyp, nLagerkostenberechnung, nRegel, cArtNr, fVkPreis";
+
+        /// <summary>The user picks the article LK-2.</summary>
+        private sealed class ArtikelAuswahl : IArtikelBrowser
+        {
+            public ArtikelBrowserAuswahl SelectSingle() => new() { ArtikelKey = new ArtikelKey(43), ArtikelNummer = "LK-2" };
+        }
 
         private async Task<AbrechnungModel> LoadModel(params object[][] previewRules)
         {
@@ -103,8 +115,7 @@ namespace CYLATRO.Wawi.Abrechnung.Tests
         public async Task A7_ProPlatz_ShowsTheSessionsPreviewOfTheSelectedWarehouse()
         {
             var model = await LoadModel();
-            SqlServerStub.ForText("FROM FulfillmentNetwork.lvLagerkostenUebersicht").Returns(Rows(
-                "kAbrechnungLagerplatz, kWarenLagerPlatz, kArtikel, cName, nModus, kWarenlagerplatzTyp, nLagerkostenberechnung, nRegel, cArtNr, fVkPreis",
+            SqlServerStub.ForText("FROM FulfillmentNetwork.lvLagerkostenUebersicht").Returns(Rows(UebersichtColumns,
                 new object[] { 1, 11, 42, "A-01", 4, 1, 1, 1, "LK-1", 2.505m }));
             var controller = Container.GetInstance<LagerkostenProPlatzController>();
             controller.Init(model, null);
@@ -117,6 +128,89 @@ namespace CYLATRO.Wawi.Abrechnung.Tests
             var row = controller.ViewModel.ListViewModel.DataSource.Single();
             Assert.Equal((11, "A-01", 2.50m), (row.LagerplatzKey, row.LagerplatzName, row.Preis));
             Assert.True(controller.ViewModel.ShowList);
+        }
+
+        [Fact]
+        public void A7_ProPlatz_OverviewGivesOnlyAnExceptionAnArticleOfItsOwn()
+        {
+            SqlServerStub.ForText("FROM FulfillmentNetwork.lvLagerkostenUebersicht").Returns(Rows(UebersichtColumns,
+                new object[] { 1, 11, 42, "A-01", 4, 1, 1, 1, "LK-1", 2.5m },
+                new object[] { 2, 12, 43, "A-02", 1, 1, 1, 2, "LK-2", 3m }));
+
+            var rows = Container.GetInstance<IAbrechnungSettingsGateway>().GetPreviewRegelUebersicht(new LieferantKey(5), new WarenlagerKey(3), "S1");
+
+            Assert.Equal(new (int?, string)[] { (null, null), (43, "LK-2") }, rows.Select(r => (r.ArtikelKeyIndividuell?.kArtikel, r.ArtikelnummerIndividuell)));
+        }
+
+        [Fact]
+        public async Task A7_ProPlatz_ClearsAndPicksTheExceptionsOfTheChosenLocations()
+        {
+            var model = await LoadModel();
+            Container.RegisterInstance<IArtikelBrowser>(new ArtikelAuswahl());
+            var ausnahmen = Container.GetInstance<LagerplatzAusnahmenController>();
+            ausnahmen.Init(model);
+            ausnahmen.SetWarehouse(model.Warehouses.Single());
+            ausnahmen.AddExceptions(new[] { new PlatzKostenEntity { LagerplatzKey = 11, ArtikelKey = 42 }, new PlatzKostenEntity { LagerplatzKey = 12, ArtikelKey = 42 } });
+            SqlServerStub.ForText("FROM FulfillmentNetwork.lvLagerkostenUebersicht").Returns(Rows(UebersichtColumns,
+                new object[] { 1, 11, 42, "A-01", 1, 1, 1, 1, "LK-1", 2.5m },
+                new object[] { 2, 12, 42, "A-02", 1, 1, 1, 2, "LK-1", 2.5m }));
+            var controller = Container.GetInstance<LagerkostenProPlatzController>();
+            controller.Init(model, ausnahmen);
+            controller.SetWarehouse(model.Warehouses.Single());
+            controller.ReloadPreview();
+            var viewModel = controller.ViewModel;
+            viewModel.ListViewModel.SelectionSynchronizer.Select(viewModel.ListViewModel.Items.First());
+
+            // As the view binds the buttons: each hands its command the locations chosen in the list.
+            ((ICommand)viewModel.SelectExceptionProduct).Execute(viewModel.SelectedPlatz);
+            Assert.Equal(new[] { (11, 43), (12, 42) }, ausnahmen.ViewModel.Rules.Select(r => (r.LagerPlatzKey.kWarenLagerPlatz, r.ArtikelKey.kArtikel)));
+
+            ((ICommand)viewModel.ClearExceptions).Execute(viewModel.SelectedPlaetze);
+            Assert.Equal(12, ausnahmen.ViewModel.Rules.Single().LagerPlatzKey.kWarenLagerPlatz);
+        }
+
+        [Fact]
+        public async Task A7_DeleteButtons_AreAskedAgainWhenWpfRequeriesAndDeleteTheSelectionTheViewHandsThem()
+        {
+            var model = await LoadModel();
+            var regeln = Container.GetInstance<LagerkostenRegelnController>();
+            regeln.Init(model);
+            regeln.SetWarehouse(model.Warehouses.Single());
+            regeln.AddRule();
+            regeln.AddRule();
+            var ausnahmen = Container.GetInstance<LagerplatzAusnahmenController>();
+            ausnahmen.Init(model);
+            ausnahmen.SetWarehouse(model.Warehouses.Single());
+            ausnahmen.AddExceptions(new[] { new PlatzKostenEntity { LagerplatzKey = 11 }, new PlatzKostenEntity { LagerplatzKey = 12 } });
+            EventHandler requery = null;
+            CommandBase.JoinRequerySuggested = handler => requery += handler;
+            CommandBase.LeaveRequerySuggested = handler => requery -= handler;
+            try
+            {
+                // As the view binds the buttons: each listens to its command and hands it its grid's selection.
+                ICommand deleteAusnahmen = ausnahmen.ViewModel.DeleteRules, deleteRegeln = regeln.ViewModel.DeleteRulesCommand;
+                var asked = 0;
+                deleteAusnahmen.CanExecuteChanged += (_, _) => asked++;
+                var selection = ausnahmen.ViewModel.ListViewModel.SelectedItems;
+                Assert.False(deleteAusnahmen.CanExecute(selection));
+
+                selection.Add(ausnahmen.ViewModel.Rules.First());
+                requery(null, EventArgs.Empty);
+
+                Assert.Equal(1, asked);
+                Assert.True(deleteAusnahmen.CanExecute(selection));
+                deleteAusnahmen.Execute(selection);
+                Assert.Equal(12, ausnahmen.ViewModel.Rules.Single().LagerPlatzKey.kWarenLagerPlatz);
+
+                regeln.ViewModel.ListViewModel.SelectedItems.Add(regeln.ViewModel.Rules.Last());
+                Assert.True(deleteRegeln.CanExecute(regeln.ViewModel.ListViewModel.SelectedItems));
+                deleteRegeln.Execute(regeln.ViewModel.ListViewModel.SelectedItems);
+                Assert.Single(regeln.ViewModel.Rules);
+            }
+            finally
+            {
+                CommandBase.JoinRequerySuggested = CommandBase.LeaveRequerySuggested = null;
+            }
         }
 
         [Fact]
