@@ -1,4 +1,6 @@
+using System.Windows.Controls;
 using CYLATRO.Wawi.Style.Controls;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.ViewData;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.Views;
 
@@ -13,5 +15,17 @@ public partial class BusinessView : CylatroUserControl
     public BusinessView()
     {
         InitializeComponent();
+    }
+
+    /// <summary>
+    /// The chosen price configuration becomes the selection of the editor's price configuration
+    /// list, which the price smoothing command reads.
+    /// </summary>
+    private void PreiskonfigurationListView_OnSelectionChanged(object sender, SelectionChangedEventArgs e)
+    {
+        if (DataContext is AmazonAccountEditorViewModel { PreiskonfigurationViewModel: { } listViewModel })
+        {
+            listViewModel.SelectionSynchronizer.Select(PreiskonfigurationListView.SelectedItem as PreiskonfigurationViewData);
+        }
     }
 }

@@ -72,7 +72,11 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele.Amazon
             set => Set("kZahlungsart", value?.kZahlungsart);
         }
 
-        public VersandartKey VersandartPrimeStandardKey => Get<int?>("kVersandartPrimeStandard") is int k ? new VersandartKey(k) : null;
+        public VersandartKey VersandartPrimeStandardKey
+        {
+            get => Get<int?>("kVersandartPrimeStandard") is int k ? new VersandartKey(k) : null;
+            set => Set("kVersandartPrimeStandard", value?.kVersandart);
+        }
 
         public bool SendPriceAdjustment { get => Get<bool>("nPreisanpassungSenden"); set => Set("nPreisanpassungSenden", value); }
         public bool FetchInventoryData { get => Get<bool>("nBestandAbrufen"); set => Set("nBestandAbrufen", value); }

@@ -40,7 +40,7 @@ public interface IAmazonAccount : IVerkaufskanalAccount, IHasCredentials
 
     ZahlungsartKey PaymentMethodKey { get; set; }
 
-    VersandartKey VersandartPrimeStandardKey { get; }
+    VersandartKey VersandartPrimeStandardKey { get; set; }
 
     bool SendPriceAdjustment { get; set; }
 
@@ -58,7 +58,7 @@ public interface IAmazonAccount : IVerkaufskanalAccount, IHasCredentials
 
     DateTime? VcsStartdatum { get; set; }
 
-    VcsModus VcsModus { get; }
+    VcsModus VcsModus { get; set; }
 
     /// <summary>A change of the VCS mode needs the user's confirmation.</summary>
     bool NeedVcsHint { get; }
