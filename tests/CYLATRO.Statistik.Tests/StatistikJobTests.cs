@@ -239,5 +239,20 @@ namespace CYLATRO.Statistik.Tests
             Assert.Contains("<h1>Auswertung: 1/1 erfolgreich</h1>", bericht);
             Assert.Contains("<table border=\"1\">", bericht);
         }
+
+        [Fact]
+        public void S12_Tester_RecordsATemplateItCanNeitherEvaluateNorExportAndGoesOn()
+        {
+            ErgebnisZeilen();
+            var ohneGruppierung = MonatsUmsatz;
+            ohneGruppierung.GewaehlteGruppierung = null;
+            var liste = new TestResultatListe();
+
+            liste.AddTestResultate(new AuswertungsTest(), new AuswertungsTest().TestDurchfuehren(new List<StatistikAuswertungsVorlage> { ohneGruppierung, MonatsUmsatz }));
+            var bericht = LogWriter.ErzeugeHtmlBericht(liste);
+
+            Assert.Contains("<h1>Auswertung: 1/2 erfolgreich</h1>", bericht);
+            Assert.Contains("Kein Export", bericht);
+        }
     }
 }

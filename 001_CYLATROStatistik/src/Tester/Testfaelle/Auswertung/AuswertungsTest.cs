@@ -27,7 +27,16 @@ public sealed class AuswertungsTest : ITestfall
         }
         catch (Exception e)
         {
-            resultat.Ausnahme = new Testfallfehler(e, vorlage.ErzeugeExportString());
+            var fehler = new Testfallfehler(e);
+            resultat.Ausnahme = fehler;
+            try
+            {
+                fehler.Infos.Add(vorlage.ErzeugeExportString());
+            }
+            catch (Exception exportFehler)
+            {
+                fehler.Infos.Add($"Kein Export: {exportFehler.GetType().Name}: {exportFehler.Message}");
+            }
         }
         resultat.Endzeit = DateTime.Now;
         return resultat;
