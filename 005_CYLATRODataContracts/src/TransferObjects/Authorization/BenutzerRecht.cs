@@ -3018,4 +3018,5 @@ public enum BenutzerRecht
     WAWI_TEILNEHMER_FIRMA = 1089,
     Zahlungsart_lesen = 1090,
     ZahlungsartenAnlegen = 1091,
+    STATISTIK_PROTOKOLL_VIEW = 1092,
 }

@@ -25,5 +25,5 @@ namespace CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Gruppierungsf
 
         public AuswahlAmazonAccount AmazonAccount => AuswahlAmazonAccount.Instance;
 
-        public override IReadOnlyList<BenutzerRecht> BenoetigteRechte => new List<BenutzerRecht> { BenutzerRecht.STATISTIK_FILTER_GRUPPIERUNGEN_AMAZON };
+        public override IReadOnlyList<BenutzerRecht> BenoetigteRechte => new List<BenutzerRecht> { BenutzerRecht.STATISTIK_PROTOKOLL_VIEW };
     }

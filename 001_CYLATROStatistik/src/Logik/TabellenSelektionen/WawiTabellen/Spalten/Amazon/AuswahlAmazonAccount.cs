@@ -23,5 +23,5 @@ namespace CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Spalten.Amazo
         /// Requires the protocol view right rather than the module right, matching
         /// GruppierungAmazonAccount.
         /// </summary>
-        public IReadOnlyList<BenutzerRecht> BenoetigteRechte => new List<BenutzerRecht> { BenutzerRecht.STATISTIK_FILTER_GRUPPIERUNGEN_AMAZON };
+        public IReadOnlyList<BenutzerRecht> BenoetigteRechte => new List<BenutzerRecht> { BenutzerRecht.STATISTIK_PROTOKOLL_VIEW };
     }
