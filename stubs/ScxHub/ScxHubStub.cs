@@ -1,6 +1,6 @@
 // Stand-in for the SCX hub, the marketplace hub's seller API (can't be had here): calls no address. It
-// answers from what its user registered: whether the client is authorised, the channels and the sellers;
-// sign-up and update pages are addresses below the setting ScxHub.Address. It records the inventory
+// answers the channels and sellers its user registered; the client is not authorised; sign-up and update
+// pages are addresses below the setting ScxHub.Address. It records the inventory
 // report requests.
 using System.Collections.Concurrent;
 using CYLATRO.Wawi.Marketplace.Scx.Core.Clients;
@@ -20,13 +20,12 @@ public sealed class ScxHubStub : IScxHubClient
 
     public string Address { get; }
 
-    public static bool Authorized { get; set; }
+    public static bool Authorized { get; }
 
     public static IReadOnlyList<string> InventoryRequests => inventoryRequests.ToList();
 
     public static void Reset()
     {
-        Authorized = false;
         while (channels.TryDequeue(out _)) { }
         while (sellers.TryDequeue(out _)) { }
         while (inventoryRequests.TryDequeue(out _)) { }

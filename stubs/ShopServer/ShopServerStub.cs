@@ -1,6 +1,6 @@
 // Stand-in for the HTTP API of the shops (can't be had here): calls no address. A shop answers when its user
-// registered it (URL, login, password, and the modules its licence keys activate); an unknown shop or a wrong
-// login is refused. It records the calls it received.
+// registered it (URL, login, password); an unknown shop or a wrong login is refused, and no module licence key
+// is known. It records the calls it received.
 using System.Collections.Concurrent;
 
 namespace CYLATRO.Stubs.ShopServer;
@@ -21,8 +21,6 @@ public static class ShopServerStub
     }
 
     public static void RegisterShop(string shopUrl, string login, string password) => shops[shopUrl] = (login, password);
-
-    public static void RegisterModule(string license, string moduleName, string version) => modules[license] = (moduleName, version);
 
     internal static void Record(string call) => calls.Enqueue(call);
 

@@ -1,6 +1,5 @@
-// Stand-in for the voucher cloud's web service (can't be had here): calls no address. A connection PIN names
-// the client its user registered; unknown PINs and clients are refused. Its address comes from the setting
-// VoucherCloud.Address.
+// Stand-in for the voucher cloud's web service (can't be had here): calls no address. It knows no connection
+// PIN or client: each is refused. Its address comes from the setting VoucherCloud.Address.
 using System.Collections.Concurrent;
 using CYLATRO.Wawi.VoucherCloud.Core.Clients;
 
@@ -18,9 +17,6 @@ public sealed class VoucherCloudStub : IVoucherCloudClient
     public string Address { get; }
 
     public static void Reset() => clients.Clear();
-
-    public static void RegisterClient(string pin, string name, string clientKey, string secret, string apiTyp)
-        => clients[pin] = (name, clientKey, secret, apiTyp);
 
     public (string Name, string ClientKey, string Secret, string ApiTyp)? GetClientByPin(string pin)
         => clients.TryGetValue(pin ?? string.Empty, out var client) ? client : null;

@@ -35,6 +35,4 @@ public class DataControlBase : Control
     public void UnselectAll() => _selectedRowHandles.Clear();
 
     public void SelectItem(int rowHandle) => _selectedRowHandles.Add(rowHandle);
-
-    public int[] GetSelectedRowHandles() => _selectedRowHandles.ToArray();
 }

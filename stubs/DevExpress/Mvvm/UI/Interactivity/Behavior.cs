@@ -28,8 +28,6 @@ public abstract class Behavior : Animatable
         protected set => _associatedObject = value;
     }
 
-    public bool IsAttached => _associatedObject != null;
-
     protected virtual bool AllowAttachInDesignMode => true;
 
     public void Attach(DependencyObject obj)
