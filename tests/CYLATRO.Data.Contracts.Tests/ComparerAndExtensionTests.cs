@@ -67,12 +67,11 @@ public class ComparerAndExtensionTests
         Assert.Equal(behandlung, typ.MapToSteuersonderbehandlung());
     }
 
-    [Theory]
-    [InlineData(Steuertyp.UmsatzsteuerfreiIGL)]
-    [InlineData(Steuertyp.UmsatzsteuerfreiNichtEU)]
-    public void Exemptions_without_a_treatment_map_to_none(Steuertyp typ)
+    [Fact]
+    public void Exemptions_without_a_treatment_map_to_none()
     {
-        Assert.Equal(Steuersonderbehandlung.Keine, typ.MapToSteuersonderbehandlung());
+        Assert.Equal(Steuersonderbehandlung.Keine, Steuertyp.UmsatzsteuerfreiIGL.MapToSteuersonderbehandlung());
+        Assert.Equal(Steuersonderbehandlung.Keine, Steuertyp.UmsatzsteuerfreiNichtEU.MapToSteuersonderbehandlung());
         Assert.Throws<ArgumentOutOfRangeException>(() => Steuersonderbehandlung.Umsatzsteuerpflichtig.MapToSteuertyp());
     }
 

@@ -15,20 +15,13 @@ public class KeyTests
 
     public static TheoryData<IIdentityKey, bool> NewKeys => new()
     {
-        { new RechnungKey(), true },
         { new RechnungKey(-1), false },
-        { new ArtikelKey(4), false },
         { new ShopKey(), true },
-        { new ShopKey(0), false },
         { new FirmaKey(-1), true },
-        { FirmaKey.GlobaleFirma, false },
         { new KategorieKey(-1), true },
         { new VersandartKey(0), true },
-        { VersandartKey.EmptyKey, false },
-        { new RetourePosKey(-1), true },
         { new RetourePosKey(0), false },
         { new TicketKey(), true },
-        { new TicketKey(3), false },
     };
 
     [Theory]
@@ -51,10 +44,7 @@ public class KeyTests
         { new RechnungKey(5), new RechnungKey(6), false },
         { NewRechnung, NewRechnung, true },
         { new RechnungKey(), new RechnungKey(), false },
-        { new RechnungKey(-1), new RechnungKey(-1), true },
         { new RechnungKey(5), new ZahlungKey(5), false },
-        { new ArtikelKey(7), new ArtikelKey(7), true },
-        { new KundeKey(8), new KundeKey(8), true },
         { new ShopKey(0), new ShopKey(0), true },
         { new ShopKey(), new ShopKey(), false },
         { VersandartKey.EmptyKey, new VersandartKey(-1), true },

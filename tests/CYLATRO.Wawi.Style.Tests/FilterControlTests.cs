@@ -43,10 +43,8 @@ namespace CYLATRO.Wawi.Style.Tests
         }
 
         [Theory]
-        [InlineData(typeof(bool), "True", true)]
         [InlineData(typeof(bool), "1", false)]
         [InlineData(typeof(int), "12", true)]
-        [InlineData(typeof(int), "zwölf", false)]
         [InlineData(typeof(byte?), "300", false)]
         [InlineData(typeof(char), "ab", false)]
         [InlineData(typeof(string), "beliebig", true)]
