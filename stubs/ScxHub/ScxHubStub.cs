@@ -20,8 +20,6 @@ public sealed class ScxHubStub : IScxHubClient
 
     public string Address { get; }
 
-    public static bool Authorized { get; }
-
     public static IReadOnlyList<string> InventoryRequests => inventoryRequests.ToList();
 
     public static void Reset()
@@ -35,7 +33,7 @@ public sealed class ScxHubStub : IScxHubClient
 
     public static void RegisterSeller(string sellerId, string name, bool active, string channel) => sellers.Enqueue((sellerId, name, active, channel));
 
-    public string CheckAuthorization() => Authorized ? null : $"Der Mandant ist am SCX-Hub ({Address}) nicht autorisiert.";
+    public string CheckAuthorization() => $"Der Mandant ist am SCX-Hub ({Address}) nicht autorisiert.";
 
     public IEnumerable<(string Channel, string DisplayName, string AppId)> GetChannels() => channels.ToList();
 

@@ -1,4 +1,4 @@
-// Stand-in for the client of the shops' HTTP API: answers from ShopServerStub's registrations.
+// Stand-in for the client of the shops' HTTP API: answers from ShopServerStub's registrations; no module licence key is known.
 using System.Net.Http;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Clients;
 
@@ -20,12 +20,12 @@ public sealed class ShopServerClientStub : IShopServerClient
         {
             throw new HttpRequestException(refusal);
         }
-        return ShopServerStub.Module(license) ?? throw new HttpRequestException($"Der Shop kennt keinen Modul-Lizenzschlüssel \"{license}\".");
+        throw new HttpRequestException($"Der Shop kennt keinen Modul-Lizenzschlüssel \"{license}\".");
     }
 
     public bool RemoveModule(string shopUrl, string login, string password, string license)
     {
         ShopServerStub.Record($"RemoveModule {shopUrl} {license}");
-        return ShopServerStub.Refusal(shopUrl, login, password) == null && ShopServerStub.Module(license) != null;
+        return false;
     }
 }

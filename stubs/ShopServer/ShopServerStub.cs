@@ -8,7 +8,6 @@ namespace CYLATRO.Stubs.ShopServer;
 public static class ShopServerStub
 {
     private static readonly ConcurrentDictionary<string, (string Login, string Password)> shops = new(StringComparer.OrdinalIgnoreCase);
-    private static readonly ConcurrentDictionary<string, (string ModuleName, string Version)> modules = new();
     private static readonly ConcurrentQueue<string> calls = new();
 
     public static IReadOnlyList<string> Calls => calls.ToList();
@@ -16,7 +15,6 @@ public static class ShopServerStub
     public static void Reset()
     {
         shops.Clear();
-        modules.Clear();
         while (calls.TryDequeue(out _)) { }
     }
 
@@ -32,6 +30,4 @@ public static class ShopServerStub
         }
         return shop.Login == login && shop.Password == password ? null : "Benutzer oder Passwort falsch.";
     }
-
-    internal static (string ModuleName, string Version)? Module(string license) => modules.TryGetValue(license ?? string.Empty, out var module) ? module : null;
 }

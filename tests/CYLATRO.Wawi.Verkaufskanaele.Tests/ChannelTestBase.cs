@@ -47,7 +47,6 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
             SqlServerStub.Reset();
             ShopServerStub.Reset();
             MarketplaceStub.Reset();
-            VoucherCloudStub.Reset();
             ScxHubStub.Reset();
             SqlServerStub.ForText("FROM [dbo].[tBenutzer]").Returns(Table("kBenutzer:int,cLogin,cName,cPasswort,nAdmin:bool", 1, "admin", "admin", "geheim", true));
             Container = Bootstrapper.Start(new WawiSettings

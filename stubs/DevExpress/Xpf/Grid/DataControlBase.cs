@@ -24,8 +24,6 @@ public class DataControlBase : Control
     public static readonly DependencyProperty SelectionModeProperty =
         DependencyProperty.Register(nameof(SelectionMode), typeof(MultiSelectMode), typeof(DataControlBase), new PropertyMetadata(MultiSelectMode.None));
 
-    private readonly List<int> _selectedRowHandles = new();
-
     public object ItemsSource
     {
         get => GetValue(ItemsSourceProperty);
@@ -50,7 +48,7 @@ public class DataControlBase : Control
         set => SetValue(SelectionModeProperty, value);
     }
 
-    public void UnselectAll() => _selectedRowHandles.Clear();
+    public void UnselectAll() { }
 
-    public void SelectItem(int rowHandle) => _selectedRowHandles.Add(rowHandle);
+    public void SelectItem(int rowHandle) { }
 }
