@@ -977,6 +977,12 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Properties {
             }
         }
         
+        public static string ConnectorAccountEditorView_Button_CheckDuplicateProductFeatures {
+            get {
+                return ResourceManager.GetString("ConnectorAccountEditorView_Button_CheckDuplicateProductFeatures", resourceCulture);
+            }
+        }
+        
         public static string ConnectorAccountEditorView_Button_CustomerGroupManagement {
             get {
                 return ResourceManager.GetString("ConnectorAccountEditorView_Button_CustomerGroupManagement", resourceCulture);

@@ -1,5 +1,7 @@
+using System.Linq;
 using System.Windows.Controls;
 using CYLATRO.Wawi.Contracts.Mvcvm.View;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroPos.ViewData;
 
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroPos.Views;
@@ -14,4 +16,11 @@ public partial class PosAccountEditorView : UserControl, IViewFor<PosAccountEdit
     /// then.
     /// </summary>
     public PosAccountEditorView() => this.InitializeComponent();
+
+    /// <summary>
+    /// The delete command takes the selected registers; a new list each time makes the button ask
+    /// the command again whether it can run.
+    /// </summary>
+    private void OnKassenListViewSelectionChanged(object sender, SelectionChangedEventArgs e)
+        => DeleteRegisterButton.CommandParameter = KassenListView.SelectedItems.OfType<PosAccountKasseViewData>().ToList();
 }

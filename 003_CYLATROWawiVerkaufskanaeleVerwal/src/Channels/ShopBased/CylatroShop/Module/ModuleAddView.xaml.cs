@@ -10,7 +10,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroShop
 	{
 		public ModuleAddView()
 		{
-			// Loads the XAML markup; the view itself defines no content or code-behind logic.
+			// Loads the XAML markup; the view has no code-behind logic.
 			this.InitializeComponent();
 		}
 	}

@@ -10,7 +10,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.SCX.Views
     public partial class ScxAccountEditorView : CylatroUserControl, IViewFor<ScxAccountEditorViewModel>
     {
         /// <summary>
-        /// Editor view for the account; its empty layout groups are filled from outside by name.
+        /// Editor view for the account; its layout groups are filled in the XAML.
         /// </summary>
         public ScxAccountEditorView()
         {
