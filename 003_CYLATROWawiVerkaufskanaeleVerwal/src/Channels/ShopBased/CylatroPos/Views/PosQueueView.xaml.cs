@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Controls;
 using CYLATRO.Wawi.Contracts.Mvcvm.View;
 
@@ -6,10 +7,22 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroPos.
 public partial class PosQueueView : UserControl, IViewFor<PosQueueViewModel>
 {
     /// <summary>
-    /// Code-behind for the queue view; only loads its XAML.
+    /// Code-behind for the queue view; loads its XAML.
     /// </summary>
     public PosQueueView()
     {
         InitializeComponent();
+    }
+
+    /// <summary>
+    /// The queue commands take the selected rows; a new list each time makes the buttons ask their
+    /// commands again whether they can run.
+    /// </summary>
+    private void OnQueueListViewSelectionChanged(object sender, SelectionChangedEventArgs e)
+    {
+        var selectedItems = QueueListView.SelectedItems.OfType<PosQueueItemViewModel>().ToList();
+        ResetCountCommandButton.CommandParameter = selectedItems;
+        ShowJsonCommandButton.CommandParameter = selectedItems;
+        OpenOrderCommandButton.CommandParameter = selectedItems;
     }
 }
