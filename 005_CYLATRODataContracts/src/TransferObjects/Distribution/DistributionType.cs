@@ -47,12 +47,6 @@ public enum DistributionType
     BI,
 
     /// <summary>
-    /// Count follows the last channel and stands for all channels at once, e.g. for the accounts
-    /// overview.
-    /// </summary>
-    Count,
-    
-    /// <summary>
     /// Konten is pinned to 100 so that channels appended after BI keep taking the next implicit
     /// numbers without reaching it.
     /// </summary>
