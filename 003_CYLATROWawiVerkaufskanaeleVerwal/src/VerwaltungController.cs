@@ -185,6 +185,8 @@ internal sealed class VerwaltungController : VerwaltungControllerBase<Verwaltung
         _accountListViewController.CurrentItemChanged += OnCurrentAccountChanged;
 
         AddChildController(_accountStatusController);
+        // The banner's view model exists once its controller is initialised.
+        _accountStatusController.Initialize();
 
         VerwaltungViewModel viewModel = new(_accountListViewController.ViewModel, _accountStatusController.ViewModel)
         {
@@ -207,7 +209,6 @@ internal sealed class VerwaltungController : VerwaltungControllerBase<Verwaltung
     {
         base.OnInitialize();
 
-        _accountStatusController.Initialize();
         foreach (IVerwaltungAccountControllerBase accountController in _accountControllers)
         {
             try
