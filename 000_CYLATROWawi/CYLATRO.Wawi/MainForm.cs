@@ -40,7 +40,11 @@ namespace CYLATRO.Wawi
             {
                 verkaufskanaele.DropDownItems.Add(Entry($"{distributionType} …", () => ShowVerwaltung(distributionType)));
             }
-            verkaufskanaele.DropDownItems.Add(Entry("VCS-Rechnungsduplikate …", () => new VcsInvoiceDuplicateCleanerDialogService().Run()));
+            verkaufskanaele.DropDownItems.Add(Entry("VCS-Rechnungsduplikate …", () =>
+            {
+                StartWpf();
+                new VcsInvoiceDuplicateCleanerDialogService().Run();
+            }));
             menu.Items.Add(verkaufskanaele);
             var statistik = new ToolStripMenuItem("Statistik");
             statistik.DropDownItems.Add(Entry("Vorlagen auswerten …", () => new StatistikForm().Show(this)));
@@ -65,8 +69,7 @@ namespace CYLATRO.Wawi
                 return;
             var kunde = resolver.GetInstance<IKundeDataGateway>().GetKunde(new KundeKey(int.Parse(kKunde)))
                         ?? throw new InvalidOperationException($"Der Kunde {kKunde} wurde nicht gefunden.");
-            // The WPF screens of the parts marshal to the dispatcher of the WPF application.
-            _ = System.Windows.Application.Current ?? new System.Windows.Application { ShutdownMode = System.Windows.ShutdownMode.OnExplicitShutdown };
+            StartWpf();
             var controller = resolver.GetInstance<IKundeAbrechnungController>();
             Task.Run(async () =>
             {
@@ -97,9 +100,21 @@ namespace CYLATRO.Wawi
         /// <summary>The management dialog of the sales channels of one type (or all of them).</summary>
         private void ShowVerwaltung(DistributionType distributionType)
         {
-            // The WPF screens of the parts marshal to the dispatcher of the WPF application.
-            _ = System.Windows.Application.Current ?? new System.Windows.Application { ShutdownMode = System.Windows.ShutdownMode.OnExplicitShutdown };
+            StartWpf();
             resolver.GetInstance<IVerwaltungDialogService>().ShowDialog(distributionType);
+        }
+
+        /// <summary>
+        /// Starts the WPF application once: the WPF screens of the parts marshal to its dispatcher, and
+        /// its resources show each view model that is content with its view (one mapping for all).
+        /// </summary>
+        private static void StartWpf()
+        {
+            if (System.Windows.Application.Current == null)
+            {
+                var application = new System.Windows.Application { ShutdownMode = System.Windows.ShutdownMode.OnExplicitShutdown };
+                ViewLocator.AddDataTemplates(application.Resources);
+            }
         }
 
         private ToolStripMenuItem Entry(string text, Action action) =>

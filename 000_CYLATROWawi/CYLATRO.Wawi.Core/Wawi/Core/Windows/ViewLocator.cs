@@ -13,19 +13,11 @@ namespace CYLATRO.Wawi.Core.Windows
         public static FrameworkElement CreateView(object viewModel)
         {
             var viewModelTypes = AllTypesOf(viewModel.GetType()).ToList();
-            var viewType = AppDomain.CurrentDomain.GetAssemblies()
-                .Where(assembly => assembly.GetName().Name.StartsWith("CYLATRO", StringComparison.Ordinal))
-                .SelectMany(LoadableTypes)
-                .Where(type => !type.IsAbstract && typeof(FrameworkElement).IsAssignableFrom(type))
-                .Select(type => (type, rank: type.GetInterfaces()
-                    .Where(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IViewFor<>))
-                    .Select(i => viewModelTypes.IndexOf(i.GetGenericArguments()[0]))
-                    .Where(index => index >= 0)
-                    .DefaultIfEmpty(int.MaxValue)
-                    .Min()))
-                .Where(candidate => candidate.rank != int.MaxValue)
+            var viewType = Views()
+                .Select(view => (view.ViewType, rank: viewModelTypes.IndexOf(view.ViewModelType)))
+                .Where(candidate => candidate.rank >= 0)
                 .OrderBy(candidate => candidate.rank)
-                .Select(candidate => candidate.type)
+                .Select(candidate => candidate.ViewType)
                 .FirstOrDefault()
                 ?? throw new InvalidOperationException($"No view implements IViewFor<{viewModel.GetType().Name}>.");
 
@@ -33,6 +25,33 @@ namespace CYLATRO.Wawi.Core.Windows
             view.DataContext = viewModel;
             return view;
         }
+
+        /// <summary>
+        /// Shows a view model that is content (e.g. of a ContentControl) with its view: an implicit
+        /// DataTemplate per view model class, added to the resources (WPF looks them up by the
+        /// content's class and its base classes, not by interfaces).
+        /// </summary>
+        public static void AddDataTemplates(ResourceDictionary resources)
+        {
+            foreach (var (viewType, viewModelType) in Views().Where(view => !view.ViewModelType.IsInterface))
+            {
+                var key = new DataTemplateKey(viewModelType);
+                if (!resources.Contains(key))
+                {
+                    resources.Add(key, new DataTemplate(viewModelType) { VisualTree = new FrameworkElementFactory(viewType) });
+                }
+            }
+        }
+
+        /// <summary>The views of the program's assemblies with the view model type of each of their <see cref="IViewFor{TViewModel}"/>.</summary>
+        private static IEnumerable<(Type ViewType, Type ViewModelType)> Views()
+            => AppDomain.CurrentDomain.GetAssemblies()
+                .Where(assembly => assembly.GetName().Name.StartsWith("CYLATRO", StringComparison.Ordinal))
+                .SelectMany(LoadableTypes)
+                .Where(type => !type.IsAbstract && typeof(FrameworkElement).IsAssignableFrom(type))
+                .SelectMany(type => type.GetInterfaces()
+                    .Where(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IViewFor<>))
+                    .Select(i => (type, i.GetGenericArguments()[0])));
 
         private static IEnumerable<Type> AllTypesOf(Type type)
         {
