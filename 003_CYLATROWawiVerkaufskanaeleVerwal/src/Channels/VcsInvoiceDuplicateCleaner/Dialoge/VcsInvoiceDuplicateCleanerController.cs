@@ -43,11 +43,14 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.VcsInvoiceDuplicateCl
             _listViewController.DataSource = new ObservableDataSource<VcsInvoiceDuplicateCleanerItemViewModel>(GetListViewData);
             _connection = DbConnectionManager.Current.GetDatabaseConnection();
 
+            var deleteInvoiceCommand = new DelegateCommand<IReadOnlyList<VcsInvoiceDuplicateCleanerItemViewModel>>(CancellInvoice, CommandPredicate);
             ViewModel = new VcsInvoiceDuplicateCleanerViewModel(_listViewController.ViewModel)
             {
                 DeleteDuplicateVcsAndLiteInvoiceCommand = new DelegateCommand(SearchAndDeleteDuplicates),
-                DeleteInvoiceCommand = new DelegateCommand<IReadOnlyList<VcsInvoiceDuplicateCleanerItemViewModel>>(CancellInvoice, CommandPredicate)
+                DeleteInvoiceCommand = deleteInvoiceCommand
             };
+            // The view passes the selected rows; the cancel button asks again when they change.
+            _listViewController.ViewModel.SelectedItems.CollectionChanged += (_, _) => deleteInvoiceCommand.RaiseCanExecuteChanged();
         }
 
         #endregion Konstruktor
