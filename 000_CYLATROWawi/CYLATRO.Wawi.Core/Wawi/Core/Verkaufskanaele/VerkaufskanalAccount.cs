@@ -101,6 +101,14 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele
             AreRelationsChanged = false;
         }
 
+        /// <summary>Takes a value that the database holds now as the column's read value.</summary>
+        internal void AcceptValue(string column, object value)
+        {
+            _values[column] = value;
+            _original[column] = value;
+            RaisePropertyChanged(string.Empty);
+        }
+
         internal void RejectChanges()
         {
             if (AreRelationsChanged)
