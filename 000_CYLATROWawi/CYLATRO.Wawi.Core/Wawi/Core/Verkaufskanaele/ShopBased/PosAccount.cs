@@ -13,7 +13,7 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele.ShopBased
     {
         internal static readonly VerkaufskanalTable PosTable = ShopTable.For(DistributionType.CylatroPos,
             "kFirma", "kWarenlager", "nWarenlagerTyp", "kWarenLagerPlatz", "kRetoureWarenlager", "kRetoureWarenLagerPlatz",
-            "kKategorie", "kSprache", "cBonDrucker", "cGutscheinDrucker");
+            "kKategorie", "kSprache", "cBelegDrucker", "cGutscheinDrucker");
 
         public PosAccount()
             : base(PosTable, DistributionType.CylatroPos)
@@ -64,8 +64,8 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele.ShopBased
 
         public DruckerKey ReceiptPrinterKey
         {
-            get => Get<string>("cBonDrucker") is { } name ? new DruckerKey(name) : null;
-            set => Set("cBonDrucker", value?.Name);
+            get => Get<string>("cBelegDrucker") is { } name ? new DruckerKey(name) : null;
+            set => Set("cBelegDrucker", value?.Name);
         }
 
         public DruckerKey VoucherPrinterKey
