@@ -52,6 +52,8 @@ internal sealed class VerwaltungDialogService : IVerwaltungDialogService
             // Runs even when StartSession returned false or the dialog threw, so EndSession must
             // tolerate a session that never started.
             verkaufskanaeleSessionManager.EndSession();
+            // The closed dialog's editors stop listening to the account factories, which outlive it.
+            verwaltungDialogController.Dispose();
         }
     }
 }

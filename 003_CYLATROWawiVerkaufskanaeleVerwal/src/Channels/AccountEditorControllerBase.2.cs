@@ -354,6 +354,14 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels
             RefreshAssignedDataSources(WhenDataSourceShouldRefresh.OnInitializeAsync);
         }
 
+        protected override void OnDisposing()
+        {
+            base.OnDisposing();
+            _accountAddedSubscriber.Dispose();
+            _accountAuthentificatedSubscriber.Dispose();
+            _accountRemovedSubscriber.Dispose();
+        }
+
         public override IAccountChannelDataSource GetAccountChannelDataSource()
         {
             // Double-checked creation: the fast path skips the lock once the data source exists,

@@ -97,13 +97,8 @@ namespace CYLATRO.Wawi.Contracts.Mvcvm.Controller
         protected void RaisePropertyChanged([CallerMemberName] string propertyName = null)
             => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
 
+        /// <summary>Disposes this controller (<see cref="Dispose(bool)"/>, which derived controllers override), then its child controllers.</summary>
         public void Dispose()
-        {
-            Dispose(true);
-            GC.SuppressFinalize(this);
-        }
-
-        protected virtual void Dispose(bool disposing)
         {
             if (_disposed)
             {
@@ -111,14 +106,17 @@ namespace CYLATRO.Wawi.Contracts.Mvcvm.Controller
             }
 
             _disposed = true;
-            if (disposing)
+            Dispose(true);
+            foreach (var child in _childControllers)
             {
-                foreach (var child in _childControllers)
-                {
-                    child.Dispose();
-                }
-                _childControllers.Clear();
+                child.Dispose();
             }
+            _childControllers.Clear();
+            GC.SuppressFinalize(this);
+        }
+
+        protected virtual void Dispose(bool disposing)
+        {
         }
     }
 }
