@@ -102,6 +102,20 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
         }
 
         [Fact]
+        public async Task AShopWhoseLinkWasRemovedIsSavedWithoutItsKey()
+        {
+            var account = Select("Shop Nord");
+            Messages.Answer = CYLATRO.Wawi.Contracts.Windows.Dialog.DialogResult.OK;
+
+            Editor.ViewModel.DeleteShopLinkCommand.Execute(null);
+            account.ShopUrl = "https://nord.example/neu/";
+            await _content.SaveChangesAsync();
+
+            Assert.Equal(3, Sent("UPDATE dbo.tShop SET cAPIKey = NULL")["kShop"]);
+            Assert.DoesNotContain(Sent("UPDATE dbo.tShop SET [").Parameters, parameter => Equals(parameter.Value, "K-3"));
+        }
+
+        [Fact]
         public void TestingTheConnectionSignsInAtTheShop()
         {
             var account = Select("Shop Nord");

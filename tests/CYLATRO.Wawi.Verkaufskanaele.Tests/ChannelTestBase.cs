@@ -62,10 +62,26 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
 
         /// <summary>The management dialog of the channel type, initialised, with its account list loaded.</summary>
         internal VerwaltungController OpenDialog(DistributionType type)
+            => Initialise(Container.GetInstance<IVerwaltungDialogController>(type.ToString()));
+
+        /// <summary>
+        /// Shows the management dialog of the channel type through the program's dialog service, as the main
+        /// window does: while it is shown (initialised like the window service does), the action runs on it.
+        /// </summary>
+        internal void ShowDialog(DistributionType type, Action<VerwaltungController> whileShown)
         {
-            var dialog = (VerwaltungDialogControllerBase)Container.GetInstance<IVerwaltungDialogController>(type.ToString());
+            Dialogs.Answer = dialog =>
+            {
+                whileShown(Initialise(dialog));
+                return null;
+            };
+            Container.GetInstance<IVerwaltungDialogService>().ShowDialog(type);
+        }
+
+        private static VerwaltungController Initialise(IDialogController dialog)
+        {
             dialog.InitializeAsync().GetAwaiter().GetResult();
-            var content = dialog.DialogContentController;
+            var content = ((VerwaltungDialogControllerBase)dialog).DialogContentController;
             WaitFor(() => !content.ViewModel.IsBusy);
             return content;
         }

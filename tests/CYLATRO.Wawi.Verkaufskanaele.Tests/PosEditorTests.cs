@@ -1,3 +1,4 @@
+using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Data.Contracts.TransferObjects.Distribution;
 using CYLATRO.Stubs.PairingServer;
 using CYLATRO.Stubs.SqlServer;
@@ -8,7 +9,7 @@ using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroPos.View
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Tests
 {
-    /// <summary>V13 the POS editor's commands over the channel core: registers under the POS licence.</summary>
+    /// <summary>V13 the POS editor over the channel core: registers under the POS licence, the receipt printer.</summary>
     public class PosEditorTests : ChannelTestBase
     {
         [Fact]
@@ -35,6 +36,32 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
             Assert.Contains(VerwaltungResources.Verkaufskanal_CylatroPos_UserMessage_LizenzBegrenzt_Text, Messages.Shown);
             Assert.Empty(Dialogs.Shown);
             Assert.Equal(11, Sent("DELETE FROM dbo.tShopSubshop")["kShopSubshop"]);
+        }
+
+        [Fact]
+        public async Task TheReceiptPrinterIsReadAndSavedUnderTheNameThePrinterListReads()
+        {
+            SqlServerStub.ForText("FROM dbo.tShop WHERE").Returns(Table("kShop:int,cName,nAktiv:bool,nGesperrt:bool,kWarenlager:int,cBelegDrucker,cGutscheinDrucker",
+                4, "Filiale Mitte", true, false, 1, "Bondrucker 1", "Gutscheindrucker"));
+            SqlServerStub.ForText("tShop.cBelegDrucker").Returns(Table("kShop:int,cBelegDrucker,cGutscheinDrucker", 4, "Bondrucker 1", "Gutscheindrucker"));
+            var content = OpenDialog(DistributionType.CylatroPos);
+            RefreshList(content);
+            content.ViewModel.AccountListViewModel.SelectionSynchronizer.Select(Listed(content).First(account => account.AccountName == "Filiale Mitte"));
+            var editor = (PosAccountEditorController)content.AccountControllers.Single();
+            WaitFor(() => editor.ViewModel.CurrentAccount?.AreRelationsLoaded == true);
+            var account = editor.ViewModel.CurrentAccount;
+
+            WaitFor(() => editor.ViewModel.PrinterDataSource.Any(printer => printer.Name == "Bondrucker 1"));
+
+            Assert.Equal("Bondrucker 1", account.ReceiptPrinterKey.Name);
+            Assert.Contains(editor.ViewModel.PrinterDataSource, printer => printer.Name == "Bondrucker 1");
+
+            account.ReceiptPrinterKey = new DruckerKey("Bondrucker 2");
+            await content.SaveChangesAsync();
+
+            var update = Sent("UPDATE dbo.tShop SET [");
+            Assert.Contains("[cBelegDrucker]", update.Text);
+            Assert.Contains(update.Parameters, parameter => Equals(parameter.Value, "Bondrucker 2"));
         }
     }
 }

@@ -3,7 +3,7 @@ using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.VcsInvoiceDuplicateCleane
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Tests
 {
-    /// <summary>V18 the VCS invoice duplicate cleaner: lists the duplicates, cancels the chosen invoices, deletes the duplicates.</summary>
+    /// <summary>V18 the VCS invoice duplicate cleaner: lists the duplicates, cancels the selected invoices, deletes the duplicates.</summary>
     public class VcsInvoiceDuplicateCleanerTests : ChannelTestBase
     {
         [Fact]
@@ -19,7 +19,13 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
                 var content = ((VcsInvoiceDuplicateCleanerDialogController)dialog).DialogContentController;
                 WaitFor(() => content.ViewModel.ListViewModel.DataSource.Count() == 2);
                 listed = content.ViewModel.ListViewModel.DataSource.ToList();
-                content.ViewModel.DeleteInvoiceCommand.Execute(new[] { listed[1] });
+                // The view passes the selected rows of the list to the cancel command.
+                System.Windows.Input.ICommand cancel = content.ViewModel.DeleteInvoiceCommand;
+                var selectionReported = false;
+                cancel.CanExecuteChanged += (_, _) => selectionReported = true;
+                content.ViewModel.ListViewModel.SelectionSynchronizer.Select(listed[1]);
+                Assert.True(selectionReported && cancel.CanExecute(content.ViewModel.ListViewModel.SelectedItems));
+                cancel.Execute(content.ViewModel.ListViewModel.SelectedItems);
                 content.ViewModel.DeleteDuplicateVcsAndLiteInvoiceCommand.Execute(null);
                 return null;
             };

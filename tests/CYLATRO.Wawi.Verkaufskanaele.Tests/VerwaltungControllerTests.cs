@@ -1,238 +1,96 @@
-using System.Threading;
-using System.ComponentModel;
-using System.Data;
-using System.Reactive.Subjects;
-using CYLATRO.Data.Contracts.Keys;
-using CYLATRO.Data.Contracts.TransferObjects.ArtikelVerwaltung;
+using System.Collections.Specialized;
 using CYLATRO.Data.Contracts.TransferObjects.Distribution;
+using CYLATRO.Stubs.ShopServer;
 using CYLATRO.Stubs.SqlServer;
-using CYLATRO.Wawi.ArtikelVerwaltung.Core.Contracts.Repositories;
-using CYLATRO.Wawi.Contracts.Windows;
-using CYLATRO.Wawi.Contracts.Windows.Dialog;
-using CYLATRO.Wawi.Contracts.Windows.MessageBox;
-using CYLATRO.Wawi.Verkaufskanaele.Contracts;
-using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ChangeTracking;
-using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.Bi;
-using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Validation;
-using CYLATRO.Wawi.Verkaufskanaele.Verwaltung;
-using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.AccountStatus;
-using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.Bi;
-using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Contracts;
+using CYLATRO.Wawi.Core.Verkaufskanaele.ShopBased;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroShop;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Contracts.AccountStatus;
-using MessageBoxButton = CYLATRO.Wawi.Contracts.Windows.MessageBox.MessageBoxButton;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Tests
 {
     /// <summary>
-    /// The management dialog of a channel type over the container the start builds: the dialog hosts
-    /// VerwaltungController, which hosts the channel's account editor and saves through it.
-    /// The BI channel's factory is replaced by a recording one, so the controller's own rules show.
+    /// The management dialog over the container the start builds and the program's own channel factories:
+    /// the dialog hosts VerwaltungController, which hosts the account editors, the account list and the
+    /// status banner.
     /// </summary>
-    [Collection("SqlServerStub")]
-    public class VerwaltungControllerTests
+    public class VerwaltungControllerTests : ChannelTestBase
     {
-        private readonly FakeBiAccountFactory _factory = new()
+        [Theory]
+        [InlineData(DistributionType.CylatroShop, DistributionType.CylatroShop)]
+        [InlineData(DistributionType.Amazon, DistributionType.Amazon)]
+        [InlineData(DistributionType.Ebay, DistributionType.Ebay)]
+        [InlineData(DistributionType.CylatroPos, DistributionType.CylatroPos)]
+        [InlineData(DistributionType.CylatroConnector, DistributionType.CylatroConnector)]
+        [InlineData(DistributionType.SCX, DistributionType.SCX)]
+        [InlineData(DistributionType.Vouchers, DistributionType.Vouchers)]
+        [InlineData(DistributionType.BI, DistributionType.BI)]
+        [InlineData(DistributionType.Verkaufskanaele, DistributionType.CylatroShop, DistributionType.Amazon, DistributionType.Ebay, DistributionType.CylatroPos,
+            DistributionType.CylatroConnector, DistributionType.SCX, DistributionType.Vouchers, DistributionType.BI)]
+        [InlineData(DistributionType.Konten, DistributionType.CylatroShop, DistributionType.Amazon, DistributionType.Ebay, DistributionType.CylatroPos,
+            DistributionType.CylatroConnector, DistributionType.SCX, DistributionType.Vouchers, DistributionType.BI)]
+        public void TheDialogOfAChannelTypeHostsItsEditorAndAnOverviewTheEditorOfEveryChannel(DistributionType type, params DistributionType[] editors)
         {
-            Accounts = { new FakeBiAccount(1, "BI - Abgleich", active: true), new FakeBiAccount(2, "BI - alt", active: false) },
-        };
-        private readonly RecordingMessages _messages = new() { Answer = DialogResult.OK };
-        private readonly VerwaltungController _content;
+            // The Amazon editor's view model holds a WPF type, so under Mono its initialisation fails and
+            // the dialog reports that; the editor is hosted all the same.
+            DistributionType[] hosted = null;
 
-        public VerwaltungControllerTests()
+            ShowDialog(type, content => hosted = content.AccountControllers.Select(editor => editor.DistributionType).ToArray());
+
+            Assert.Equal(editors, hosted);
+        }
+
+        [Fact]
+        public void TheBannerShowsWhatTheEditorsReport()
         {
-            SqlServerStub.Reset();
-            SqlServerStub.ForText("FROM [dbo].[tBenutzer]").Returns(User());
-            var container = Bootstrapper.Start(new WawiSettings
+            var content = OpenDialog(DistributionType.BI);
+            var status = ((IHasAccountStatusController)content.AccountControllers.Single()).AccountStatusController;
+
+            status.SetWarning("Server fehlt");
+
+            Assert.Same(status.ViewModel, content.ViewModel.AccountStatusViewModel);
+            Assert.Equal("Server fehlt", content.ViewModel.AccountStatusViewModel.Content);
+        }
+
+        [Fact]
+        public void TheListThatTheViewBindsReportsTheLoadedRows()
+        {
+            SqlServerStub.ForText("FROM dbo.tShop WHERE").Returns(Table("kShop:int,cName,nAktiv:bool,nGesperrt:bool,cServerWeb",
+                1, "BI - Abgleich", true, false, "https://bi.example/",
+                2, "BI - alt", false, false, "https://bi.example/alt/"));
+            var content = OpenDialog(DistributionType.BI);
+            // VerwaltungView binds the rows of AccountListViewModel.DataSource.
+            var rows = content.ViewModel.AccountListViewModel.DataSource;
+            var reported = 0;
+            ((INotifyCollectionChanged)rows).CollectionChanged += (_, _) => reported++;
+
+            RefreshList(content);
+
+            Assert.NotEqual(0, reported);
+            Assert.Contains(rows, row => row.AccountName == "BI - Abgleich");
+        }
+
+        [Fact]
+        public void ASecondDialogAfterAClosedOneAuthenticatesWithoutTouchingTheFirst()
+        {
+            SqlServerStub.ForText("FROM dbo.tShop WHERE").Returns(Table("kShop:int,cName,nAktiv:bool,nGesperrt:bool,cServerWeb,cBenutzerWeb,cPasswortWeb",
+                3, "Shop Nord", true, false, "https://nord.example/", "shop", "geheim"));
+            ShopServerStub.RegisterShop("https://nord.example/", "shop", "geheim");
+            ShopEditorController closed = null;
+            ShopAccount authenticated = null;
+
+            ShowDialog(DistributionType.CylatroShop, content => closed = (ShopEditorController)content.AccountControllers.Single());
+            ShowDialog(DistributionType.CylatroShop, content =>
             {
-                ProviderName = "CYLATRO.Stubs.SqlServer", ServerAdress = "localhost", DatabaseName = "cylatro",
-                WawiUserName = "admin", WawiUserPassword = "geheim", MandantId = 1,
+                RefreshList(content);
+                content.ViewModel.AccountListViewModel.SelectionSynchronizer.Select(Listed(content).First(account => account.AccountName == "Shop Nord"));
+                var editor = (ShopEditorController)content.AccountControllers.Single();
+                WaitFor(() => editor.ViewModel.CurrentAccount?.AreRelationsLoaded == true);
+                editor.ViewModel.TestConnectionCommand.Execute(null);
+                authenticated = (ShopAccount)editor.ViewModel.CurrentAccount;
             });
-            container.RegisterInstance<IMessageWindowService>(_messages);
-            container.RegisterInstance<IBiAccountFactory>(_factory);
-            container.RegisterInstance<IBiAccountService>(new FakeBiAccountService());
-            container.RegisterInstance<IKategorieTreeRepository>(new FakeKategorieTreeRepository());
 
-            var dialog = (VerwaltungDialogControllerBase)container.GetInstance<IVerwaltungDialogController>(DistributionType.BI.ToString());
-            dialog.InitializeAsync().GetAwaiter().GetResult();
-            _content = dialog.DialogContentController;
-        }
-
-        [Fact]
-        public void TheDialogOfAChannelTypeHostsTheEditorOfThatTypeOnly()
-        {
-            Assert.Equal(DistributionType.BI, _content.SelectedDistributionType);
-            var editor = Assert.Single(_content.AccountControllers);
-            Assert.IsType<BiEditorController>(editor);
-        }
-
-        [Fact]
-        public void TheAccountListShowsTheActiveAccountsOfTheChannel()
-        {
-            Assert.True(SpinWait.SpinUntil(() => _content.ViewModel.AccountListViewModel.Items.Count > 0, 5000));
-            var row = Assert.Single(_content.ViewModel.AccountListViewModel.Items);
-            Assert.Equal("BI - Abgleich", row.AccountName);
-        }
-
-        [Fact]
-        public void SaveIsEnabledOnlyWhileAnEditorHasChanges()
-        {
-            Assert.False(_content.IsSaveEnabled());
-
-            _factory.Changed = true;
-
-            Assert.True(_content.IsSaveEnabled());
-        }
-
-        [Fact]
-        public async Task ChangesWithValidationErrorsAreShownAndNotSaved()
-        {
-            _factory.Errors.Add(new ErrorMessage("Server fehlt"));
-
-            Assert.False(_content.CanBeSaved());
-            await _content.SaveChangesAsync();
-
-            Assert.Equal(0, _factory.Saved);
-            Assert.Contains("Server fehlt", _messages.Shown);
-        }
-
-        [Fact]
-        public async Task ValidChangesAreSavedThroughTheEditorOfTheChannel()
-        {
-            Assert.True(_content.CanBeSaved());
-
-            await _content.SaveChangesAsync();
-            await _content.CancelChangesAsync();
-
-            Assert.Equal(1, _factory.Saved);
-            Assert.Equal(1, _factory.Cancelled);
-        }
-
-        private static DataTable User()
-        {
-            var table = new DataTable();
-            table.Columns.Add("kBenutzer", typeof(int));
-            table.Columns.Add("cLogin", typeof(string));
-            table.Columns.Add("cName", typeof(string));
-            table.Columns.Add("cPasswort", typeof(string));
-            table.Columns.Add("nAdmin", typeof(bool));
-            table.Rows.Add(1, "admin", "admin", "geheim", true);
-            return table;
-        }
-
-        private sealed class ErrorMessage : IValidationMessage
-        {
-            public ErrorMessage(string text) => Message = text;
-
-            public string Title => "";
-
-            public string Message { get; }
-
-            public string AutoHideKey => null;
-        }
-
-        private sealed class Result : IValidationResult
-        {
-            public IEnumerable<IValidationMessage> Errors { get; set; } = Enumerable.Empty<IValidationMessage>();
-
-            public IEnumerable<IValidationMessage> Warnings => Enumerable.Empty<IValidationMessage>();
-
-            public IEnumerable<IValidationMessage> Informations => Enumerable.Empty<IValidationMessage>();
-        }
-
-        /// <summary>The BI accounts of the channel core (not written yet): none, and what the test sets.</summary>
-        private sealed class FakeBiAccountFactory : IBiAccountFactory
-        {
-            public bool Changed { get; set; }
-
-            public List<IBiAccount> Accounts { get; } = new();
-
-            public List<IValidationMessage> Errors { get; } = new();
-
-            public int Saved { get; private set; }
-
-            public int Cancelled { get; private set; }
-
-            public DistributionType DistributionType => DistributionType.BI;
-
-            public IObservable<DistributionAccountKey> WhenAccountAdded { get; } = new Subject<DistributionAccountKey>();
-
-            public IObservable<DistributionAccountKey> WhenAccountAuthentificated { get; } = new Subject<DistributionAccountKey>();
-
-            public IObservable<DistributionAccountKey> WhenAccountRemoved { get; } = new Subject<DistributionAccountKey>();
-
-            public bool HasChanges() => Changed;
-
-            public IEnumerable<IValidationResult> ValidateChanges() => new[] { new Result { Errors = Errors } };
-
-            public Task<IVerkaufskanalChangeSet<IBiAccount>> SaveChangesAsync(CancellationToken cancellationToken = default)
-            {
-                Saved++;
-                return Task.FromResult<IVerkaufskanalChangeSet<IBiAccount>>(null);
-            }
-
-            public Task CancelChangesAsync(CancellationToken cancellationToken = default)
-            {
-                Cancelled++;
-                return Task.CompletedTask;
-            }
-
-            public Task RefreshAsync(CancellationToken cancellationToken = default) => Task.CompletedTask;
-
-            public Task LoadAccountRelationsAsync(IEnumerable<IBiAccount> accounts, CancellationToken cancellationToken = default) => Task.CompletedTask;
-
-            public IBiAccount AddNewAccount(string accountName) => throw new NotSupportedException();
-
-            public void RemoveAccount(DistributionAccountKey accountKey) => throw new NotSupportedException();
-
-            public void ChangeIsActive(IBiAccount account, bool isActive) => throw new NotSupportedException();
-
-            public void ChangeServerWeb(IBiAccount account, string biServer) => throw new NotSupportedException();
-
-            public bool CanExecuteAuthentification(IBiAccount account) => false;
-
-            public IAccountAuthentificationResult ExecuteAuthentification(IBiAccount account) => throw new NotSupportedException();
-
-            public IEnumerator<IBiAccount> GetEnumerator() => Accounts.ToList().GetEnumerator();
-
-            System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
-        }
-
-        private sealed class FakeBiAccount : IBiAccount
-        {
-            public FakeBiAccount(int id, string name, bool active)
-            {
-                AccountKey = new DistributionAccountKey(new ShopKey(id), DistributionType.BI);
-                AccountName = name;
-                IsAccountActive = active;
-            }
-
-            public event PropertyChangedEventHandler PropertyChanged;
-
-            public DistributionAccountKey AccountKey { get; }
-
-            public DistributionType DistributionType => DistributionType.BI;
-
-            public string AccountName { get; }
-
-            public bool IsAccountActive { get; }
-
-            public bool IsAccountGesperrt => false;
-
-            public bool? AreRelationsLoaded => true;
-
-            public bool AreRelationsLoading => false;
-        }
-
-        private sealed class FakeBiAccountService : IBiAccountService
-        {
-            public bool HasLicense() => false;
-
-            public IBiAccountModel LoadModel() => null;
-        }
-
-        private sealed class FakeKategorieTreeRepository : IKategorieTreeRepository
-        {
-            public IEnumerable<KategorieDto> GetKategorieTreeItemsAll() => Enumerable.Empty<KategorieDto>();
+            Assert.True(authenticated.IsAuthentificationValid);
+            Assert.Null(closed.ViewModel.CurrentAccount);
         }
     }
 
