@@ -28,6 +28,7 @@ using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Vouchers.VoucherAddUser;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.ChannelSelectionDialog;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Contracts;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Contracts.AccountStatus;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Models.DataSources;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Tests
 {
@@ -86,14 +87,24 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
         }
 
         /// <summary>
-        /// Waits until the hosted editors' channels read their accounts, then refreshes the list: the dialog
-        /// fills its list right after starting the channels' loads, without waiting for them (see the report).
+        /// Refreshes the list once the hosted editors' channels hold their accounts, then waits until it is quiet:
+        /// each channel's load and the search refresh it again, one after another, each rebuilding its rows.
         /// </summary>
         internal static void RefreshList(VerwaltungController content)
         {
-            WaitFor(() => content.AccountControllers.All(editor => editor.GetAccountChannelDataSource().Cast<object>().Any()));
+            WaitFor(() => content.AccountControllers.All(editor => editor.GetAccountChannelDataSource() is var channel
+                && channel.Cast<object>().Any() && channel is not IVerkaufskanalDataSource<object> { IsBusy: true }));
             content.ViewModel.SearchCommand.Execute(null);
-            WaitFor(() => Listed(content).Count > 0);
+            var list = (IVerkaufskanalDataSource<object>)content.ViewModel.AccountListViewModel.DataSource;
+            var quietSince = DateTime.UtcNow;
+            WaitFor(() =>
+            {
+                if (list.IsBusy || Listed(content).Count == 0)
+                {
+                    quietSince = DateTime.UtcNow;
+                }
+                return DateTime.UtcNow - quietSince > TimeSpan.FromMilliseconds(250);
+            });
         }
 
         internal static IReadOnlyList<VerkaufskanalAccountViewData> Listed(VerwaltungController content)
