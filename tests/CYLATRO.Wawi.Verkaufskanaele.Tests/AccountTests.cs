@@ -28,11 +28,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
         private ShopEditorController Editor => (ShopEditorController)_content.AccountControllers.Single();
 
         private ShopAccount Select(string name)
-        {
-            _content.ViewModel.AccountListViewModel.SelectionSynchronizer.Select(Listed(_content).Single(account => account.AccountName == name));
-            WaitFor(() => Editor.ViewModel.CurrentAccount?.AreRelationsLoaded == true);
-            return (ShopAccount)Editor.ViewModel.CurrentAccount;
-        }
+            => (ShopAccount)SelectAccount<ShopEditorController>(_content, name).ViewModel.CurrentAccount;
 
         [Fact]
         public async Task AnAddedAccountIsListedSelectedAndInsertedWithItsChannelOnSave()

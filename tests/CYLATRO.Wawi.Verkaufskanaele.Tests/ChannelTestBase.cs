@@ -10,6 +10,7 @@ using CYLATRO.Stubs.VoucherCloud;
 using CYLATRO.Wawi.Contracts.Windows;
 using CYLATRO.Wawi.Contracts.Windows.Dialog;
 using CYLATRO.Wawi.Verkaufskanaele.Contracts;
+using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts;
 using CYLATRO.Wawi.Verkaufskanaele.Controls.VerificationInfo;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.AccountStatus;
@@ -105,6 +106,15 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
                 }
                 return DateTime.UtcNow - quietSince > TimeSpan.FromMilliseconds(250);
             });
+        }
+
+        /// <summary>Selects the listed account of that name and waits until the dialog's one editor holds it with its relations.</summary>
+        internal static TEditor SelectAccount<TEditor>(VerwaltungController content, string name)
+        {
+            content.ViewModel.AccountListViewModel.SelectionSynchronizer.Select(Listed(content).Single(account => account.AccountName == name));
+            var editor = content.AccountControllers.Single();
+            WaitFor(() => (editor.ViewModel as IVerwaltungAccountViewModel)?.CurrentAccount is IHasAccountRelations { AreRelationsLoaded: true });
+            return (TEditor)editor;
         }
 
         internal static IReadOnlyList<VerkaufskanalAccountViewData> Listed(VerwaltungController content)

@@ -22,9 +22,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
             SqlServerStub.ForText("FROM dbo.tShopSubshop").Returns(Table("kShopSubshop:int,cName,cAuthToken,nGesperrt:bool", 11, "Kasse 1", "alt", false));
             var content = OpenDialog(DistributionType.CylatroPos);
             RefreshList(content);
-            content.ViewModel.AccountListViewModel.SelectionSynchronizer.Select(Listed(content).Single(account => account.AccountName == "Filiale Mitte"));
-            var editor = (PosAccountEditorController)content.AccountControllers.Single();
-            WaitFor(() => editor.ViewModel.CurrentAccount?.AreRelationsLoaded == true);
+            var editor = SelectAccount<PosAccountEditorController>(content, "Filiale Mitte");
             var kasse = editor.ViewModel.CurrentAccount.Kassen.Single();
 
             editor.ViewModel.AddRegisterCommand.Execute(null);
@@ -46,9 +44,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
             SqlServerStub.ForText("tShop.cBelegDrucker").Returns(Table("kShop:int,cBelegDrucker,cGutscheinDrucker", 4, "Bondrucker 1", "Gutscheindrucker"));
             var content = OpenDialog(DistributionType.CylatroPos);
             RefreshList(content);
-            content.ViewModel.AccountListViewModel.SelectionSynchronizer.Select(Listed(content).First(account => account.AccountName == "Filiale Mitte"));
-            var editor = (PosAccountEditorController)content.AccountControllers.Single();
-            WaitFor(() => editor.ViewModel.CurrentAccount?.AreRelationsLoaded == true);
+            var editor = SelectAccount<PosAccountEditorController>(content, "Filiale Mitte");
             var account = editor.ViewModel.CurrentAccount;
 
             WaitFor(() => editor.ViewModel.PrinterDataSource.Any(printer => printer.Name == "Bondrucker 1"));

@@ -82,9 +82,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
             ShowDialog(DistributionType.CylatroShop, content =>
             {
                 RefreshList(content);
-                content.ViewModel.AccountListViewModel.SelectionSynchronizer.Select(Listed(content).First(account => account.AccountName == "Shop Nord"));
-                var editor = (ShopEditorController)content.AccountControllers.Single();
-                WaitFor(() => editor.ViewModel.CurrentAccount?.AreRelationsLoaded == true);
+                var editor = SelectAccount<ShopEditorController>(content, "Shop Nord");
                 editor.ViewModel.TestConnectionCommand.Execute(null);
                 authenticated = (ShopAccount)editor.ViewModel.CurrentAccount;
             });
