@@ -214,6 +214,25 @@ namespace CYLATRO.Wawi.Abrechnung.Tests
         }
 
         [Fact]
+        public async Task A7_Ausnahmen_DeleteEverySelectedRowWhenTheGridDropsRemovedRowsFromItsSelection()
+        {
+            var model = await LoadModel();
+            var ausnahmen = Container.GetInstance<LagerplatzAusnahmenController>();
+            ausnahmen.Init(model);
+            ausnahmen.SetWarehouse(model.Warehouses.Single());
+            ausnahmen.AddExceptions(new[] { new PlatzKostenEntity { LagerplatzKey = 11 }, new PlatzKostenEntity { LagerplatzKey = 12 } });
+            var selection = ausnahmen.ViewModel.ListViewModel.SelectedItems;
+            foreach (var row in ausnahmen.ViewModel.Rules)
+                selection.Add(row);
+            // As the grid does: a row removed from the list leaves the bound selection.
+            ausnahmen.ViewModel.Rules.CollectionChanged += (_, e) => { foreach (AusnahmeViewModel row in e.OldItems ?? Array.Empty<AusnahmeViewModel>()) selection.Remove(row); };
+
+            ((ICommand)ausnahmen.ViewModel.DeleteRules).Execute(selection);
+
+            Assert.Empty(ausnahmen.ViewModel.Rules);
+        }
+
+        [Fact]
         public async Task A7_Regeln_KeepTheZoneOfALoadedRuleAndAskForARebuildOnEveryEdit()
         {
             var model = await LoadModel();

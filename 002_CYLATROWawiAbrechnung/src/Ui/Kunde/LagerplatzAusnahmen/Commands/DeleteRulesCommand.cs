@@ -28,7 +28,8 @@ namespace CYLATRO.Wawi.Abrechnung.Ui.Kunde.LagerplatzAusnahmen.Commands
 
         public override void Execute(IEnumerable<AusnahmeViewModel> vms)
         {
-            _controller.DeleteRules(vms);
+            // A copy, since the grid drops each removed row from the bound selection.
+            _controller.DeleteRules(vms.ToList());
         }
     }
 }
