@@ -247,7 +247,7 @@ internal sealed class VerwaltungController : VerwaltungControllerBase<Verwaltung
     {
         _messageWindowService.ShowError(
             string.Format(VerwaltungResources.VerwaltungController_InitializeChannel_Error_Message, accountController.ChannelName),
-            VerwaltungResources.VerwaltungController_InitializeChannel_Error_Title,
+            string.Format(VerwaltungResources.VerwaltungController_InitializeChannel_Error_Title, accountController.ChannelName),
             exception);
     }
 

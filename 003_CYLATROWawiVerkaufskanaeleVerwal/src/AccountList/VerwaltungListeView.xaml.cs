@@ -13,7 +13,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.AccountList
         /// </summary>
         public VerwaltungListeView()
         {
-            // Binds the grid to ListViewModel.Items of the data context declared in the XAML.
+            // The XAML binds the grid, through its IEnumerableDataSource, to ListViewModel.DataSource of the data context.
             InitializeComponent();
         }
     }
