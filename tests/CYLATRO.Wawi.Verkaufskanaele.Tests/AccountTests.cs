@@ -18,8 +18,8 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
 
         public AccountTests()
         {
-            SqlServerStub.ForText("FROM dbo.tShop WHERE").Returns(Table("kShop:int,cName,nAktiv:bool,nGesperrt:bool,cServerWeb,cBenutzerWeb,cPasswortWeb,cAPIKey",
-                3, "Shop Nord", true, false, "https://nord.example/", "shop", "geheim", "K-3"));
+            SqlServerStub.ForText("FROM dbo.tShop WHERE").Returns(Table("kShop:int,cName,nAktiv:bool,nGesperrt:bool,cServerWeb,cBenutzerWeb,cPasswortWeb,cAPIKey,kFirma:int",
+                3, "Shop Nord", true, false, "https://nord.example/", "shop", "geheim", "K-3", 2));
             SqlServerStub.ForText("FROM dbo.tShopKundengruppe").Returns(Table("kKundenGruppe:int,cName,nAktiv:bool,nStandard:bool,kErsatzKundenGruppe:int", 1, "Endkunden", true, true, 0));
             _content = OpenDialog(DistributionType.CylatroShop);
             RefreshList(_content);
@@ -63,6 +63,20 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
             account.ShopUrl = "https://nord.example/neu/";
 
             Assert.True(_content.IsSaveEnabled());
+        }
+
+        [Fact]
+        public async Task TheCompanyIsReadFromAndSavedAsKFirma()
+        {
+            var account = Select("Shop Nord");
+            Assert.Equal(new FirmaKey(2), account.CompanyKey);
+
+            account.CompanyKey = new FirmaKey(5);
+            await _content.SaveChangesAsync();
+
+            Assert.Contains("[kFirma]", Sent("FROM dbo.tShop WHERE").Text);
+            Assert.Contains("[kFirma] = @p6", Sent("UPDATE dbo.tShop SET [").Text);
+            Assert.Equal(5, Sent("UPDATE dbo.tShop SET [")["p6"]);
         }
 
         [Fact]

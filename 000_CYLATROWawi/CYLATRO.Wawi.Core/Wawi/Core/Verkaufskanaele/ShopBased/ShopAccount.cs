@@ -1,3 +1,4 @@
+using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Data.Contracts.TransferObjects.Distribution;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.CylatroShop;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Domain.ShopBased.CylatroShop;
@@ -7,7 +8,7 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele.ShopBased
     /// <summary>A web shop account: web server data, licence key, modules and what the shop offers.</summary>
     public sealed class ShopAccount : ShopBasedAccount, IShopAccount
     {
-        internal static readonly VerkaufskanalTable ShopTableOfShops = ShopTable.For(DistributionType.CylatroShop, "cServerWeb", "cBenutzerWeb", "cPasswortWeb", "cAPIKey");
+        internal static readonly VerkaufskanalTable ShopTableOfShops = ShopTable.For(DistributionType.CylatroShop, "cServerWeb", "cBenutzerWeb", "cPasswortWeb", "cAPIKey", "kFirma");
 
         public ShopAccount()
             : base(ShopTableOfShops, DistributionType.CylatroShop)
@@ -30,6 +31,12 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele.ShopBased
         {
             get => Get<string>("cPasswortWeb");
             set => Set("cPasswortWeb", value);
+        }
+
+        public FirmaKey CompanyKey
+        {
+            get => Get<int?>("kFirma") is int kFirma ? new FirmaKey(kFirma) : null;
+            set => Set("kFirma", value?.kFirma);
         }
 
         public ShopApiKey Lizenz => new(Get<string>("cAPIKey"));

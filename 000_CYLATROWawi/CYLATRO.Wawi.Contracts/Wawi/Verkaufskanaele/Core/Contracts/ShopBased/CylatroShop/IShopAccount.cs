@@ -11,11 +11,13 @@ public interface IShopAccount : IVerkaufskanalAccount, IHasCredentials
 {
     ShopKey ShopKey { get; }
 
-    string ShopUrl { get; }
+    string ShopUrl { get; set; }
 
-    string ShopLoginName { get; }
+    string ShopLoginName { get; set; }
 
-    string ShopPassword { get; }
+    string ShopPassword { get; set; }
+
+    FirmaKey CompanyKey { get; set; }
 
     ShopApiKey Lizenz { get; }
 
