@@ -1,4 +1,5 @@
 
+using System.Windows;
 using CYLATRO.Mvvm.ViewModels;
 using CYLATRO.Wawi.Contracts.Windows.Dialog;
 
@@ -33,8 +34,16 @@ namespace CYLATRO.Wawi.Core.Windows
         public WindowResult<TViewModel> ShowModal()
         {
             var success = false;
-            var window = DialogWindowService.CreateWindow(_settings, typeof(TViewModel).Name);
-            window.Content = ViewLocator.CreateView(_viewModel);
+            var view = ViewLocator.CreateView(_viewModel);
+            // A view that is a window itself (e.g. a CylatroWindow) is shown as it is, with the settings given;
+            // WPF can't put a window into another one.
+            var window = view is Window viewWindow
+                ? DialogWindowService.ApplySettings(viewWindow, _settings)
+                : DialogWindowService.CreateWindow(_settings, typeof(TViewModel).Name);
+            if (window != view)
+            {
+                window.Content = view;
+            }
             EventHandler<bool> requestClose = (_, saved) =>
             {
                 success = saved;
