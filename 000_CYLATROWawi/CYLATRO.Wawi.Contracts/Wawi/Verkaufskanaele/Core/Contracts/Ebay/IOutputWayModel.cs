@@ -5,4 +5,5 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Ebay;
 /// </summary>
 public interface IOutputWayModel
 {
+    string Name { get; }
 }
