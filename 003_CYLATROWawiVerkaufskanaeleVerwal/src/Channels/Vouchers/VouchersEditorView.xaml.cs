@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Controls;
 using CYLATRO.Wawi.Contracts.Mvcvm.View;
 
@@ -12,4 +13,10 @@ public partial class VouchersEditorView : UserControl, IViewFor<VouchersEditorVi
 	{
 		InitializeComponent();
 	}
+
+	/// <summary>
+	/// The revoke command takes the chosen users as a list (none chosen: an empty list).
+	/// </summary>
+	private void OnBenutzerSelectionChanged(object sender, SelectionChangedEventArgs e)
+		=> BerechtigungEntziehenButton.CommandParameter = e.AddedItems.OfType<BenutzerViewModel>().ToList();
 }
