@@ -35,11 +35,8 @@ namespace CYLATRO.Wawi.Core.Windows
         {
             var success = false;
             var view = ViewLocator.CreateView(_viewModel);
-            // A view that is a window itself (e.g. a CylatroWindow) is shown as it is, with the settings given;
-            // WPF can't put a window into another one.
-            var window = view is Window viewWindow
-                ? DialogWindowService.ApplySettings(viewWindow, _settings)
-                : DialogWindowService.CreateWindow(_settings, typeof(TViewModel).Name);
+            // A view that is a window itself (e.g. a CylatroWindow) is shown as it is: WPF can't put a window into another one.
+            var window = view as Window ?? DialogWindowService.CreateWindow(_settings, typeof(TViewModel).Name);
             if (window != view)
             {
                 window.Content = view;
