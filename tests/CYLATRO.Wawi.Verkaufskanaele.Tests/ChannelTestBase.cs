@@ -143,6 +143,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
                 {
                     "int" => typeof(int),
                     "bool" => typeof(bool),
+                    "byte" => typeof(byte),
                     "decimal" => typeof(decimal),
                     _ => typeof(string),
                 });

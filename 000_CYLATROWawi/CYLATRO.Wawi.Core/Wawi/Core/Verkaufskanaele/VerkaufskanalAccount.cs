@@ -125,6 +125,16 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele
             RaisePropertyChanged(string.Empty);
         }
 
+        /// <summary>Sets a value of related data; a new value is reported to <paramref name="changed"/>, which flags its account.</summary>
+        internal static void SetRelated<T>(ref T field, T value, Action changed)
+        {
+            if (!Equals(field, value))
+            {
+                field = value;
+                changed?.Invoke();
+            }
+        }
+
         protected T Get<T>(string column)
         {
             if (!_values.TryGetValue(column, out var value) || value == null)

@@ -120,6 +120,8 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele
                 try
                 {
                     await Task.Run(() => LoadRelations(account), cancellationToken).ConfigureAwait(false);
+                    // Related data just read is unchanged, though filling it reported changes.
+                    account.AreRelationsChanged = false;
                     account.AreRelationsLoaded = true;
                 }
                 finally

@@ -73,7 +73,7 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele.Amazon
                                     "FROM Amazon.tBerichtsanfrage WHERE kUser = @kUser", new cylatroDBParameter("@kUser", account.Id)).Rows.Cast<DataRow>()
                 .Select(row =>
                 {
-                    var model = new AmazonBerichtsanfrageModel();
+                    var model = new AmazonBerichtsanfrageModel { Changed = () => account.AreRelationsChanged = true };
                     model.Init(new BerichtsanfrageEntity
                     {
                         Id = row.Field<int>("kBerichtsanfrage"), UserId = row.Field<int>("kUser"), Berichtstyp = row.Field<string>("cBerichtstyp"),

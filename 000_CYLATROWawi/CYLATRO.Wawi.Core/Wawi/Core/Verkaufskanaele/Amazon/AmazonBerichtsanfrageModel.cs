@@ -15,7 +15,14 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele.Amazon
         public byte Status
         {
             get => BerichtsanfrageEntity.Status;
-            set => BerichtsanfrageEntity.Status = value;
+            set
+            {
+                if (BerichtsanfrageEntity.Status != value)
+                {
+                    BerichtsanfrageEntity.Status = value;
+                    Changed?.Invoke();
+                }
+            }
         }
 
         public byte Intervall => BerichtsanfrageEntity.IntervallTyp;
@@ -25,6 +32,9 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele.Amazon
         public DateTime? BisDatum => BerichtsanfrageEntity.EndeUtc?.ToLocalTime();
         public string MarktplatzConcat => BerichtsanfrageEntity.MarktplatzConcat;
         public string Meldung { get; internal set; }
+
+        /// <summary>Flags the account's related data as changed; given by the factory that reads it.</summary>
+        internal Action Changed { get; set; }
 
         public void Init(BerichtsanfrageEntity entity) => BerichtsanfrageEntity = entity;
     }

@@ -47,6 +47,7 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele.Ebay
                     Platform = row.Field<string>("cPlattform"),
                     LanguageIso = row.Field<string>("cSprache"),
                     IsSelected = row.Field<bool>("nAktiv"),
+                    Changed = () => account.AreRelationsChanged = true,
                 }));
         }
 

@@ -51,6 +51,7 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele.Scx
                 OfferAutomappingType = shop?.Field<byte>("nOfferAutomappingType") ?? 0,
                 RefundTransmissionType = shop?.Field<byte>("nRefundTransmissionType") ?? 0,
                 ReturnTransmissionType = shop?.Field<byte>("nReturnTransmissionType") ?? 0,
+                Changed = () => account.AreRelationsChanged = true,
             };
             account.Features = shop == null ? null : new ScxChannelFeatures
             {
@@ -70,6 +71,7 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele.Scx
                     ChannelPriceTypeId = row.Field<int>("nChannelPriceTypeId"),
                     Name = row.Field<string>("cName"),
                     SelectedCustomerGroupKey = row.Field<int?>("kKundenGruppe") is int kKundenGruppe ? new KundenGruppeKey(kKundenGruppe) : null,
+                    Changed = () => account.AreRelationsChanged = true,
                 }));
 
             account.Rules.Clear();
@@ -80,7 +82,7 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele.Scx
                 var rule = account.Rules.FirstOrDefault(candidate => candidate.ShippingRuleKey.kShippingRule == kShippingRule);
                 if (rule == null)
                 {
-                    rule = new ScxShippingRule { ShippingRuleKey = new ShippingRuleKey(kShippingRule), Name = row.Field<string>("cName") };
+                    rule = new ScxShippingRule { ShippingRuleKey = new ShippingRuleKey(kShippingRule), Name = row.Field<string>("cName"), Changed = () => account.AreRelationsChanged = true };
                     account.Rules.Add(rule);
                 }
                 if (row.Field<int?>("kVersandart") is int kVersandart)
@@ -99,6 +101,7 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele.Scx
                     IsEvent = row.Field<bool>("nEvent"),
                     Import = row.Field<bool>("nImport"),
                     CreatedAfter = row.Field<DateTime?>("dCreatedAfter"),
+                    Changed = () => account.AreRelationsChanged = true,
                 }));
         }
 

@@ -1,3 +1,4 @@
+using System.Collections.ObjectModel;
 using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.ShopBased.SCX;
 
@@ -7,13 +8,26 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele.Scx
     public sealed class ScxShippingRule : ISCXShippingRuleModel
     {
         private readonly Dictionary<int, string> _ownCarrierIds = new();
+        private readonly ObservableCollection<VersandartKey> _selectedShippingRuleKeys = new();
+
+        public ScxShippingRule() => _selectedShippingRuleKeys.CollectionChanged += (_, _) => Changed?.Invoke();
 
         public ShippingRuleKey ShippingRuleKey { get; set; }
         public string Name { get; set; }
-        public ICollection<VersandartKey> SelectedShippingRuleKeys { get; } = new List<VersandartKey>();
+        public ICollection<VersandartKey> SelectedShippingRuleKeys => _selectedShippingRuleKeys;
+
+        /// <summary>Flags the account's related data as changed; given by the factory that reads it.</summary>
+        internal Action Changed { get; set; }
 
         public string GetOwnCarrierId(VersandartKey versandartKey) => _ownCarrierIds.TryGetValue(versandartKey.kVersandart, out var id) ? id : null;
 
-        public void SetOwnCarrierId(VersandartKey versandartKey, string ownCarrierId) => _ownCarrierIds[versandartKey.kVersandart] = ownCarrierId;
+        public void SetOwnCarrierId(VersandartKey versandartKey, string ownCarrierId)
+        {
+            if (GetOwnCarrierId(versandartKey) != ownCarrierId)
+            {
+                _ownCarrierIds[versandartKey.kVersandart] = ownCarrierId;
+                Changed?.Invoke();
+            }
+        }
     }
 }

@@ -60,6 +60,7 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele.ShopBased
             {
                 Id = row.Field<string>("cId"), Name = row.Field<string>("cName"), IsDefault = row.Field<bool>("nStandard"), IsRemoved = row.Field<bool>("nEntfernt"),
                 CustomerGroupKey = row.Field<int?>("kKundenGruppe") is int kKundenGruppe ? new KundenGruppeKey(kKundenGruppe) : null,
+                Changed = () => account.AreRelationsChanged = true,
             });
             Fill(account.FeatureList, "SELECT cName, nAktiv FROM dbo.tShopFeature WHERE kShop = @kShop", kShop, row => new ConnectorFeature
             {

@@ -66,6 +66,7 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele.Vouchers
                     BenutzerName = row.Field<string>("cLogin"),
                     IstBerechtigt = row.Field<bool>("nBerechtigt"),
                     WarBerechtigt = row.Field<bool>("nBerechtigt"),
+                    Changed = () => account.AreRelationsChanged = true,
                 }));
         }
 
