@@ -103,7 +103,6 @@ namespace CYLATRO.Wawi.Core.Verkaufskanaele.Amazon
                     new cylatroDBParameter("@kUser", account.Id)).Rows.Cast<DataRow>()
                 .Select(row => new AmazonWarenlagerMarktplatzModel(row.Field<int>("kWarenLager"), row.Field<string>("cName"),
                     row.Field<int?>("kPlattform") is int kPlattform ? new PlattformKey(kPlattform) : null, row.Field<string>("cMarketplaceId"), () => account.AreRelationsChanged = true)));
-            account.AreRelationsChanged = false;
         }
 
         private static void SaveSettingsPerMarketplace(AmazonAccount account)
