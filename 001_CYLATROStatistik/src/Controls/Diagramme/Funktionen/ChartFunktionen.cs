@@ -78,13 +78,17 @@ namespace CYLATRO.Statistik.Controls.Diagramme.Funktionen
                 foreach (ChartArea artiQuelle in chart.ChartAreas)
                 {
                     ChartArea artiKopie = new ChartArea(artiQuelle.Name);
-                    kopie.ChartAreas.Add(artiKopie);
+                    if (kopie.ChartAreas.FindByName(artiQuelle.Name) == null)
+                    {
+                        kopie.ChartAreas.Add(artiKopie);
+                    }
 
-                    // Every series is added again for each chart area. With two areas, for
-                    // example, each series name appears twice in the copy.
+                    // Every series is processed again for each chart area. A series of the same
+                    // name already present in the copy is reused and its points are rebuilt.
                     foreach (Series serQuelle in chart.Series)
                     {
-                        Series serKopie = new Series(serQuelle.Name);
+                        Series serKopie = kopie.Series.FindByName(serQuelle.Name) ?? new Series(serQuelle.Name);
+                        serKopie.Points.Clear();
 
                         foreach (DataPoint dpQuelle in serQuelle.Points)
                         {
@@ -110,7 +114,10 @@ namespace CYLATRO.Statistik.Controls.Diagramme.Funktionen
                             serKopie.Points.Add(dpKopie);
                         }
 
-                        kopie.Series.Add(serKopie);
+                        if (kopie.Series.FindByName(serKopie.Name) == null)
+                        {
+                            kopie.Series.Add(serKopie);
+                        }
                     }
                 }
             }
