@@ -73,6 +73,7 @@ internal class ExtendedChartArea(DashboardChart chart) : ChartArea
         // This clears all series of the chart, not only those of this area, so it assumes the
         // chart has a single area.
         _chart.Series.Clear();
+        _serien.Clear();
 
         // The X mapping has to be filled before any series is created, because ExtendedSeries
         // looks up every row in XWerteDictionary.
