@@ -121,7 +121,7 @@ namespace CYLATRO.Statistik.Logik.Auswertung
 
             var auffaecherung = _modulKategorie.AuswaehlbareFelder.FirstOrDefault(
                 x => x.Auswahlfelder.Any(
-                         feld => feld.SpaltenTyp == _auswertungsvorlage.GewaehlteAuffaecherung.Spalte) &&
+                         feld => feld.SpaltenTyp == _auswertungsvorlage.GewaehlteAuffaecherung?.Spalte) &&
                      x.Gruppierungsfeld.EindeutigeId ==
                      _auswertungsvorlage.GewaehlteAuffaecherung.Gruppierungsspalte);
             if (auffaecherung != null)
