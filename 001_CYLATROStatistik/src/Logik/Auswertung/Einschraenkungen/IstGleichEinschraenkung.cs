@@ -1,3 +1,4 @@
+using System.Globalization;
 using CYLATRO.Statistik.Datenzugriffsschicht.Datentypen;
 using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen;
 
@@ -14,11 +15,16 @@ internal class IstGleichEinschraenkung : IAuswertungseinschraenkung
         Beschreibung = beschreibung ?? string.Empty;
 
         // Only Varchar and NVarchar values are quoted, with single quotes doubled, so O'Neil
-        // becomes 'O''Neil'. Other types are written unquoted, and a null value for them throws
-        // here.
+        // becomes 'O''Neil'. DateTime values are quoted in ISO format; other types are written
+        // unquoted in invariant culture, and a null value for them throws here.
         _bedingung = _spalte.Datentyp.Typ is SpaltenDatenTyp.Varchar or SpaltenDatenTyp.NVarchar
             ? $"'{bedingung?.ToString()?.Replace("'", "''")}'"
-            : bedingung.ToString();
+            : bedingung switch
+            {
+                DateTime datum => $"'{datum.ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture)}'",
+                IFormattable formatierbar => formatierbar.ToString(null, CultureInfo.InvariantCulture),
+                _ => bedingung.ToString()
+            };
     }
 
     public string Beschreibung { get; }
