@@ -1,3 +1,4 @@
+using System.Globalization;
 using CYLATRO.Statistik.Datenzugriffsschicht.Datentypen;
 using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen;
 
@@ -17,7 +18,12 @@ internal class IstUngleichEinschraenkung : IAuswertungseinschraenkung
         // and a null value for a non-text column throws.
         _bedingung = _spalte.Datentyp.Typ is SpaltenDatenTyp.Varchar or SpaltenDatenTyp.NVarchar
             ? $"'{bedingung?.ToString()?.Replace("'", "''")}'"
-            : bedingung.ToString();
+            : bedingung switch
+            {
+                DateTime datum => $"'{datum.ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture)}'",
+                IFormattable formatierbar => formatierbar.ToString(null, CultureInfo.InvariantCulture),
+                _ => bedingung.ToString()
+            };
     }
 
     public string Beschreibung { get; }
