@@ -124,7 +124,10 @@ internal class SqlJoinSortierer
         var treeJoinSortierung = new Queue<string>();
 
         //die von tabelle
-        treeJoinSortierung.Enqueue(fromTabellenName);
+        if (fromTabellenName is not null)
+        {
+            treeJoinSortierung.Enqueue(fromTabellenName);
+        }
 
         //alle Joins auf Tabellen, welche später zurück verwiesen werden auf diese Tabelle
         //es gibt zwar die Möglichkeit, diese auch zuerst aufzulösen, das ist aber umständlicher
