@@ -65,7 +65,7 @@ internal class TemporaereTabelle
                     Auswertungsspalten.Joins.Select(x => x.GetJoin).Distinct().ToList());
             var einschraenkungen = string.Join($" AND {Environment.NewLine}",
                 Auswertungsspalten.Auswertungseinschraenkungen
-                    .Select(x => x.ErzeugeEinschraenkungssql()).Distinct().ToList());
+                    .Select(x => x.ErzeugeEinschraenkungssql()).Concat(filters).Distinct().ToList());
             // The FROM table comes from the same method the join sort starts from, so the joins
             // build on it.
             insertsSQL =
