@@ -48,7 +48,7 @@ internal class FilterArtikelauswahl : ZahlenItems, IStatistikfilter, IIstRechteA
         // in that language is not offered in the list.
         return DB.ConnectionFactory().Query<cylatroArtikelbeschreibung>($@"SELECT {StatistikTabelle<Datenzugriffsschicht.TabellenStruktur.TabelleArtikelBeschreibung>.Instance.ArtikelId.QualifiedName}, {StatistikTabelle<Datenzugriffsschicht.TabellenStruktur.TabelleArtikelBeschreibung>.Instance.Name.QualifiedName} 
 FROM {StatistikTabelle<Datenzugriffsschicht.TabellenStruktur.TabelleArtikelBeschreibung>.Instance.TabellenName} 
-WHERE {StatistikTabelle<Datenzugriffsschicht.TabellenStruktur.TabelleArtikelBeschreibung>.Instance.SpracheId.QualifiedName} = (SELECT {StatistikTabelle<Datenzugriffsschicht.TabellenStruktur.TabelleSpracheUsed>.Instance.SpracheId} FROM {StatistikTabelle<Datenzugriffsschicht.TabellenStruktur.TabelleSpracheUsed>.Instance.TabellenName} WHERE {StatistikTabelle<Datenzugriffsschicht.TabellenStruktur.TabelleSpracheUsed>.Instance.Standard} = 1)")
+WHERE {StatistikTabelle<Datenzugriffsschicht.TabellenStruktur.TabelleArtikelBeschreibung>.Instance.SpracheId.QualifiedName} = (SELECT {StatistikTabelle<Datenzugriffsschicht.TabellenStruktur.TabelleSpracheUsed>.Instance.SpracheId.QualifiedName} FROM {StatistikTabelle<Datenzugriffsschicht.TabellenStruktur.TabelleSpracheUsed>.Instance.TabellenName} WHERE {StatistikTabelle<Datenzugriffsschicht.TabellenStruktur.TabelleSpracheUsed>.Instance.Standard.QualifiedName} = 1)")
             .Select(artikel => new FilterItem(artikel.kArtikel, artikel.cName))
             .ToList();
     }
