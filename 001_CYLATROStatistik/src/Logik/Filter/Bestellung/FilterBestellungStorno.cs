@@ -28,13 +28,14 @@ namespace CYLATRO.Statistik.Logik.Filter.Bestellung
 		protected override FilterItem KeineAngabeItem => null;
 
 		/// <summary>
-		/// Loads all orders and keeps only those with nStorno equal to 1, one item per cancelled
-		/// order.
+		/// Offers two entries matching nStorno: 1 for cancelled and 0 for non-cancelled
+		/// orders.
 		/// </summary>
-		protected override List<FilterItem> LadeItems() => cylatroDatabase.classes.cylatroDBClasses.cylatroBestellungList.FindAll()
-			.Where( bestellung => bestellung.nStorno == 1 )
-			.Select( bestellung => new FilterItem( bestellung.kBestellung, bestellung.DisplayValue ) )
-			.ToList();
+		protected override List<FilterItem> LadeItems() => new List<FilterItem>
+		{
+			new FilterItem( 1, "Storniert" ),
+			new FilterItem( 0, "Nicht storniert" )
+		};
 
 		public IReadOnlyList<Recht> BenoetigteRechte => new List<Recht>();
 	}
