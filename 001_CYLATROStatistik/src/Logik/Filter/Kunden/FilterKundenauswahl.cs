@@ -1,4 +1,3 @@
-using CYLATRO.Shared.Extensions;
 using cylatroDatabase.classes.cylatroDBClasses;
 using cylatroDatabase.classes.cylatroDBClasses.Kunde;
 using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur.Verwaltung;
@@ -38,9 +37,9 @@ namespace CYLATRO.Statistik.Logik.Filter.Kunden
         /// </summary>
         public override List<FilterItem> LadeNamen(IList<object> keys)
         {
-            // Keys of a non-integer type are dropped before parsing, so a stored string key such
-            // as "12" is skipped rather than looked up.
-            return cylatroKundeList.FindByKundeKeys(keys.Where(x => x.GetType().IsNumericInteger()).Select(x => int.Parse(x.ToString())).ToList()).Select(x =>
+            // Keys whose text does not parse as an integer are dropped before parsing, so a stored
+            // string key such as "12" is still looked up.
+            return cylatroKundeList.FindByKundeKeys(keys.Where(x => x != null && int.TryParse(x.ToString(), out _)).Select(x => int.Parse(x.ToString())).ToList()).Select(x =>
             new FilterItem(x.kKunde, $"{x.cName}, {x.cVorname}")).ToList();
         }
         #endregion
