@@ -39,9 +39,9 @@ namespace CYLATRO.Statistik.Logik.Filter.Rechnungskorrektur
         #region Protected
         protected override System.Collections.Generic.List<FilterItem> LadeItems()
         {
-            // Only languages flagged IstStandard are listed, so rows in any other language can be
-            // reached only through "Keine Sprache".
-            return cylatroSpracheusedList.FindAll().Where(x => x.IstStandard).Select(x => new FilterItem(x.kSprache, x.cNameDeu)).ToList();
+            // All used languages are listed, so rows in any language can be filtered; rows with no
+            // language are reached through "Keine Sprache".
+            return cylatroSpracheusedList.FindAll().Select(x => new FilterItem(x.kSprache, x.cNameDeu)).ToList();
         }
         #endregion
 
