@@ -56,7 +56,7 @@ internal class FormelBestellungpositionenBetrag : ModulKategorieFormelBase, IKan
                             END * 
                             CASE 
                             	WHEN {_einstellungBruttoBeachten.Parametername} = 1 
-                                    THEN (1 + {auftragPositionen.Mehrwertsteuer} / 100)
+                                    THEN (1 + {auftragPositionen.Mehrwertsteuer.QualifiedName} / 100)
                                 ELSE 1
                             END
                         )
