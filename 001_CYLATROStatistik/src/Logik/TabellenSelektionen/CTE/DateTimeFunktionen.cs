@@ -65,7 +65,8 @@ namespace CYLATRO.Statistik.Logik.TabellenSelektionen.CTE
         {
             ci = ci ?? System.Globalization.CultureInfo.CurrentCulture;
 
-            DateTime jan1 = new DateTime(date.Year, 1, 1);
+            DateTime isoDate = date.AddWeeks(weekOffset);
+            DateTime jan1 = new DateTime(isoDate.AddDays(3 - ((int)isoDate.DayOfWeek + 6) % 7).Year, 1, 1);
             int dayOffset = (int)ci.DateTimeFormat.FirstDayOfWeek - (int)jan1.DayOfWeek;
             DateTime firstWeekDay = jan1.AddDays(dayOffset);
             int firstWeek = ci.Calendar.GetWeekOfYear(jan1, ci.DateTimeFormat.CalendarWeekRule, ci.DateTimeFormat.FirstDayOfWeek);
