@@ -23,6 +23,6 @@ internal class DatumJahrKalenderwocheMapping : IIdDatumNameMapping
 
 		// Week 1 can start in late December, so the year is taken seven days later. For example,
 		// 2024-12-30 shows as "1KW 2025".
-		return $"{d.Kalenderwoche()}KW {(d.Kalenderwoche() == 1 ? d.AddDays(7).Year : d.Year)}";
+		return $"{d.Kalenderwoche()}KW {(d.Kalenderwoche() == 1 ? d.AddDays(7).Year : d.Kalenderwoche() >= 52 ? d.AddDays(-7).Year : d.Year)}";
     }
 }
