@@ -95,9 +95,9 @@ namespace CYLATRO.Statistik.Logik.Zeit.Intervalle
                 zielDatum = new System.DateTime(datum.Jahr, datum.Monat, datum.Tag);
             }
             else if (_zeiteinheit.Stunden != 0 ||
-                     _zeiteinheit.Stunden != 0 || _zeiteinheit.Stunden != 0)
+                     _zeiteinheit.Minuten != 0 || _zeiteinheit.Sekunden != 0)
             {
-                // Keeps the full time down to the second when the step has hours.
+                // Keeps the full time down to the second when the step has hours, minutes or seconds.
                 zielDatum = new System.DateTime(datum.Jahr, datum.Monat, datum.Tag, datum.Stunde, datum.Minute, datum.Sekunde);
             }
             else
