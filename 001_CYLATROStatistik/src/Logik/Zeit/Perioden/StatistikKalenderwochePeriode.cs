@@ -12,7 +12,7 @@ namespace CYLATRO.Statistik.Logik.Zeit.Perioden
         public override List<object> ErzeugeIntervalle(DateTime von, DateTime bis)
         {
             var neueListe = new List<object>();
-            for (var titel = von;
+            for (var titel = von.Date.AddDays(-(((int)von.DayOfWeek + 6) % 7));
                 titel <= bis;
                 titel = titel.AddDays(7))
             {
