@@ -10,12 +10,12 @@ public class StatistikMonatJahrPeriode : StatistikZeitPeriodeBase
     public override List<object> ErzeugeIntervalle(DateTime von, DateTime bis)
     {
         var neueListe = new List<object>();
-        for (var titel = von;
+        for (var titel = new DateTime(von.Year, von.Month, 1);
             titel <= bis;
             titel = titel.AddMonths(1))
         {
-            // Day and time are dropped. AddMonths clamps the day, so 31 Jan 2024 steps to 29 Feb
-            // and then 29 Mar, but each entry is still the first of its month.
+            // Day and time are dropped. Stepping starts at the first of the start month,
+            // so each entry is the first of its month.
             neueListe.Add(new DateTime(titel.Year, titel.Month, 1));
         }
 
