@@ -60,7 +60,7 @@ public sealed class MatrixList
 						var zeiten = per.ErzeugeIntervalle(_statistikVorlage.BausteinZeitlicheEinschraenkung.Von, _statistikVorlage.BausteinZeitlicheEinschraenkung.Bis);
 						foreach (var periode in zeiten)
 						{
-							var eistWert = _rows.FirstOrDefault(x => x.EindeutigeId.Equals(periode));
+							var eistWert = _rows.FirstOrDefault(x => object.Equals(x.EindeutigeId, periode));
 							if (eistWert == null)
 							{
 								// Filled rows are not in _rows, so GetWertOrDefault returns the
