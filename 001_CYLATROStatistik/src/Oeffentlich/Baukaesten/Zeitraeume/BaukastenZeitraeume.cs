@@ -85,8 +85,8 @@ public class BaukastenZeitraeume
             new BausteinZeitraum(FrequenzDateTime.FrequenzIntervall.Keine)
             {
                 Name = "Gesamt",
-                Beginn = DateTime.Now,
-                Ende = SpaltenDatumAbhaengigkeitsManager.Instance.FindeErstesDatum(datumsSpalte)
+                Beginn = SpaltenDatumAbhaengigkeitsManager.Instance.FindeErstesDatum(datumsSpalte),
+                Ende = DateTime.Now
             }
         };
 
