@@ -24,8 +24,8 @@ namespace CYLATRO.Statistik.Oeffentlich.Baukaesten.Zeitraeume.Baustein
                 // * 3 - 2 = 7.
                 case FrequenzIntervall.Quartal: var erQuartal = (v.Month + 2) / 3; v = new DateTime(v.Year, (3 * erQuartal) - 2, 1); break;
                 case FrequenzIntervall.Monat: v = new DateTime(v.Year, v.Month, 1); break;
-                // Walks back to Monday but keeps the time of day, unlike the other cases.
-                case FrequenzIntervall.Woche: while (v.DayOfWeek != System.DayOfWeek.Monday) { v = v.AddDays(-1); } break;
+                // Walks back to Monday at midnight, like the other cases.
+                case FrequenzIntervall.Woche: v = v.Date; while (v.DayOfWeek != System.DayOfWeek.Monday) { v = v.AddDays(-1); } break;
                 case FrequenzIntervall.Tag: v = new DateTime(v.Year, v.Month, v.Day); break;
                 default: throw new ArgumentOutOfRangeException(string.Format(AuswertungsEinstellungenResources.Error_Intervall_Zuordnen,frequenz));
             }
@@ -77,12 +77,12 @@ namespace CYLATRO.Statistik.Oeffentlich.Baukaesten.Zeitraeume.Baustein
                     break;
 
                 case FrequenzIntervall.Woche:
+                    v = v.Date;
                     while (v.DayOfWeek != System.DayOfWeek.Monday)
                     {
                         v = v.AddDays(-1);
                     }
-                    // The end is based on the Monday with its original time of day, not on
-                    // midnight.
+                    // The end is based on the Monday at midnight.
                     v = v.AddDays(7);
                     v = v.AddSeconds(-1);
                     break;
