@@ -41,20 +41,19 @@ public class BausteinZeitraum : IEquatable<BausteinZeitraum>
     }
 
     /// <summary>
-    /// The setter stores into _von, but the getter computes from _bis and _relativBis. What is
-    /// written here is read back through Ende, not Beginn.
+    /// The setter stores into _von, and the getter computes from _von and _relativVon.
     /// </summary>
     [JsonProperty]
     public DateTime? Beginn
     {
-        get => _frequenzierer.BerechneBeginn(_bis, _relativBis, _frequenzIntervall);
+        get => _frequenzierer.BerechneBeginn(_von, _relativVon, _frequenzIntervall);
         set => _von = value;
     }
 
     [JsonProperty]
     public DateTime? Ende
     {
-        get => _frequenzierer.BerechneEnde(_von, _relativVon, _frequenzIntervall);
+        get => _frequenzierer.BerechneEnde(_bis, _relativBis, _frequenzIntervall);
         set => _bis = value;
     }
 
