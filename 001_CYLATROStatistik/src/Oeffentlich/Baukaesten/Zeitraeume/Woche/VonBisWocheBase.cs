@@ -5,7 +5,7 @@ using CYLATRO.Statistik.Oeffentlich.Baukaesten.ZeitraumTemplates;
 namespace CYLATRO.Statistik.Oeffentlich.Baukaesten.Zeitraeume.Woche;
 
 /// <summary>
-/// Runs from the week start given by FirstDateOfWeek with offset 0 up to the current moment.
+/// Runs from the week start given by FirstDateOfWeek with the stored offset up to the current moment.
 /// </summary>
 public class VonBisWocheBase : IRelativerZeitraum
 {
@@ -20,7 +20,7 @@ public class VonBisWocheBase : IRelativerZeitraum
 
     public string Name { get; }
 
-    public DateTime Von => DateTimeFunktionen.FirstDateOfWeek(DateTime.Now, 0);
+    public DateTime Von => DateTimeFunktionen.FirstDateOfWeek(DateTime.Now, _offset);
 
     /// <summary>
     /// Evaluated on each read.
