@@ -89,7 +89,6 @@ internal class AuswahlfelderConverter : IStatistikConverter<StatistikAuswertungs
         catch (Exception e) {
             Logger.Info($"Auffächerung konnte nicht geladen werden.", e);
             vorlage.GewaehlteAuffaecherung = BaukastenAuswaehlbareFelder.StandardAuffaecherungBausteinAuswahl;
-            throw;
         }
     }
 
