@@ -230,9 +230,11 @@ namespace CYLATRO.Statistik.Oeffentlich.Models
             }
 
             var fehlendeRechte = new List<BenutzerRecht>();
-            // GewaehlteGruppierung is dereferenced without a null check, so a template with no
-            // grouping throws here.
-            fehlendeRechte.AddNewRange(GewaehlteGruppierung.GetFehlendeRechte());
+            // A template with no grouping contributes no grouping rights.
+            if (GewaehlteGruppierung != null)
+            {
+                fehlendeRechte.AddNewRange(GewaehlteGruppierung.GetFehlendeRechte());
+            }
             fehlendeRechte.AddNewRange(GewaehlteAuffaecherung.GetFehlendeRechte());
             // Only active boolean options count, but every enum option counts whatever its value.
             foreach (var optionaleEinstellung in OptionaleEinstellungen.OfType<BausteinOptionaleEinstellungBoolean>().Where(x => x.Aktiv))
