@@ -60,14 +60,17 @@ public class Vorlagenaufbereitung {
 
     /// <summary>
     /// Builds one template without filters for each grouping and breakdown pair, and a second one
-    /// with filters when the formula has any. Only the first time range is used, so an empty
-    /// zeitraeume list makes First throw.
+    /// with filters when the formula has any. Only the first time range is used, and an empty
+    /// zeitraeume list yields no templates.
     /// </summary>
     private List<StatistikAuswertungsVorlage> FormelVorlagen(BausteinStatistikFormel       formel,
                                                              List<BausteinAuswahlFeld>      gruppierungen,
                                                              List<BausteinAuswahlFeld>      auffaecherungen,
                                                              List<IZeitraumTemplate>        zeitraeume,
                                                              List<IStatistikfilter>         filter) {
+        if (zeitraeume.Count == 0) {
+            return [];
+        }
         int i = 0;
         // Expected total for the progress output, for example 3 groupings × 4 breakdowns × 2 = 24
         // when filters exist.
