@@ -36,6 +36,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.AccountStatus
                 lock (_setContentSyncRoot)
                 {
                     ViewModel.Content = awaitMessage;
+                    ViewModel.IsVisible = true;
                 }
                 // Rethrows a fault to the caller after the finally block has updated the banner.
                 await task.ConfigureAwait(false);
@@ -52,6 +53,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.AccountStatus
                         ViewModel.Content = messageBoxContent;
                         ViewModel.MessageBoxIcon = MessageBoxIcon.Error;
                         ViewModel.ToolTipContent = toolTipContent;
+                        ViewModel.IsVisible = true;
                     }
                 }
                 else
