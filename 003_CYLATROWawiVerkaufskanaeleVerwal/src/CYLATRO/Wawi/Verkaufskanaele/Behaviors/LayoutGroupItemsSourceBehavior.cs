@@ -60,6 +60,35 @@ public sealed class LayoutGroupItemsSourceBehavior: BehaviorBase<LayoutGroup>,IB
 
     #endregion
 
+    #region [  Protected Methods  ]
+
+    /// <inheritdoc />
+    protected override void SubscribeForEvents(LayoutGroup control)
+    {
+        base.SubscribeForEvents(control);
+
+        if ( ItemsSource is INotifyCollectionChanged notifyCollectionChanged )
+        {
+            notifyCollectionChanged.CollectionChanged -= OnItemSourceCollectionChanged;
+            notifyCollectionChanged.CollectionChanged += OnItemSourceCollectionChanged;
+        }
+
+        GenerateLayoutItems();
+    }
+
+    /// <inheritdoc />
+    protected override void UnsubscribeFromEvents(LayoutGroup control)
+    {
+        if ( ItemsSource is INotifyCollectionChanged notifyCollectionChanged )
+        {
+            notifyCollectionChanged.CollectionChanged -= OnItemSourceCollectionChanged;
+        }
+
+        base.UnsubscribeFromEvents(control);
+    }
+
+    #endregion
+
     #region [  Private Methods  ]
 
     /// <summary>
@@ -68,6 +97,11 @@ public sealed class LayoutGroupItemsSourceBehavior: BehaviorBase<LayoutGroup>,IB
     /// </summary>
     private void GenerateLayoutItems()
     {
+        if ( AssociatedObject is null )
+        {
+            return;
+        }
+
         lock ( _generateLayoutItemsSyncRoot )
         {
             AssociatedObject.Children.Clear();
