@@ -70,7 +70,12 @@ public sealed class PasswordBoxBehavior: BehaviorBase<PasswordBoxEdit>,IBehavior
 
     private void OnPasswordBoxCustomDisplayText(object sender,CustomDisplayTextEventArgs args)
     {
-        // An ObjectDataProvider shows its ObjectInstance; a null DisplayText throws here.
+        // An ObjectDataProvider shows its ObjectInstance; a null DisplayText keeps the editor's default text.
+        if ( DisplayText is null )
+        {
+            return;
+        }
+
         args.DisplayText = DisplayText is ObjectDataProvider objectDataProvider ? objectDataProvider.ObjectInstance.ToString() : DisplayText.ToString();
         // Handled is set so that the editor uses this text instead of its default one.
         args.Handled = true;
