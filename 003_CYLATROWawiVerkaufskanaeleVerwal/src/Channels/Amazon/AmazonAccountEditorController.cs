@@ -181,11 +181,11 @@ internal sealed class AmazonAccountEditorController : AccountEditorControllerBas
             if (!TryGetExistingAccount(out var account, seller.Merchant))
             {
                 account = AccountFactory.AddNewAccount(seller.Name);
+                SetDefaultSettings(account);
             }
 
             // Defaults are applied before the seller values, so SetAccountValues can overwrite any
-            // of them. The defaults are applied to reused accounts too, not only to new ones.
-            SetDefaultSettings(account);
+            // of them. The defaults are applied to new accounts only, not to reused ones.
             account.SetAccountValues(seller, _amazonPlattformDataSource);
         }
     }
@@ -603,7 +603,7 @@ internal sealed class AmazonAccountEditorController : AccountEditorControllerBas
         // Looks up the current account's seller among the sellers the sign-up service returns,
         // matching on the merchant id. No match means the seller is no longer available, so a
         // warning is shown and the account is left unchanged.
-        var info = (await _amazonSignUpService.GetSeller().ConfigureAwait(false))
+        var info = (await _amazonSignUpService.GetSeller().ConfigureAwait(true))
             .FirstOrDefault(x => x.Merchant == amazonAccount.SellerId);
 
         if (info is null)
