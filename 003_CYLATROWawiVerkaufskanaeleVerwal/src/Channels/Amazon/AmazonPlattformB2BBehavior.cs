@@ -32,6 +32,15 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon
         protected override bool AllowAttachInDesignMode => true;
 
         /// <summary>
+        /// A source assigned before the behavior was attached gets its rows once the group is there.
+        /// </summary>
+        protected override void OnFirstHookUp(LayoutGroup target)
+        {
+            base.OnFirstHookUp(target);
+            GenerateLayoutItems();
+        }
+
+        /// <summary>
         /// Copies both settings so each created behavior starts with the same source and template.
         /// </summary>
         public Behavior Create()
@@ -45,6 +54,10 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon
 
         private void GenerateLayoutItems()
         {
+            if (AssociatedObject == null)
+            {
+                return;
+            }
             lock (_generateLayoutItemsSyncRoot)
             {
                 // Old rows are always removed first, so a null source leaves the group empty and
