@@ -79,7 +79,8 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.Connection
 				UseApa = account.UseApa,
 				SelectedMarketplace = account.SelectedMarketplace,
 				SelectedUser = account.SelectedUser,
-				SelectedCompany = account.SelectedCompany
+				SelectedCompany = account.SelectedCompany,
+				CylatroAuthToken = account.CylatroAuthToken
 			};
 
 			viewModel.AvailableCompanies = new CYLATRO.Mvvm.DataSource.ObservableDataSource<KeyNameViewData<FirmaKey>>(sessionData.AvailableFirmen.Select(company =>
