@@ -145,8 +145,8 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.General
                 _currentAccount.GlobalProcessingTime = 0;
             }
 
-            // When VCS is off, DateTime.MinValue is stored instead of the edited date.
-            _currentAccount.VcsFrom = ViewModel.UseVcs ? ViewModel.VcsFrom : new System.DateTime?(System.DateTime.MinValue);
+            // When VCS is off, no date is stored instead of the edited date.
+            _currentAccount.VcsFrom = ViewModel.UseVcs ? ViewModel.VcsFrom : (System.DateTime?)null;
             _currentAccount.OrdersAutomaticallyPaid = ViewModel.OrdersAutomaticallyPaid;
             _currentAccount.SelectedPayment = ViewModel.SelectedPayment;
             _currentAccount.ReplaceOrderPositionName = ViewModel.ReplaceOrderPositionName;
