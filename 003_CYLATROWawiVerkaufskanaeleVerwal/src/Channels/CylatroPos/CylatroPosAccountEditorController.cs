@@ -198,7 +198,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroPos
                 AvailableCategories = new ObservableDataSource<CategoryViewModel>(GetAvailableCategories()),
                 AvailableCompanies = new ObservableDataSource<FirmaViewModel>(GetAvailableCompanies()),
                 AvailableWarehouses = new ObservableDataSource<WarehouseViewModel>(GetAvailableWarehouses()),
-                AvailableWarehouseReturnPlaces = new ObservableDataSource<KeyNameViewModel<WarenLagerPlatzKey>>(() => GetAvailableWarehousePlaces(_concreteViewModel.WarehouseKey, _concreteViewModel.WarehouseTyp, WarenlagerPlatzTyp.Standard, WarenlagerPlatzTyp.Wareneingang)),
+                AvailableWarehouseReturnPlaces = new ObservableDataSource<KeyNameViewModel<WarenLagerPlatzKey>>(() => GetAvailableWarehousePlaces(_concreteViewModel.ReturnWarehouseKey, WarenlagerPlatzTyp.Standard, WarenlagerPlatzTyp.Wareneingang)),
                 AvailableWarehouseTypes = new ObservableDataSource<WarehouseTypViewModel>(GetAvailableWarehouseTyp),
                 AvailableWarehousePlaces = new ObservableDataSource<KeyNameViewModel<WarenLagerPlatzKey>>(() => GetAvailableWarehousePlaces(_concreteViewModel.WarehouseKey, _concreteViewModel.WarehouseTyp)),
                 AvailableReceiptPrinters = new ObservableDataSource<KeyNameViewModel<DruckerKey>>(GetAvailableReceiptPrinters()),
