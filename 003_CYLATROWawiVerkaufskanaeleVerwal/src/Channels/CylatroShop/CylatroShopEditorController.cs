@@ -187,6 +187,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroShop
             config.SelectedLanguageKeys = _languageListViewController.DataSource.Where(language => language.Selected).Select(language => language.Key).ToArray();
             config.DefaultLanguageKey = _languageListViewController.DataSource.Where(language => language.IsDefault).Select(k => k.Key).ToArray();
             config.NeedsConnectionTest = needSyncTest;
+            _distributionMapper[_currentAccountKey] = (config, needSyncTest);
 
             return BuildViewModel(_currentAccountKey, config);
         }
