@@ -422,11 +422,24 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.SCX
                     async task =>
                     {
                         RaiseRequestBusyTrue();
-                        await _channelService.ReloadSellerAsync(cancellationToken)
-                            .ConfigureAwait(false);
-                        await AccountChannelDataSource.RefreshDataAsync(cancellationToken)
-                            .ConfigureAwait(false);
-                        RaiseRequestBusyFalse();
+                        try
+                        {
+                            await _channelService.ReloadSellerAsync(cancellationToken)
+                                .ConfigureAwait(false);
+                            await AccountChannelDataSource.RefreshDataAsync(cancellationToken)
+                                .ConfigureAwait(false);
+                        }
+                        catch (Exception e)
+                        {
+                            var ex = new SolvableException(
+                                "SCX",
+                                VerkaufswegeResources.SCXAccountEditorController_ReloadSellerAsync_UnknownError, e);
+                            _scxMessageWindowService.HandleException(ex);
+                        }
+                        finally
+                        {
+                            RaiseRequestBusyFalse();
+                        }
                     }, cancellationToken, TaskContinuationOptions.NotOnCanceled,
                     TaskScheduler.Default);
 
