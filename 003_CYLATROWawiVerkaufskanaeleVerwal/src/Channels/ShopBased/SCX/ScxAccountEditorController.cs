@@ -500,6 +500,7 @@ internal sealed class ScxAccountEditorController
                     {
                         // Cancelling the token stops the later steps that were registered with it.
                         // Returning an empty string only satisfies the Task<string> signature.
+                        RaiseRequestBusyFalse();
                         cancellationTokenSource.Cancel();
                         return string.Empty;
                     }
@@ -561,12 +562,25 @@ internal sealed class ScxAccountEditorController
                     // shows up as an account. NotOnCanceled skips it after a failed authorization
                     // or URL request.
                     RaiseRequestBusyTrue();
-                    // This step has no catch. A failed reload leaves the returned task faulted,
-                    // and the busy state is not cleared.
-                    await _vkvChannelService
-                        .ReloadSellerAsync(_applicationContext.CurrentCompany, token)
-                        .ConfigureAwait(false);
-                    await AccountChannelDataSource.RefreshDataAsync(token).ConfigureAwait(false);
+                    // A failed reload or refresh is shown as an error, and the busy state is
+                    // cleared afterwards.
+                    try
+                    {
+                        await _vkvChannelService
+                            .ReloadSellerAsync(_applicationContext.CurrentCompany, token)
+                            .ConfigureAwait(false);
+                        await AccountChannelDataSource.RefreshDataAsync(token).ConfigureAwait(false);
+                    }
+                    catch (Exception error)
+                    {
+                        var exception = new SolvableException(
+                            nameof(DistributionType.SCX),
+                            VerkaufswegeResources.SCXAccountEditorController_ReloadSellerAsync_UnknownError,
+                            error
+                        );
+                        _scxMessageWindowService.HandleException(exception, MessageBoxIcon.Error);
+                    }
+
                     RaiseRequestBusyFalse();
                 },
                 token,
