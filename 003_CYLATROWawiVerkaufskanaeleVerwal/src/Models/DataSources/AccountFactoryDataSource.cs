@@ -123,7 +123,7 @@ internal class AccountFactoryDataSource<TAccount> : VerkaufskanalDataSource<TAcc
         {
             // A Replace notification with only the changed account lets views redraw that single
             // item.
-            NotifyCollectionChangedEventArgs notifyArgs = new(NotifyCollectionChangedAction.Replace, sender);
+            NotifyCollectionChangedEventArgs notifyArgs = new(NotifyCollectionChangedAction.Replace, sender, sender);
             NotifyInternalItemsChanged(notifyArgs);
         }
         else
