@@ -239,26 +239,31 @@ public abstract class VerkaufskanalDataSource<TItem> : ObservableDataSource<TIte
     /// </summary>
     protected virtual async Task OnRefreshDataAsync(Guid callId, CancellationToken cancellationToken = default)
     {
-        await BeginRefreshAsync(callId, cancellationToken).ConfigureAwait(false);
-
-        // Cancellation is checked between steps rather than inside them, so a cancelled load skips
-        // assignment and the Reset notification but still reaches EndRefreshAsync and clears
-        // IsBusy.
-        var items = await FetchDataAsync(callId, cancellationToken).ConfigureAwait(true);
-
-        if (!cancellationToken.IsCancellationRequested)
+        try
         {
-            OnAssignItems(callId, items, cancellationToken);
-        }
+            await BeginRefreshAsync(callId, cancellationToken).ConfigureAwait(false);
 
-        if (!cancellationToken.IsCancellationRequested)
+            // Cancellation is checked between steps rather than inside them, so a cancelled load skips
+            // assignment and the Reset notification but still reaches EndRefreshAsync and clears
+            // IsBusy.
+            var items = await FetchDataAsync(callId, cancellationToken).ConfigureAwait(true);
+
+            if (!cancellationToken.IsCancellationRequested)
+            {
+                OnAssignItems(callId, items, cancellationToken);
+            }
+
+            if (!cancellationToken.IsCancellationRequested)
+            {
+                // Listeners only see one Reset after the whole list is rebuilt, because per-item
+                // notifications are switched off in OnAssignItems.
+                await ExecuteAction.OnUIThreadAsync(() => NotifyInternalItemsChanged(new(NotifyCollectionChangedAction.Reset))).ConfigureAwait(false);
+            }
+        }
+        finally
         {
-            // Listeners only see one Reset after the whole list is rebuilt, because per-item
-            // notifications are switched off in OnAssignItems.
-            await ExecuteAction.OnUIThreadAsync(() => NotifyInternalItemsChanged(new(NotifyCollectionChangedAction.Reset))).ConfigureAwait(false);
+            await EndRefreshAsync(callId, cancellationToken).ConfigureAwait(false);
         }
-
-        await EndRefreshAsync(callId, cancellationToken).ConfigureAwait(false);
     }
 
     /// <summary>
