@@ -65,6 +65,10 @@ internal abstract class VerwaltungControllerBase<TViewModel>
         catch (TaskCanceledException)
         {
         }
+        finally
+        {
+            base.Dispose(disposing);
+        }
     }
 
     protected virtual void OnDisposing()
