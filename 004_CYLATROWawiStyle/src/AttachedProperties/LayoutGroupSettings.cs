@@ -71,9 +71,8 @@ namespace CYLATRO.Wawi.Style.AttachedProperties
         }
 
         /// <summary>
-        /// Changing the style does not re-run SelectGroupBoxTemplate. UrlString must therefore be
-        /// set after LayoutGroupStyle is GroupBox for the documentation header to appear; set
-        /// earlier, the template chosen stays in place.
+        /// Changing the style re-runs SelectGroupBoxTemplate when UrlString is non-blank, so the
+        /// documentation header follows the style whichever property is set first.
         /// </summary>
         private static void LayoutGroupStyleChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
@@ -92,6 +91,11 @@ namespace CYLATRO.Wawi.Style.AttachedProperties
                 default:
                     // Values outside the enum throw instead of leaving the old style.
                     throw new ArgumentOutOfRangeException();
+            }
+
+            if (!string.IsNullOrWhiteSpace(GetUrlString(d)))
+            {
+                SelectGroupBoxTemplate(d);
             }
         }
 
