@@ -33,8 +33,8 @@ namespace CYLATRO.Wawi.Style.AttachedProperties
             // InvalidCastException.
             var layoutItem = (LayoutItem) d;
 
-            // Only Default and Required map to a style; any other value, None included, reaches
-            // the throw.
+            // Default and Required map to a style and None clears the local style; any other
+            // value reaches the throw.
             switch ((LayoutItemStyle) e.NewValue)
             {
                 case LayoutItemStyle.Default:
@@ -44,6 +44,9 @@ namespace CYLATRO.Wawi.Style.AttachedProperties
                     break;
                 case LayoutItemStyle.Required:
                     layoutItem.Style = (System.Windows.Style) LayoutItemResources["RequiredFieldLayoutItem"];
+                    break;
+                case LayoutItemStyle.None:
+                    layoutItem.ClearValue(FrameworkElement.StyleProperty);
                     break;
                 default:
                     throw new ArgumentOutOfRangeException();
