@@ -137,6 +137,11 @@ public sealed class BehaviorContext<TControl> : IDisposable where TControl : Dep
         RegisterForUnload(loadingComponent);
 
         RaiseFirstHookUp(new BehaviorChangedEventArgs<TControl>(targetControl));
+
+        if (loadingComponent.IsLoaded)
+        {
+            SetupBehavior(targetControl);
+        }
     }
 
     private void RaiseFirstHookUp(BehaviorChangedEventArgs<TControl> e)
