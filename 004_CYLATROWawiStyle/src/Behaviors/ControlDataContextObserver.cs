@@ -72,7 +72,7 @@ namespace CYLATRO.Wawi.Style.Behaviors
         private void EmitDataContext(object sender)
         {
             TDataContext oldContext = AssociatedDataContext;
-            TDataContext newContext = (TDataContext)(sender as TControl).DataContext;
+            TDataContext newContext = (sender as TControl).DataContext as TDataContext;
             ResetDataContext(oldContext, newContext);
         }
 
