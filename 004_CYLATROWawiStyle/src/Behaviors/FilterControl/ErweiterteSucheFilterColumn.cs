@@ -54,7 +54,7 @@ public sealed class ErweiterteSucheFilterColumn : FilterColumn
         ClauseType.IsNotNull,
     ];
 
-    private static readonly Type[] BooleanTypes = typeof(bool).GetTypesOfNamespaceAndEnums((ns) => ns.Equals("System"));
+    private static readonly Type[] BooleanTypes = [typeof(bool)];
 
     private static readonly Type[] NullableBooleanTypes = [typeof(bool?)];
 
