@@ -246,7 +246,7 @@ namespace CYLATRO.Wawi.Style.Behaviors.FilterControl
             }
 
             // GetName may return a localized name from the attribute's resource type.
-            return attribute.GetName();
+            return attribute.GetName() ?? prop.Name;
         }
 
         private static readonly Type[] DateTimeTypes = { typeof(DateTime), typeof(DateTime?) };
