@@ -93,7 +93,7 @@ public sealed class CellHighlightWordBehavior : BehaviorBase<GridControl>
         var actualEditSettings = ((ColumnBase)column).ActualEditSettings;
         if (actualEditSettings != null)
         {
-            var field = (actualEditSettings as BaseEditSettings).GetType().GetField(propertyKey,
+            var field = typeof(BaseEditSettings).GetField(propertyKey,
                 BindingFlags.Static | BindingFlags.NonPublic);
             if (field != null)
             {
