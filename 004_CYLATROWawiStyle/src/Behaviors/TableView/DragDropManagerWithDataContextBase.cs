@@ -107,12 +107,12 @@ namespace CYLATRO.Wawi.Style.Behaviors.TableView
         {
             base.OnChanged();
 
-            GridControl gridControl;
-            // The grid seen at the first hookup is preferred, so later OnChanged calls keep
-            // treating it as the owner while it is alive.
-            if (_registeredGridControl == null || !_registeredGridControl.TryGetTarget(out gridControl))
+            GridControl gridControl = GridControl;
+            // A grid other than the one seen at the hookup counts as a new owner, so the earlier
+            // registration is released first.
+            if (!ReferenceEquals(gridControl, null) && _registeredGridControl != null && _registeredGridControl.TryGetTarget(out var registeredGrid) && !ReferenceEquals(registeredGrid, gridControl))
             {
-                gridControl = GridControl;
+                OnOwningElementUnregistered();
             }
 
             if (!ReferenceEquals(gridControl, null))
