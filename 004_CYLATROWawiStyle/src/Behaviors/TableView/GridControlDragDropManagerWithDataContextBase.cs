@@ -12,14 +12,16 @@ public abstract class GridControlDragDropManagerWithDataContextBase<TDataContext
 {
     private BehaviorContext<GridControl> _behaviorContext;
 
+    private bool _observerDetached;
+
     protected readonly ControlDataContextObserver<GridControl, TDataContext>
         DataContextObserver;
 
     protected GridControlDragDropManagerWithDataContextBase()
     {
         DataContextObserver = new ControlDataContextObserver<GridControl, TDataContext>();
-        // Only the constructor adds these handlers, so once they are removed, no further attach or
-        // detach calls reach the subclass.
+        // The constructor adds these handlers; they are removed on unregister and added again on
+        // the next register, so attach and detach calls keep reaching the subclass.
         DataContextObserver.DataContextAttached += HandleDataContextAttached;
         DataContextObserver.DataContextDetached += HandleDataContextDetached;
     }
@@ -58,11 +60,20 @@ public abstract class GridControlDragDropManagerWithDataContextBase<TDataContext
         // forwarded before the handlers go.
         DataContextObserver.DataContextAttached -= HandleDataContextAttached;
         DataContextObserver.DataContextDetached -= HandleDataContextDetached;
+        _observerDetached = true;
         UnRegisterFromEvents(e.Control);
     }
 
     private void HandleRegisterForEvents(object sender, BehaviorChangedEventArgs<GridControl> e)
     {
+        if (_observerDetached)
+        {
+            _observerDetached = false;
+            DataContextObserver.DataContextAttached += HandleDataContextAttached;
+            DataContextObserver.DataContextDetached += HandleDataContextDetached;
+            DataContextObserver.AttachControl(e.Control);
+        }
+
         RegisterForEvents(e.Control);
     }
 
