@@ -79,6 +79,7 @@ namespace CYLATRO.Wawi.Style.Controls.Browser
             HorizontalAlignment = HorizontalAlignment.Stretch;
 
             Initialize();
+            Loaded += OnLoaded;
             Unloaded += OnUnloaded;
             IsVisibleChanged += OnIsVisibleChanged;
         }
@@ -139,9 +140,22 @@ namespace CYLATRO.Wawi.Style.Controls.Browser
 
         private bool _isUnloaded;
 
+        private void OnLoaded(object sender, RoutedEventArgs e)
+        {
+            if (!_isUnloaded)
+            {
+                return;
+            }
+
+            _isUnloaded = false;
+            _isInitialized = false;
+            Initialize();
+            Navigate(Source, HtmlContent);
+        }
+
         /// <summary>
         /// Disposal errors are swallowed so unloading never throws; the flag is set last and stops
-        /// every later navigation.
+        /// every later navigation until the control is loaded again.
         /// </summary>
         private void OnUnloaded(object sender, RoutedEventArgs e)
         {
@@ -163,8 +177,7 @@ namespace CYLATRO.Wawi.Style.Controls.Browser
                 // ignore
             }
 
-            // Once set this is never cleared, so a control that is unloaded and loaded again stays
-            // blank.
+            // OnLoaded clears this and rebuilds the browser when the control is loaded again.
             _isUnloaded = true;
         }
 
@@ -249,9 +262,9 @@ namespace CYLATRO.Wawi.Style.Controls.Browser
                                 altBrowser.HorizontalAlignment = HorizontalAlignment.Stretch;
                                 Content = altBrowser;
 
-                                // Replays a Source or HtmlContent that was set before any
-                                // navigation delegate existed.
-                                if (_loadLater)
+                                // Replays the current Source or HtmlContent, which the engine
+                                // delegates may have taken but never shown.
+                                if (_loadLater || Source is not null || HtmlContent is not null)
                                 {
                                     Navigate(Source, HtmlContent);
                                     _loadLater = false;
@@ -286,7 +299,14 @@ namespace CYLATRO.Wawi.Style.Controls.Browser
                 if (!_isUnloaded)
                 {
                     Logger.InfoFormat("Content von WebView2 Changed");
-                    _webView2.NavigateToString(htmlContent);
+                    try
+                    {
+                        _webView2.NavigateToString(htmlContent);
+                    }
+                    catch (InvalidOperationException exception)
+                    {
+                        Logger.Warn("WebView2 wurde nicht Ordnungsgemäß geladen", exception);
+                    }
                 }
             };
 
@@ -554,8 +574,8 @@ namespace CYLATRO.Wawi.Style.Controls.Browser
         }
 
         /// <summary>
-        /// Runs once from the constructor, so the engine choice is made from the static flag at
-        /// construction time.
+        /// Runs from the constructor and again when the control is loaded after an unload, so the
+        /// engine choice is made from the static flag at that time.
         /// </summary>
         private void Initialize()
         {
