@@ -152,6 +152,7 @@ public class WebViewBrowserControl : UserControl, IAsyncDisposable, IDisposable
     private string? _tempUserDataFolder;
     private bool _initialized;
     private bool _isUnloaded;
+    private bool _htmlNavigationPending;
 
 
     // ────────────────────────────────
@@ -282,6 +283,15 @@ public class WebViewBrowserControl : UserControl, IAsyncDisposable, IDisposable
     {
         try
         {
+            // The navigation started by NavigateToHtml is reported with a data or about address.
+            if (_htmlNavigationPending &&
+                (e.Uri.StartsWith("data:", StringComparison.OrdinalIgnoreCase) ||
+                 e.Uri.StartsWith("about:", StringComparison.OrdinalIgnoreCase)))
+            {
+                _htmlNavigationPending = false;
+                return;
+            }
+
             // An address that Uri cannot parse throws, and the catch below then cancels the
             // navigation.
             Uri uri = new(e.Uri);
@@ -422,6 +432,7 @@ public class WebViewBrowserControl : UserControl, IAsyncDisposable, IDisposable
 
         if (_browser.CoreWebView2 != null)
         {
+            _htmlNavigationPending = true;
             _browser.NavigateToString(html);
         }
     }
