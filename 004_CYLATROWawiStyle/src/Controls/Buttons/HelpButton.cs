@@ -111,11 +111,17 @@ public class HelpButton : Control
             return;
         }
 
-        // The Uri constructor throws for text that is not an absolute URI, before any browser
+        // Text that is not an absolute URI is only traced, before any browser
         // start.
+        if (!Uri.TryCreate(link, UriKind.Absolute, out var uri))
+        {
+            Trace.WriteLine($"Ungültiger Link, Seite konnte nicht geöffnet werden: {link}");
+            return;
+        }
+
         using var logScope = DialogControlButtonInstrumentationEventSource.Log.DocumentationLinkClicked(
             this.DataContext,
-            new Uri(link));
+            uri);
 
         var args = new RoutedEventArgs(DocumentationLinkClickedEvent, source: this);
 
