@@ -69,9 +69,12 @@ public class SplitButtonControl : System.Windows.Controls.Control
         {
             case NotifyCollectionChangedAction.Add:
                 var addedMenuItems = e.NewItems?.OfType<SplitButtonCommand>();
-                // Uses _popupMenu directly, so an Add arriving before OnApplyTemplate has set it
-                // throws a NullReferenceException.
-                AddToContextMenu(addedMenuItems);
+                // An Add arriving before OnApplyTemplate has set _popupMenu is skipped here; those
+                // entries are placed by OnApplyTemplate.
+                if (_popupMenu != null)
+                {
+                    AddToContextMenu(addedMenuItems);
+                }
                 break;
 
             case NotifyCollectionChangedAction.Remove:
