@@ -35,13 +35,11 @@ class AutocompleteCodeOrFilterMenuItem :ICompletionData
         // Walks back from the completion start to the nearest '{' or '|', so the already typed
         // prefix is replaced as well.
         var offset = completionSegment.Offset;
-        char c = textArea.Document.GetCharAt(offset - 1);
-        while (offset > 0 && !CharIsCodeOrFilterStart(c))
+        while (offset > 0 && !CharIsCodeOrFilterStart(textArea.Document.GetCharAt(offset - 1)))
         {
             offset--;
-            c = textArea.Document.GetCharAt(offset - 1);
         }
-        offset -= 1; //Start along with the { | character to get replaced as well
+        offset = offset > 0 ? offset - 1 : completionSegment.Offset; //Start along with the { | character to get replaced as well
 
         // This is the caret distance from the end of the inserted text, computed before the '^' is
         // removed.
