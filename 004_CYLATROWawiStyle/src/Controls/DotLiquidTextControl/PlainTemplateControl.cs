@@ -253,7 +253,17 @@ public partial class PlainTemplateControl : Control
             var caretOffset = 0;
             foreach (var filePath in filePaths)
             {
-                var fileContent = File.ReadAllText(filePath);
+                string fileContent;
+                try
+                {
+                    fileContent = File.ReadAllText(filePath);
+                }
+                catch (Exception ex) when (ex is IOException or UnauthorizedAccessException)
+                {
+                    // Folders and files that cannot be read are skipped.
+                    continue;
+                }
+
                 caretOffset += fileContent.Length;
                 // Each file goes in at the current caret, which does not move, so later files come
                 // before earlier ones.
