@@ -19,7 +19,7 @@ public class HeaderedExpander : HeaderedContentControl
     private const string PART_Expander = "PART_Expander";
 
     public static readonly DependencyProperty IsExpandedProperty = DependencyProperty.Register(nameof(IsExpanded), typeof(bool),
-        typeof(HeaderedExpander), new PropertyMetadata(false));
+        typeof(HeaderedExpander), new PropertyMetadata(false, OnIsExpandedChanged));
 
     private LayoutGroup _headerLayoutGroup;
     private DXExpander _contentExpander;
@@ -34,6 +34,10 @@ public class HeaderedExpander : HeaderedContentControl
         base.OnApplyTemplate();
         _headerLayoutGroup = GetTemplateChild(PART_Header) as LayoutGroup;
         _contentExpander = GetTemplateChild(PART_Expander) as DXExpander;
+        if (_contentExpander != null)
+        {
+            _contentExpander.IsExpanded = IsExpanded;
+        }
         // The handler is attached on every template application and never detached, and a template
         // lacking PART_Header or of another type makes this line throw.
         _headerLayoutGroup.PreviewMouseLeftButtonDown += HeaderLayoutGroupOnPreviewMouseLeftButtonUp;
@@ -50,8 +54,8 @@ public class HeaderedExpander : HeaderedContentControl
     }
 
     /// <summary>
-    /// The CLR setter pushes the value to the expander, but a binding or style setting
-    /// IsExpandedProperty skips this setter and leaves the expander unchanged.
+    /// The CLR setter and the property-changed callback push the value to the expander, so a
+    /// binding or style setting IsExpandedProperty also updates it.
     /// </summary>
     public bool IsExpanded
     {
@@ -59,9 +63,21 @@ public class HeaderedExpander : HeaderedContentControl
         set
         {
             SetValue(IsExpandedProperty, value);
-            // Throws if set before OnApplyTemplate has found PART_Expander, or if the template has
+            // Skipped if set before OnApplyTemplate has found PART_Expander, or if the template has
             // no such part.
-            _contentExpander.IsExpanded = value;
+            if (_contentExpander != null)
+            {
+                _contentExpander.IsExpanded = value;
+            }
+        }
+    }
+
+    private static void OnIsExpandedChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+    {
+        var headeredExpander = (HeaderedExpander)d;
+        if (headeredExpander._contentExpander != null)
+        {
+            headeredExpander._contentExpander.IsExpanded = (bool)e.NewValue;
         }
     }
 }
