@@ -241,6 +241,20 @@ namespace CYLATRO.Wawi.Style.Controls.Iconic
             DefaultStyleKeyProperty.OverrideMetadata(typeof(FontIcon), new FrameworkPropertyMetadata(typeof(FontIcon)));
         }
 
+        public FontIcon()
+        {
+            // Applies font, alignment and glyph for the default Icon, which never raises the callback.
+            // A subclass such as WawiIconControl has an Icon of its own and builds its glyph itself.
+            if (GetType() != typeof(FontIcon))
+            {
+                return;
+            }
+
+            SetValue(FontFamilyProperty, IconicFontFamily);
+            SetValue(TextAlignmentProperty, TextAlignment.Center);
+            SetValue(TextProperty, char.ConvertFromUtf32((int)Icon));
+        }
+
         #endregion
 
         #region Glyph
