@@ -40,7 +40,7 @@ namespace CYLATRO.Wawi.Style.Controls.Layout
         /// A placeholder is a brace-wrapped run without spaces: "{Qty}" matches, but "{Q ty}" does
         /// not.
         /// </summary>
-        private static readonly Regex ControlRegex = new Regex("([{][^ ]*[}])", RegexOptions.Compiled);
+        private static readonly Regex ControlRegex = new Regex("([{][^ ]*?[}])", RegexOptions.Compiled);
 
         private const string ControlReplacement = "###@###";
 
