@@ -17,8 +17,7 @@ public class FrameworkElementCollection<TCustomization>(
 {
     protected override void OnCollectionChanged(NotifyCollectionChangedEventArgs e)
     {
-        // Replace, Move and Reset are not passed on, so items dropped by Clear stay in the logical
-        // tree.
+        // Move and Reset are not passed on; items dropped by Clear are removed in ClearItems.
         switch (e.Action)
         {
             case NotifyCollectionChangedAction.Add:
@@ -28,6 +27,18 @@ public class FrameworkElementCollection<TCustomization>(
             case NotifyCollectionChangedAction.Remove:
                 removeFromLogicalTree.Invoke(e.OldItems.Cast<FrameworkContentElement>().ToArray());
                 break;
+
+            case NotifyCollectionChangedAction.Replace:
+                removeFromLogicalTree.Invoke(e.OldItems.Cast<FrameworkContentElement>().ToArray());
+                addToLogicalTree.Invoke(e.NewItems.Cast<FrameworkContentElement>().ToArray());
+                break;
         }
+    }
+
+    protected override void ClearItems()
+    {
+        var removed = this.Cast<FrameworkContentElement>().ToArray();
+        base.ClearItems();
+        removeFromLogicalTree.Invoke(removed);
     }
 }
