@@ -114,15 +114,34 @@ public sealed class SwitchableFlyoutControl : Control, INotifyPropertyChanged
             InitializeFlyoutSwitch();
         }
 
-        // OnApplyTemplate can run more than once; each handler removes itself when it runs, which
+        // OnApplyTemplate can run more than once; handlers are removed before being added, which
         // limits duplicate handling.
-        Initialized += OnInitialized;
+        if (IsInitialized)
+        {
+            OnInitialized(this, EventArgs.Empty);
+        }
+        else
+        {
+            Initialized += OnInitialized;
+        }
+
+        Loaded -= OnLoaded;
+        Loaded += OnLoaded;
+        Unloaded -= OnUnloaded;
         Unloaded += OnUnloaded;
+    }
+
+    private void OnLoaded(object sender, RoutedEventArgs e)
+    {
+        if (DataContext is ICanClosePossiblePopups viewModel)
+        {
+            viewModel.CloseOpenPopupsRequested -= ClosePopups;
+            viewModel.CloseOpenPopupsRequested += ClosePopups;
+        }
     }
 
     private void OnUnloaded(object sender, RoutedEventArgs e)
     {
-        Unloaded -= OnUnloaded;
         if (DataContext is ICanClosePossiblePopups newViewModel)
         {
             newViewModel.CloseOpenPopupsRequested -= ClosePopups;
