@@ -20,7 +20,7 @@ namespace CYLATRO.Wawi.Style.GlobalDefinitions
 
         public static ComponentResourceKey ShopAktivBrush => "ShopAktivBrush".GetOrCreateResource();
 
-        public static ComponentResourceKey DefaultUserControlBackgroundBrush => "Wawi.DefaultForegroundBrush".GetOrCreateResource();
+        public static ComponentResourceKey DefaultUserControlBackgroundBrush => "Wawi.DefaultBackgroundBrush".GetOrCreateResource();
 
         /// <summary>
         /// These three use nameof, so here the key is tied to the property name: renaming Error,
