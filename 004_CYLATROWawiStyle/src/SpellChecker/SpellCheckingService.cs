@@ -44,7 +44,8 @@ namespace CYLATRO.Wawi.Style.SpellChecker
                 var dictionary = new HunspellDictionary
                 {
                     DictionaryPath = Path.Combine(spellingDictionariesPath, spellingDictionary.Culture + ".dic"),
-                    GrammarPath = Path.Combine(spellingDictionariesPath, spellingDictionary.Culture + ".aff")
+                    GrammarPath = Path.Combine(spellingDictionariesPath, spellingDictionary.Culture + ".aff"),
+                    Culture = new ILanguage(spellingDictionary.Culture.ToString())
 
                 };
 
