@@ -39,10 +39,10 @@ namespace CYLATRO.Wawi.Style.SpellChecker
                 // "de-DE", and "a.b.dic" gives "a".
                 var culture = completeFilePath.Split('.').First();
 
-                // This is a prefix match, so culture "de" counts as present if only "de-DE.dic"
-                // exists.
-                var dicExists = dicFiles.Any(dicFile => dicFile.StartsWith(culture));
-                var affExists = affFiles.Any(dicFile => dicFile.StartsWith(culture));
+                // The culture must be followed by a dot, so culture "de" does not count as present
+                // if only "de-DE.dic" exists.
+                var dicExists = dicFiles.Any(dicFile => dicFile.StartsWith(culture + "."));
+                var affExists = affFiles.Any(dicFile => dicFile.StartsWith(culture + "."));
 
                 if (dicExists && affExists && !returnedCultures.Contains(culture, StringComparer.InvariantCultureIgnoreCase))
                 {
