@@ -68,9 +68,9 @@ namespace CYLATRO.Data.Contracts.Keys
             // Two keys match only when all three numeric identifiers match. The order of the
             // components does not matter for the result.
             return
-                   Equals(this.ShopKey.kShop, other.ShopKey.kShop)
-                && Equals(this.PlattformKey.kPlattform, other.PlattformKey.kPlattform)
-                && Equals(this.EbayUserKey.kEbayUser, other.EbayUserKey.kEbayUser);
+                   Equals(this.ShopKey?.kShop, other.ShopKey?.kShop)
+                && Equals(this.PlattformKey?.kPlattform, other.PlattformKey?.kPlattform)
+                && Equals(this.EbayUserKey?.kEbayUser, other.EbayUserKey?.kEbayUser);
         }
 
         /// <summary>
