@@ -14,7 +14,7 @@ namespace CYLATRO.Data.Contracts.Keys
     public class RueckgabegrundKey : IdentityKeyBase<RueckgabegrundKey>
     {
         /// <summary>
-        /// Empty uses 0, which is the one value IsNew treats as unsaved.
+        /// Empty uses 0, which IsNew treats as unsaved.
         /// </summary>
         public static readonly RueckgabegrundKey Empty = new RueckgabegrundKey(0);
 
@@ -25,7 +25,7 @@ namespace CYLATRO.Data.Contracts.Keys
 
         /// <summary>
         /// New is built by the parameterless constructor, so it holds -1, not 0. IsNew returns
-        /// false for it.
+        /// true for it as well.
         /// </summary>
         public static RueckgabegrundKey New = new RueckgabegrundKey();
 
@@ -35,7 +35,7 @@ namespace CYLATRO.Data.Contracts.Keys
         public static RueckgabegrundKey KeineAngabe = new RueckgabegrundKey(1);
 
         /// <summary>
-        /// The parameterless constructor uses -1. Empty and IsNew use 0 instead.
+        /// The parameterless constructor uses -1. Empty uses 0 instead; IsNew treats both as unsaved.
         /// </summary>
         public RueckgabegrundKey() : this(-1)
         {}
@@ -88,9 +88,8 @@ namespace CYLATRO.Data.Contracts.Keys
 
         public override bool IsNew()
         {
-            // Only 0 counts as new, because the check compares against Empty rather than a
-            // constant.
-            return this.kRmGrund == Empty.kRmGrund;
+            // Both 0 (Empty) and -1 (parameterless constructor) count as new.
+            return this.kRmGrund == Empty.kRmGrund || this.kRmGrund == -1;
         }
 
         /// <summary>
@@ -108,8 +107,8 @@ namespace CYLATRO.Data.Contracts.Keys
             if (ReferenceEquals(this, other))
                 return true;
 
-            // A key with number 0 equals only itself. Two separate Empty-like instances stay
-            // distinct, while any nonzero number, including -1, compares by value.
+            // A new key (number 0 or -1) equals only itself. Two separate new instances stay
+            // distinct, while any other number compares by value.
             return this.IsNew() == false && (this.kRmGrund == other.kRmGrund);
         }
     }
