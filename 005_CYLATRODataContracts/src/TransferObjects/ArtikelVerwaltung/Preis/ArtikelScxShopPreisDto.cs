@@ -24,7 +24,7 @@ namespace CYLATRO.Data.Contracts.TransferObjects.ArtikelVerwaltung.Preis
         /// </summary>
         public ArtikelScxShopPreisDto(ArtikelScxShopNettopreisDto nettopreisDto)
         {
-            // Nettopreis has no DataMember with an explicit Name, so it is left out of the
+            // Nettopreis has a DataMember with an explicit Name, so it is part of the
             // serialized contract.
             this.Nettopreis = nettopreisDto.Nettopreis;
             this.ShopKey = nettopreisDto.ShopKey;
@@ -37,6 +37,7 @@ namespace CYLATRO.Data.Contracts.TransferObjects.ArtikelVerwaltung.Preis
         /// <summary>
         /// Price of the article excluding tax. (VKPreisNetto)
         /// </summary>
+        [DataMember(Name = nameof(Nettopreis))]
         public decimal Nettopreis { get; set; }
         #endregion
 
