@@ -10,11 +10,13 @@ namespace CYLATRO.Data.Contracts.TransferObjects.Auftragsdetails {
     public class AnhangDto : IAnhang {
         #region Public Properties
 
+        [DataMember]
         public AnhangKey AnhangKey {
             get;
             set;
         }
 
+        [DataMember]
         public string Name {
             get;
             set;
@@ -23,11 +25,13 @@ namespace CYLATRO.Data.Contracts.TransferObjects.Auftragsdetails {
         /// <summary>
         /// Nullable: null means the attachment is not tied to an article.
         /// </summary>
+        [DataMember]
         public int? Artikel {
             get;
             set;
         }
 
+        [DataMember]
         public string Typ {
             get;
             set;
@@ -36,16 +40,19 @@ namespace CYLATRO.Data.Contracts.TransferObjects.Auftragsdetails {
         /// <summary>
         /// Non-nullable, so an unset upload time reads as DateTime.MinValue.
         /// </summary>
+        [DataMember]
         public DateTime HochgeladenAm {
             get;
             set;
         }
 
+        [DataMember]
         public string Beschreibung {
             get;
             set;
         }
 
+        [DataMember]
         public decimal Size {
             get;
             set;
