@@ -1,6 +1,7 @@
 using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Data.Contracts.TransferObjects.BenutzerEinstellungen.GridLayout;
 using CYLATRO.Identity.Abstractions;
+using System.IO;
 using System.Runtime.Serialization;
 
 namespace CYLATRO.Data.Contracts.TransferObjects.BenutzerEinstellungen;
@@ -14,14 +15,14 @@ public class ListViewLayoutDto : IDeepCloneable<ListViewLayoutDto>
 	public ListViewLayoutDto() { }
 
 	/// <summary>
-	/// LayoutValue is copied by reference, so the clone and the original share one GridLayout
-	/// instance.
+	/// LayoutValue is copied into a new GridLayout instance, so the clone and the original do not
+	/// share it.
 	/// </summary>
 	public ListViewLayoutDto(ListViewLayoutDto listViewLayoutDto)
 	{
 		LayoutSettingKey = listViewLayoutDto.LayoutSettingKey;
 		BenutzerKey = listViewLayoutDto.BenutzerKey;
-		LayoutValue = listViewLayoutDto.LayoutValue;
+		LayoutValue = CloneLayout(listViewLayoutDto.LayoutValue);
 		ListViewLayoutKey = listViewLayoutDto.ListViewLayoutKey;
 	}
 
@@ -38,10 +39,21 @@ public class ListViewLayoutDto : IDeepCloneable<ListViewLayoutDto>
 	public BenutzerKey BenutzerKey { get; set; }
 
 	/// <summary>
-	/// Despite the name, changes to the LayoutValue of the clone also show in the original.
+	/// Changes to the LayoutValue of the clone do not show in the original.
 	/// </summary>
 	public ListViewLayoutDto DeepClone()
 	{
 		return new ListViewLayoutDto(this);
+	}
+
+	private static GridLayout.GridLayout CloneLayout(GridLayout.GridLayout layout)
+	{
+		if (layout == null)
+			return null;
+		var serializer = new DataContractSerializer(layout.GetType());
+		using var stream = new MemoryStream();
+		serializer.WriteObject(stream, layout);
+		stream.Position = 0;
+		return (GridLayout.GridLayout)serializer.ReadObject(stream);
 	}
 }
