@@ -13,19 +13,30 @@ namespace CYLATRO.Data.Contracts.TransferObjects.Historie
     {
         [DataMember]
         public KundeKey KundeKey { get; set; }
+        [DataMember]
         public AuftragKey AuftragKey { get; set; }
+        [DataMember]
         public VorgangKey VorgangKey { get; set; }
+        [DataMember]
         public HistoryTyp HistoryTyp { get; set; }
+        [DataMember]
         public string Value1 { get; set; }
+        [DataMember]
         public string Value2 { get; set; }
+        [DataMember]
         public string Value3 { get; set; }
+        [DataMember]
         public decimal Number1 { get; set; }
+        [DataMember]
         public decimal Number2 { get; set; }
         /// <summary>
         /// Null when no creation time is known.
         /// </summary>
+        [DataMember]
         public DateTime? Erstellt { get; set; }
+        [DataMember]
         public BenutzerKey BenutzerKey { get; set; }
+        [DataMember]
         public string Benutzername { get; set; }
     }
 }
