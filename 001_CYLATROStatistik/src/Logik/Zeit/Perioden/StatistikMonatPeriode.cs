@@ -10,7 +10,7 @@ namespace CYLATRO.Statistik.Logik.Zeit.Perioden
         public override List<object> ErzeugeIntervalle(DateTime von, DateTime bis)
         {
             var neueListe = new List<object>();
-            for (var titel = von;
+            for (var titel = new DateTime(von.Year, von.Month, 1);
                 titel <= bis;
                 titel = titel.AddMonths(1))
             {

@@ -12,7 +12,7 @@ namespace CYLATRO.Statistik.Logik.Zeit.Perioden
         public override List<object> ErzeugeIntervalle(DateTime von, DateTime bis)
         {
             var neueListe = new List<object>();
-            for (var titel = von;
+            for (var titel = new DateTime(von.Year, (von.Month - 1) / 3 * 3 + 1, 1);
                 titel <= bis;
                 titel = titel.AddMonths(3))
             {
