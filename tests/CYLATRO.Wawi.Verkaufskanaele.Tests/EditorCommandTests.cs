@@ -127,6 +127,19 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
         }
 
         [Fact]
+        public void AddingASubChannelThatTheHubDoesNotAuthoriseShowsTheErrorAndLeavesTheDialogIdle()
+        {
+            var content = OpenDialog(DistributionType.SCX);
+            var editor = (ScxAccountEditorController)content.AccountControllers.Single();
+
+            editor.AddNewSubchannelAccount("kaufland", "Kaufland");
+            WaitFor(() => Messages.Shown.Any() && !content.ViewModel.IsBusy);
+
+            Assert.NotEmpty(Messages.Shown);
+            Assert.False(content.ViewModel.IsBusy);
+        }
+
+        [Fact]
         public void VoucherAndBiAccountsAreNotAddedWithoutTheirLicence()
         {
             var vouchers = (VouchersEditorController)OpenDialog(DistributionType.Vouchers).AccountControllers.Single();
