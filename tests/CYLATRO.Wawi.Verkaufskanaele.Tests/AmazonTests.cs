@@ -1,8 +1,12 @@
+using CYLATRO.Data.Contracts.TransferObjects.Distribution;
 using CYLATRO.Entities.Amazon.Table;
 using CYLATRO.Stubs.Marketplace;
 using CYLATRO.Stubs.SqlServer;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Amazon;
 using CYLATRO.Wawi.Verkaufskanaele.Core.Contracts.Amazon.SignUp;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.SignUp.ImportSeller;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Contracts;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Tests
 {
@@ -24,6 +28,33 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
             Assert.True(check.IsSuccess);
             Assert.StartsWith("https://localhost:5102/authorize?", url.Content.RequestUrl);
             Assert.Equal("A1SELLER", sellers.Content.SellerList.Single().Merchant);
+        }
+
+        [Fact]
+        public async Task ImportingTheSellerOfAnExistingAccountKeepsTheAccountsSettings()
+        {
+            SqlServerStub.ForText("FROM dbo.pf_amazon_user").Returns(Table("kUser:int,cName,nAktiv:bool,nGesperrt:bool,cSellerId,kFirma:int,nAutomatischBezahlt:bool",
+                4, "Amazon Nord", false, false, "A1SELLER", 2, false));
+            MarketplaceStub.RegisterAuthorization("amazon", "programm-token");
+            MarketplaceStub.RegisterSeller("amazon", "programm-token", new AmazonSeller { Merchant = "A1SELLER", Name = "Nord GmbH", MarketPlaceId = "A1PA6795UKMFR9" });
+            Dialogs.Answer = dialog =>
+            {
+                var import = (ImportSellerDialogController)dialog;
+                import.InitializeAsync().GetAwaiter().GetResult();
+                import.SetResultNewCommand.Execute(null);
+                return import.ConfirmNewCommand;
+            };
+            var factory = Container.GetInstance<IAmazonAccountFactory>();
+            await factory.RefreshAsync();
+            var account = factory.Single();
+            var editor = (AmazonAccountEditorController)Container.GetInstance<IVerwaltungAccountControllerBase>(DistributionType.Amazon.ToString());
+
+            editor.ImportSellerAsync();
+            WaitFor(() => account.SellerName == "Nord GmbH");
+
+            Assert.Equal("Nord GmbH", account.SellerName);
+            Assert.Equal(2, account.CompanyKey?.kFirma);
+            Assert.False(account.OrdersAutomaticallyPaid);
         }
 
         [Fact]
