@@ -67,8 +67,8 @@ public class WebViewBrowserControl : UserControl, IAsyncDisposable, IDisposable
         VerticalAlignment = VerticalAlignment.Stretch;
         HorizontalAlignment = HorizontalAlignment.Stretch;
 
-        // Unloaded disposes the control and removes both handlers, so an instance that is unloaded
-        // and loaded again does not recreate its browser.
+        // Unloaded disposes the browser; an instance that is loaded again, e.g. on a tab, builds a
+        // new one. Dispose removes both handlers.
         Loaded += OnLoaded;
         Unloaded += OnUnloaded;
     }
@@ -166,6 +166,10 @@ public class WebViewBrowserControl : UserControl, IAsyncDisposable, IDisposable
         {
             return;
         }
+
+        _isUnloaded = false;
+        Unloaded -= OnUnloaded;
+        Unloaded += OnUnloaded;
 
         _browser = new WebView2
         {
@@ -547,6 +551,11 @@ public class WebViewBrowserControl : UserControl, IAsyncDisposable, IDisposable
     {
         _isUnloaded = true;
         Dispose();
+
+        // Dispose removed the Loaded handler; it is added again so a next load rebuilds the browser.
+        _initialized = false;
+        Loaded -= OnLoaded;
+        Loaded += OnLoaded;
     }
 
     private void CleanUp()
