@@ -40,6 +40,16 @@ namespace CYLATRO.Wawi.Style.Tests
             Assert.Equal(["de-DE"], cultures);
         }
 
+        [Fact]
+        public void Discovery_SkipsAShortCultureWhoseDicFileIsMissing()
+        {
+            var files = new FilesystemStub("de.aff", "de-DE.dic", "de-DE.aff");
+
+            var cultures = new SpellingDictionariesService(files).GetAllAvailableSpellingDictionaries().Select(d => d.Culture);
+
+            Assert.Equal(["de-DE"], cultures);
+        }
+
         private sealed class FilesystemStub : ISpellingDictionariesFilesystemService
         {
             private readonly string[] _files;
