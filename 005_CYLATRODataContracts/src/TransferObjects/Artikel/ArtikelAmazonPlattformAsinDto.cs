@@ -2,15 +2,14 @@ using System.Runtime.Serialization;
 
 namespace CYLATRO.Data.Contracts.TransferObjects.Artikel
 {
-    /// <summary>
-    /// Only the class is marked, and no member carries DataMember, so the data contract serializer
-    /// writes none of these properties.
-    /// </summary>
     [DataContract]
     public class ArtikelAmazonPlattformAsinDto
     {
+        [DataMember]
         public string Artikelnummer { get; set; }
+        [DataMember]
         public string PlattformID { get; set; }
+        [DataMember]
         public string Asin { get; set; }
     }
 }

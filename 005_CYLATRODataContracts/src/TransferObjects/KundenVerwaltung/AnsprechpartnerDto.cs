@@ -4,10 +4,6 @@ using CYLATRO.Data.Contracts.TransferObjects.CommonSelectors;
 
 namespace CYLATRO.Data.Contracts.TransferObjects.KundenVerwaltung
 {
-    /// <summary>
-    /// No member carries [DataMember], so with the DataContract serializer these properties are not
-    /// serialized.
-    /// </summary>
     [DataContract]
     public class AnsprechpartnerDto : IAnsprechpartner
     {
@@ -15,24 +11,34 @@ namespace CYLATRO.Data.Contracts.TransferObjects.KundenVerwaltung
         /// Every contact field other than the keys is nullable; consumers must expect null for any
         /// of them.
         /// </summary>
+        [DataMember]
         public AnsprechpartnerKey AnsprechpartnerKey { get; set; }
 
+        [DataMember]
         public KundeKey KundeKey { get; set; }
 
+        [DataMember]
         public string? Nachname { get; set; }
 
+        [DataMember]
         public string? Telefon { get; set; }
 
+        [DataMember]
         public string? Fax { get; set; }
 
+        [DataMember]
         public string? Email { get; set; }
 
+        [DataMember]
         public string? Abteilung { get; set; }
 
+        [DataMember]
         public string? Vorname { get; set; }
 
+        [DataMember]
         public string? Anrede { get; set; }
 
+        [DataMember]
         public string? Mobil { get; set; }
     }
 }
