@@ -3,6 +3,8 @@ using System.Linq;
 using CYLATRO.Data.Contracts.Extensions.Verkauf;
 using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Data.Contracts.TransferObjects.Attribute;
+using CYLATRO.Data.Contracts.TransferObjects.BenutzerEinstellungen;
+using CYLATRO.Data.Contracts.TransferObjects.BenutzerEinstellungen.GridLayout;
 using CYLATRO.Data.Contracts.TransferObjects.CommonSelectors;
 using CYLATRO.Data.Contracts.TransferObjects.KundenVerwaltung.Docking;
 using CYLATRO.Data.Contracts.TransferObjects.Verkauf;
@@ -120,6 +122,19 @@ public class ComparerAndExtensionTests
 
         Assert.False(string.IsNullOrEmpty(text));
         Assert.Equal(konfiguration, text == Positionstyp.Freiposition.GetBeschreibung(true));
+    }
+
+    [Fact]
+    public void A_cloned_list_layout_changes_apart_from_the_original()
+    {
+        var column = new GridLayoutColumn("Nr.", true, 0, true, null, null, 80, GridLayoutColumn.NoSortingIndex, GridLayoutColumn.NoSortingOrder, "Nr.", null);
+        var original = new ListViewLayoutDto { LayoutValue = new GridLayout(new() { ["cNr"] = column }, null) };
+
+        var clone = original.DeepClone();
+        clone.LayoutValue.Columns["cNr"].Width = 120;
+        clone.LayoutValue.Columns.Clear();
+
+        Assert.Equal(80, original.LayoutValue.Columns["cNr"].Width);
     }
 
     private static TabLayout Layout(string ids) =>

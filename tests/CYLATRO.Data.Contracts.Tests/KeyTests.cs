@@ -22,6 +22,7 @@ public class KeyTests
         { new VersandartKey(0), true },
         { new RetourePosKey(0), false },
         { new TicketKey(), true },
+        { RueckgabegrundKey.New, true },
     };
 
     [Theory]
@@ -58,6 +59,8 @@ public class KeyTests
           new DistributionAccountKey(new ShopKey(3), Contracts.TransferObjects.Distribution.DistributionType.CylatroShop), true },
         { new DistributionAccountKey(new ShopKey(3), Contracts.TransferObjects.Distribution.DistributionType.CylatroShop),
           new DistributionAccountKey(new ShopKey(3), Contracts.TransferObjects.Distribution.DistributionType.CylatroPos), false },
+        { new BilderPlattformKey(new ShopKey(1), PlattformKeyConstants.Amazon, null),
+          new BilderPlattformKey(new ShopKey(1), PlattformKeyConstants.Amazon, null), true },
     };
 
     [Theory]
