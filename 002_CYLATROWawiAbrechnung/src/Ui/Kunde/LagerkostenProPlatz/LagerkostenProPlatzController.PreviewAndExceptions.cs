@@ -9,7 +9,7 @@ internal partial class LagerkostenProPlatzController
 	/// Shows the preview rows of this session for the customer's supplier and the selected
 	/// warehouse; the view holds the rows of every open session.
 	/// </summary>
-	private void ReloadRules()
+	private void ReloadPreviewRows()
 	{
 		_listDataSource.SetFilter("kLieferant = @kLieferant AND kWarenlager = @kWarenlager AND cSessionId = @cSessionId",
 			("kLieferant", _model.FulfillmentCustomer.LieferantKey.kLieferant),

@@ -72,8 +72,8 @@ internal partial class LagerkostenProPlatzController : WawiContentControllerBase
 		// again.
 		if (!ViewModel.NeedsReload) return;
 		
-		ReloadRules();
-		// The flag is cleared after ReloadRules, so if ReloadRules throws the preview stays marked
+		ReloadPreviewRows();
+		// The flag is cleared after ReloadPreviewRows, so if ReloadPreviewRows throws the preview stays marked
 		// for reload.
 		ViewModel.NeedsReload = false;
 	}
