@@ -216,19 +216,19 @@ namespace CYLATRO.Wawi.Abrechnung.Ui.Kunde.Allgemein
                     NumberPreview = string.Format(Resources.AbrechnungAllgemeinViewModel_NumberPreview_AbrechungszeitraumWoechentlich, Prefix, initialDate, finalDate, Suffix);
                     break;
                 case AbrechnungsZeitraum.Dekadisch:
-                    var tempFinalDate = initialDate.AddDays(10);
-                    NumberPreview = string.Format(Resources.AbrechnungAllgemeinViewModel_NumberPreview_AbrechungszeitraumDekadisch, Prefix, initialDate, tempFinalDate, Suffix);
+                    var decadeFinalDate = initialDate.AddDays(10);
+                    NumberPreview = string.Format(Resources.AbrechnungAllgemeinViewModel_NumberPreview_AbrechungszeitraumDekadisch, Prefix, initialDate, decadeFinalDate, Suffix);
                     break;
                 case AbrechnungsZeitraum.Halbmonatlich:
                     // A half-monthly period is previewed as 15 days, so 1 January to 16 January.
-                    var finalDate14 = initialDate.AddDays(15);
-                    NumberPreview = string.Format(Resources.AbrechnungAllgemeinViewModel_NumberPreview_AbrechungszeitraumHalbmonatlich, Prefix, initialDate, finalDate14, Suffix);
+                    var halfMonthFinalDate = initialDate.AddDays(15);
+                    NumberPreview = string.Format(Resources.AbrechnungAllgemeinViewModel_NumberPreview_AbrechungszeitraumHalbmonatlich, Prefix, initialDate, halfMonthFinalDate, Suffix);
                     break;
                 case AbrechnungsZeitraum.Monatlich:
                     // Using AddMonths keeps the same day of the month, so 15 January becomes 15
                     // February; 31 January is cut back to the last day of February.
-                    var finalDate30 = initialDate.AddMonths(1);
-                    NumberPreview = string.Format(Resources.AbrechnungAllgemeinViewModel_NumberPreview_AbrechungszeitraumMonatlich, Prefix, initialDate, finalDate30, Suffix);
+                    var monthFinalDate = initialDate.AddMonths(1);
+                    NumberPreview = string.Format(Resources.AbrechnungAllgemeinViewModel_NumberPreview_AbrechungszeitraumMonatlich, Prefix, initialDate, monthFinalDate, Suffix);
                     break;
                 default:
                     throw new ArgumentOutOfRangeException();
