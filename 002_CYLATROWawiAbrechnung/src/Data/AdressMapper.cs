@@ -14,7 +14,7 @@ namespace CYLATRO.Wawi.Abrechnung.Data
         {
             // The only difference from MapToRechnungsAdress is nTyp. Field changes must be made in
             // both methods or the two addresses drift apart.
-            var SriptLiveAuftragAdress = new cylatroAuftragadresse
+            return new cylatroAuftragadresse
             {
                 kAuftrag = kAuftrag,
                 nTyp = 0,
@@ -37,7 +37,6 @@ namespace CYLATRO.Wawi.Abrechnung.Data
                 cISO = adresseDto.LandIso,
                 cPLZ = adresseDto.Postleitzahl,
             };
-            return SriptLiveAuftragAdress;
         }
 
         /// <summary>
@@ -46,7 +45,7 @@ namespace CYLATRO.Wawi.Abrechnung.Data
         /// </summary>
         internal static cylatroAuftragadresse MapToRechnungsAdress(this KundenAdresseDto adresseDto, int kAuftrag)
         {
-            var SriptLiveAuftragAdress = new cylatroAuftragadresse
+            return new cylatroAuftragadresse
             {
                 kAuftrag = kAuftrag,
                 nTyp = 1,
@@ -69,7 +68,6 @@ namespace CYLATRO.Wawi.Abrechnung.Data
                 cISO = adresseDto.LandIso,
                 cPLZ = adresseDto.Postleitzahl,
             };
-            return SriptLiveAuftragAdress;
         }
     }
 }
