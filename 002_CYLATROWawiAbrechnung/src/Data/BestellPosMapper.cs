@@ -17,7 +17,7 @@ namespace CYLATRO.Wawi.Abrechnung.Data
         /// </summary>
         internal static cylatroAuftragpositionList MapToCylatroBestellposList(this IEnumerable<OutboundPosDto> src, VerkaufAuftragKey orderKey)
         {
-            return new cylatroAuftragpositionList(src.Select<OutboundPosDto, cylatroAuftragposition>((OutboundPosDto a) => { return a.MapToCylatroBestellpos(orderKey); }));
+            return new cylatroAuftragpositionList(src.Select(position => position.MapToCylatroBestellpos(orderKey)));
         }
 
         internal static cylatroAuftragposition MapToCylatroBestellpos(this OutboundPosDto src, VerkaufAuftragKey orderKey)
