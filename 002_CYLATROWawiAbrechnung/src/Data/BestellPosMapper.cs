@@ -48,7 +48,7 @@ namespace CYLATRO.Wawi.Abrechnung.Data
         /// </summary>
         internal static int GetPosType(int posType)
         {
-            return posType == 2 ? 1 : posType;
+            return posType == (int)BillingPosType.Product ? 1 : posType;
         }
     }
 }
