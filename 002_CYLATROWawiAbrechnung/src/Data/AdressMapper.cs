@@ -17,7 +17,7 @@ namespace CYLATRO.Wawi.Abrechnung.Data
             return new cylatroAuftragadresse
             {
                 kAuftrag = kAuftrag,
-                nTyp = 0,
+                nTyp = (byte)Contracts.AuftragAdresse.Lieferadresse,
                 kKunde = adresseDto.KundeKey.kKunde,
                 cFax = adresseDto.Fax,
                 cOrt = adresseDto.Ort,
@@ -48,7 +48,7 @@ namespace CYLATRO.Wawi.Abrechnung.Data
             return new cylatroAuftragadresse
             {
                 kAuftrag = kAuftrag,
-                nTyp = 1,
+                nTyp = (byte)Contracts.AuftragAdresse.Rechnungsadresse,
                 kKunde = adresseDto.KundeKey.kKunde,
                 cFax = adresseDto.Fax,
                 cOrt = adresseDto.Ort,
