@@ -14,7 +14,7 @@ namespace CYLATRO.Wawi.Abrechnung.Data
         /// ArtikelKey and SteuerklasseKey must be non-null. Only article, SKU, net price, name and
         /// tax class are written.
         /// </summary>
-        internal static cylatroFulfillmentBillingPosInfo MapTojtlFulfillmentBillingPosInfo(this BillingPositionInfoDto src)
+        internal static cylatroFulfillmentBillingPosInfo MapToCylatroFulfillmentBillingPosInfo(this BillingPositionInfoDto src)
         {
             return new cylatroFulfillmentBillingPosInfo
             {
@@ -29,15 +29,15 @@ namespace CYLATRO.Wawi.Abrechnung.Data
         /// <summary>
         /// Lazy sequence. Each enumeration maps again and creates new objects.
         /// </summary>
-        internal static IEnumerable<cylatroFulfillmentBillingPosInfo> MapTojtlFulfillmentBillingPosInfoList(this IEnumerable<BillingPositionInfoDto> src)
+        internal static IEnumerable<cylatroFulfillmentBillingPosInfo> MapToCylatroFulfillmentBillingPosInfoList(this IEnumerable<BillingPositionInfoDto> src)
         {
-            return src.Select<BillingPositionInfoDto, cylatroFulfillmentBillingPosInfo>(MapTojtlFulfillmentBillingPosInfo);
+            return src.Select<BillingPositionInfoDto, cylatroFulfillmentBillingPosInfo>(MapToCylatroFulfillmentBillingPosInfo);
         }
 
 
         /// <summary>
         /// The reverse direction also carries cost price and sales unit. Those two fields are not
-        /// written back by MapTojtlFulfillmentBillingPosInfo, so a round trip loses them.
+        /// written back by MapToCylatroFulfillmentBillingPosInfo, so a round trip loses them.
         /// </summary>
         internal static BillingPositionInfoDto MapToBillingInfoDto(this cylatroFulfillmentBillingPosInfo src)
         {
