@@ -34,7 +34,7 @@ namespace CYLATRO.Wawi.Abrechnung.Data
 
         internal static IEnumerable<OrderDto> MapToOrderDtoList(this IEnumerable<BillingDto> src)
         {
-            return src.Select<BillingDto, OrderDto>(MapToOrderDto);
+            return src.Select(MapToOrderDto);
         }
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace CYLATRO.Wawi.Abrechnung.Data
 
         internal static IEnumerable<OutboundPosDto> MapToOutboundPosDtoList(this IEnumerable<BillingPosDto> src)
         {
-            return src.Select<BillingPosDto, OutboundPosDto>(MapToOutboundPosDto);
+            return src.Select(MapToOutboundPosDto);
         }
     }
 }

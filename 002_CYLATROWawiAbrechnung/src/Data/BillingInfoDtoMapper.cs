@@ -31,7 +31,7 @@ namespace CYLATRO.Wawi.Abrechnung.Data
         /// </summary>
         internal static IEnumerable<cylatroFulfillmentBillingPosInfo> MapToCylatroFulfillmentBillingPosInfoList(this IEnumerable<BillingPositionInfoDto> src)
         {
-            return src.Select<BillingPositionInfoDto, cylatroFulfillmentBillingPosInfo>(MapToCylatroFulfillmentBillingPosInfo);
+            return src.Select(MapToCylatroFulfillmentBillingPosInfo);
         }
 
 
@@ -55,7 +55,7 @@ namespace CYLATRO.Wawi.Abrechnung.Data
 
         internal static IEnumerable<BillingPositionInfoDto> MapToBillingInfoDtoList(this IEnumerable<cylatroFulfillmentBillingPosInfo> src)
         {
-            return src.Select<cylatroFulfillmentBillingPosInfo, BillingPositionInfoDto>(MapToBillingInfoDto);
+            return src.Select(MapToBillingInfoDto);
         }
 
 

@@ -39,7 +39,7 @@ namespace CYLATRO.Wawi.Abrechnung.Data
 
         internal static IEnumerable<AuftragInfoDto> MapToAuftragInfoDto(this IEnumerable<cylatroAuftrag> src)
         {
-            return src.Select<cylatroAuftrag, AuftragInfoDto>(MapToAuftragInfoDto);
+            return src.Select(MapToAuftragInfoDto);
         }
     }
 }

@@ -14,7 +14,7 @@ namespace CYLATRO.Wawi.Abrechnung.Data
         /// </summary>
         internal static IEnumerable<BillingDto> MapToBillingDto(this IEnumerable<cylatroVabrechnung> src)
         {
-            return src.Select<cylatroVabrechnung, BillingDto>(MapToBillingDto);
+            return src.Select(MapToBillingDto);
         }
 
         /// <summary>
@@ -64,7 +64,7 @@ namespace CYLATRO.Wawi.Abrechnung.Data
         }
         internal static IEnumerable<BillingPosDto> MapToBillingPosDtoList(this IEnumerable<cylatroAbrechnungpos> src)
         {
-            return src.Select<cylatroAbrechnungpos, BillingPosDto>(MapToBillingPosDto);
+            return src.Select(MapToBillingPosDto);
         }
 
 
