@@ -351,8 +351,7 @@ namespace CYLATRO.Wawi.Abrechnung
         private KundenGruppe? GetKundengruppe(IDispatchableBillingObjekt dispatchableBillingObjekt)
         {
             var kundeInfo = dispatchableBillingObjekt.GetFulfillmentKundeInfo();
-            var kundengruppe = _kundenGruppeService.GetKundengruppeByKey(kundeInfo.KundenGruppeKey.kKundenGruppe);
-            return kundengruppe;
+            return _kundenGruppeService.GetKundengruppeByKey(kundeInfo.KundenGruppeKey.kKundenGruppe);
         }
     }
 }
