@@ -205,14 +205,12 @@ namespace CYLATRO.Wawi.Abrechnung.Data
         /// </summary>
         private cylatroAuftragtext CreateAuftragtext(int kAuftrag, OrderDto orderDto)
         {
-            cylatroAuftragtext text = new cylatroAuftragtext
+            return new cylatroAuftragtext
             {
                 kAuftrag = kAuftrag,
                 cAnmerkung = orderDto.Description,
                 cHinweis = orderDto.Note
             };
-
-            return text;
         }
 
         /// <summary>
