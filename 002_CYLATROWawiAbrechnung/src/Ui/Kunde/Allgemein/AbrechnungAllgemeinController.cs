@@ -80,9 +80,8 @@ namespace CYLATRO.Wawi.Abrechnung.Ui.Kunde.Allgemein
                     return ViewModel.SelectedDate;
                 case AbrechnungsZeitraum.Halbmonatlich:
                 case AbrechnungsZeitraum.Monatlich:
-                    // Day 29 to 31 do not exist in January for every picker value here, so
-                    // DateTime would throw when a day is not valid in January. January has 31
-                    // days, so every picker value is accepted.
+                    // The date is built in January, which has 31 days, so every picker value (1 to
+                    // 31) gives a valid date.
                     return new DateTime(currentDate.Year, 1, ViewModel.SelectedDayOfTheMonth);
                 default:
                     throw new ArgumentOutOfRangeException();
