@@ -190,11 +190,11 @@ namespace CYLATRO.Wawi.Abrechnung.Data.Settings
             // set on the parameter object.
             return new AbrechnungLagerplatzErstellenParam
             {
-                kWarenLagerPlatz = (int?)(dto.WarenLagerPlatzKey != null ? dto.WarenLagerPlatzKey.kWarenLagerPlatz : 0),
+                kWarenLagerPlatz = dto.WarenLagerPlatzKey != null ? dto.WarenLagerPlatzKey.kWarenLagerPlatz : 0,
                 kWarenLagerPlatzTyp = dto.WarenLagerPlatzTyp,
-                kWMSLagerBereich = (int?)(dto.WarenLagerBereichKey != null ? dto.WarenLagerBereichKey.kLagerBereich : 0),
+                kWMSLagerBereich = dto.WarenLagerBereichKey != null ? dto.WarenLagerBereichKey.kLagerBereich : 0,
                 nLagerkostenBerechnung = dto.LagerkostenBerechnung,
-                kArtikel = (int?)(dto.ArtikelKey?.kArtikel ?? 0),
+                kArtikel = dto.ArtikelKey?.kArtikel ?? 0,
             };
         }
     }
