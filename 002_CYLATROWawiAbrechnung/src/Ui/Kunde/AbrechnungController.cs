@@ -25,6 +25,7 @@ using CYLATRO.Wawi.Kundenverwaltung.Contracts.KundeBearbeiten.TabContainer;
 using CYLATRO.Wawi.Kundenverwaltung.Contracts.TransferObjects;
 using CYLATRO.Wawi.Kundenverwaltung.Core.Contracts.Common;
 using CYLATRO.Wawi.Contracts.Mvcvm.Controller;
+using static cylatroDatabase.classes.cylatroDBClasses.FulfillmentNetwork.cylatroAbrechnunglagerplatzBase;
 
 namespace CYLATRO.Wawi.Abrechnung.Ui.Kunde
 {
@@ -160,8 +161,8 @@ namespace CYLATRO.Wawi.Abrechnung.Ui.Kunde
 
             // Mode 1 entries are storage-location exceptions and modes above 1 are cost rules.
             // Both are stored in one preview list and split here for the two grids.
-            var regeln = rules.Where(x => x.Modus > 1);
-            var ausnahmen = rules.Where(x => x.Modus == 1);
+            var regeln = rules.Where(x => x.Modus > (int)AbrechnungLagerplatzModus.Nicht_verwenden);
+            var ausnahmen = rules.Where(x => x.Modus == (int)AbrechnungLagerplatzModus.Nicht_verwenden);
 
             _lagerkostenRegelnController.ReplaceRules(regeln);
             _lagerplatzAusnahmenController.ReplaceRules(ausnahmen);

@@ -44,8 +44,8 @@ namespace CYLATRO.Wawi.Abrechnung.Ui.Kunde.LagerkostenProPlatz
         }
 
         /// <summary>
-        /// The rule is saved per location with Modus fixed at 1 and no storage area, whatever the
-        /// row's own Modus shows.
+        /// The rule is saved per location with Modus fixed at Nicht_verwenden (1, an exception) and no
+        /// storage area, whatever the row's own Modus shows.
         /// </summary>
         internal static LagerkostenRegelnDto ToDto(this PlatzKostenViewModel vm, AbrechnungModel model, CYLATRO.Data.Contracts.Keys.WarenlagerKey warenlagerKey)
         {
@@ -57,7 +57,7 @@ namespace CYLATRO.Wawi.Abrechnung.Ui.Kunde.LagerkostenProPlatz
                 WarenLagerPlatzKey = vm.WarenLagerPlatzKey,
                 WarenLagerBereichKey = null,
                 WarenLagerPlatzTyp = (int)vm.PlatzTyp,
-                Modus = 1,
+                Modus = (int)AbrechnungLagerplatzModus.Nicht_verwenden,
                 LagerkostenBerechnung = (int)vm.CalculationMode,
                 ArtikelKey = vm.AusnahmeArtikelKey
             };
