@@ -65,7 +65,7 @@ namespace CYLATRO.Statistik.Logik.OptionaleEinstellungen.Typen
         {
             get
             {
-                return new List<BenutzerRecht>() { (BenutzerRecht)520 };
+                return new List<BenutzerRecht>() { BenutzerRecht.STATISTIK_FORMEL_ZUSAETZLICHE_EINSTELLUNGEN_RECHNUNGSKORREKTUREN_BEACHTEN };
             }
         }
     }

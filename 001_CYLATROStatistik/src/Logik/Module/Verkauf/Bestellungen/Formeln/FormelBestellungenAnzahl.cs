@@ -32,7 +32,7 @@ namespace CYLATRO.Statistik.Logik.Module.Verkauf.Bestellungen.Formeln
         public override AuswertungsFormelTyp FormelArt => AuswertungsFormelTyp.Anzahl;
 
         /// <inheritdoc />
-        public override IReadOnlyList<BenutzerRecht> BenoetigteRechte => [(BenutzerRecht)514];
+        public override IReadOnlyList<BenutzerRecht> BenoetigteRechte => [BenutzerRecht.STATISTIK_FORMEL_ANZAHL];
 
         /// <inheritdoc />
         public override IReadOnlyList<ITabellenJoinModel> BenoetigteJoins()

@@ -64,7 +64,7 @@ namespace CYLATRO.Statistik.Logik.Module.Verkauf.Rechnungen.Formeln
                 _externeRechnungenBeachtenEinstellung
             ];
 
-        public override IReadOnlyList<BenutzerRecht> BenoetigteRechte => [(BenutzerRecht)517];
+        public override IReadOnlyList<BenutzerRecht> BenoetigteRechte => [BenutzerRecht.STATISTIK_FORMEL_GEWINN];
 
         public override IReadOnlyList<ITabellenJoinModel> BenoetigteJoins()
         {
