@@ -75,12 +75,12 @@ namespace CYLATRO.Statistik.Controls.Diagramme.Funktionen
                     kopie.Titles.Add(kopieTitel);
                 }
 
-                foreach (ChartArea artiQuelle in chart.ChartAreas)
+                foreach (ChartArea areaQuelle in chart.ChartAreas)
                 {
-                    ChartArea artiKopie = new ChartArea(artiQuelle.Name);
-                    if (kopie.ChartAreas.FindByName(artiQuelle.Name) == null)
+                    ChartArea areaKopie = new ChartArea(areaQuelle.Name);
+                    if (kopie.ChartAreas.FindByName(areaQuelle.Name) == null)
                     {
-                        kopie.ChartAreas.Add(artiKopie);
+                        kopie.ChartAreas.Add(areaKopie);
                     }
 
                     // Every series is processed again for each chart area. A series of the same
