@@ -133,7 +133,7 @@ internal class SqlJoinSortierer
         //es gibt zwar die Möglichkeit, diese auch zuerst aufzulösen, das ist aber umständlicher
         //vor allem müsste dann überprüft werden, ob die Tabelle schon vorher (in der fromclause) verwendet wurde
         //und evt die columns korrekt ausgerichtet sind
-        var wiegewechselt = new List<string>();
+        var abgearbeiteteTabellen = new List<string>();
 
         //nach ziel gruppiert
         foreach (var join in _joins)
@@ -154,7 +154,7 @@ internal class SqlJoinSortierer
             var tabelle = treeJoinSortierung.Dequeue();
             // Visited tables are not queued again from the join loop, though the re-queue pass
             // below can add them again.
-            wiegewechselt.Add(tabelle);
+            abgearbeiteteTabellen.Add(tabelle);
 
             //default
             if (dicDatenstruktur.ContainsKey(tabelle))
@@ -165,7 +165,7 @@ internal class SqlJoinSortierer
                     // dictionary after this loop.
                     result.Enqueue(join);
                     if (!treeJoinSortierung.Contains(join.JoinTableName) &&
-                        !wiegewechselt.Contains(join.JoinTableName))
+                        !abgearbeiteteTabellen.Contains(join.JoinTableName))
                     {
                         treeJoinSortierung.Enqueue(join.JoinTableName);
                     }
@@ -194,7 +194,7 @@ internal class SqlJoinSortierer
             // Re-queues the target of every leftover join that touches a visited table. Each
             // queued group is removed when it is dequeued, so the loop ends. Joins that never
             // touch a visited table stay out of the result.
-            foreach (var tabellenName in wiegewechselt)
+            foreach (var tabellenName in abgearbeiteteTabellen)
             {
                 foreach (var item in dicDatenstruktur.ToList())
                 {
