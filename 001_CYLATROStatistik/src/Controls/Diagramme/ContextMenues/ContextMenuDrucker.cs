@@ -40,12 +40,12 @@ namespace CYLATRO.Statistik.Controls.Diagramme.ContextMenues
             this._tsmiPrintParent.DropDownItems.Add(this._tsmiPrintPreview);
             this._tsmiPrintParent.DropDownItems.Add(this._tsmiPrintPrinterFriendly);
             this._tsmiPrintParent.DropDownItems.Add(this._tsmiPrintFast);
-            this._tsmiPrintPreview.Click += this.DurckeMitDruckerauswahl;
+            this._tsmiPrintPreview.Click += this.DruckeMitDruckerauswahl;
             this._tsmiPrintPrinterFriendly.Click += this.DruckeDruckerfreundlich;
-            this._tsmiPrintFast.Click += this.DurckeSchnelldruck;
+            this._tsmiPrintFast.Click += this.DruckeSchnelldruck;
         }
 
-        private void DurckeMitDruckerauswahl(object sender, EventArgs e)
+        private void DruckeMitDruckerauswahl(object sender, EventArgs e)
         {
             try
             {
@@ -73,7 +73,7 @@ namespace CYLATRO.Statistik.Controls.Diagramme.ContextMenues
             }
         }
 
-        private void DurckeSchnelldruck(object sender, EventArgs e)
+        private void DruckeSchnelldruck(object sender, EventArgs e)
         {
             try
             {
