@@ -79,9 +79,7 @@ INSERT INTO {Tabellenname}
 )
 {insertsSQL}
 ";
-        var temTabelle = ErzeugeCreateSql() + Environment.NewLine + insertInto;
-
-        return $"{temTabelle}";
+        return ErzeugeCreateSql() + Environment.NewLine + insertInto;
     }
 
     public string GetInternenNamen(TabellenSpalteInfo dbSpalte)

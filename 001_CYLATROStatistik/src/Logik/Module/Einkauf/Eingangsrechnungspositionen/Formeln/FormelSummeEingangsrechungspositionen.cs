@@ -29,7 +29,7 @@ internal class FormelSummeEingangsrechungspositionen() : ModulKategorieFormelBas
             // percentage, so price 5, quantity 4 and VAT 19 give 5 * 4 * 1.19 = 23.8. Any value
             // other than 0 or 1 makes the CASE, and with it the whole expression, NULL. Missing
             // additional costs count as 0 through ISNULL.
-            var _fmt = $@"
+            return $@"
     ({einzelpreisNetto} * 
 	{positionsMenge} *	
 	CASE 
@@ -37,8 +37,6 @@ internal class FormelSummeEingangsrechungspositionen() : ModulKategorieFormelBas
 		WHEN @BerechneEingangsrechnungBrutto = 1 THEN (1 + ({mwSt} /100))
 	END) + ISNULL(Zusatzkosten.fWert, 0)
 ";
-
-            return _fmt;
         }
     }
     public override AuswertungsFormelTyp FormelArt => AuswertungsFormelTyp.Summe;

@@ -32,13 +32,11 @@ internal class FormelRetourenpositionBetrag() : ModulKategorieFormelBase, IKannO
             // Example: price 10, returned 3, discount 20 and factor 1 give 10 * 3 * 0.8 / 1 = 24.
             // The discount is a percentage, and the order factor must not be zero or the SQL
             // division fails.
-            var _fmt = @$"
+            return @$"
         {preis} * 
 		{retourenMenge} * 
 		(1- {rabatt} / 100) / 
 		{basisWaehrungsKurs}";
-
-            return _fmt;
         }
     }
     /// <summary>
