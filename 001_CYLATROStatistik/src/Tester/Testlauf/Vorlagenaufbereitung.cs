@@ -74,7 +74,7 @@ public class Vorlagenaufbereitung {
         int i = 0;
         // Expected total for the progress output, for example 3 groupings × 4 breakdowns × 2 = 24
         // when filters exist.
-        int meaningLessNumber = gruppierungen.Count * auffaecherungen.Count * (filter.Count > 0
+        int erwarteteAnzahl = gruppierungen.Count * auffaecherungen.Count * (filter.Count > 0
                                              ? 2
                                              : 1);
         List<StatistikAuswertungsVorlage> vorlagen = [];
@@ -108,7 +108,7 @@ public class Vorlagenaufbereitung {
                     i++;
                 }
             }
-            Trace.WriteLine($"Fortschritt: {i}/{meaningLessNumber}");
+            Trace.WriteLine($"Fortschritt: {i}/{erwarteteAnzahl}");
         }
         return vorlagen;
     }
