@@ -60,13 +60,13 @@ public sealed class MatrixList
 						var zeiten = per.ErzeugeIntervalle(_statistikVorlage.BausteinZeitlicheEinschraenkung.Von, _statistikVorlage.BausteinZeitlicheEinschraenkung.Bis);
 						foreach (var periode in zeiten)
 						{
-							var eistWert = _rows.FirstOrDefault(x => object.Equals(x.EindeutigeId, periode));
-							if (eistWert == null)
+							var zeile = _rows.FirstOrDefault(x => object.Equals(x.EindeutigeId, periode));
+							if (zeile == null)
 							{
 								// Filled rows are not in _rows, so GetWertOrDefault returns the
 								// default value for them.
-								eistWert = new MatrixRow(periode, ++nextrowindex, Auswertungsspalten.Gruppierungsmapping == null ? string.Empty : Auswertungsspalten.Gruppierungsmapping.ErzeugeLesbaresDatum(periode));
-								LeereObjekte.Add(eistWert);
+								zeile = new MatrixRow(periode, ++nextrowindex, Auswertungsspalten.Gruppierungsmapping == null ? string.Empty : Auswertungsspalten.Gruppierungsmapping.ErzeugeLesbaresDatum(periode));
+								LeereObjekte.Add(zeile);
 							}
 						}
 					}
