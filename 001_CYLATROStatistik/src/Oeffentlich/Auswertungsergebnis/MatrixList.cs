@@ -188,16 +188,16 @@ public sealed class MatrixList
 		// name unless a mapping is given.
 		if (list.All(x => x.Item1 is DateTime || x.Item1 == null) || list.All(x => x.Item1 is decimal || x.Item1 == null) || datumNameMapping != null)
 		{
-			foreach (var index in list.OrderBy(x => x.Item1))
+			foreach (var eintrag in list.OrderBy(x => x.Item1))
 			{
-				sortierung.Add(sortierung.Count + 1, index);
+				sortierung.Add(sortierung.Count + 1, eintrag);
 			}
 		}
 		else
 		{
-			foreach (var index in list.OrderBy(x => x.Item2))
+			foreach (var eintrag in list.OrderBy(x => x.Item2))
 			{
-				sortierung.Add(sortierung.Count + 1, index);
+				sortierung.Add(sortierung.Count + 1, eintrag);
 			}
 		}
 
