@@ -28,10 +28,10 @@ namespace CYLATRO.Statistik.Oeffentlich.Baukaesten.ChartEinstellungen.Diagrammty
             var liste = new List<BausteinDiagrammTyp>();
             foreach (var type in baustein.KompatibleDiagrammTypen)
             {
-                var baustein2 = Instance().FirstOrDefault(x => x.ChartDiagrammTyp == type);
-                if (baustein2 != null)
+                var kompatiblerBaustein = Instance().FirstOrDefault(x => x.ChartDiagrammTyp == type);
+                if (kompatiblerBaustein != null)
                 {
-                    liste.Add(baustein2);
+                    liste.Add(kompatiblerBaustein);
                 }
             }
 
