@@ -42,7 +42,7 @@ namespace CYLATRO.Statistik.Oeffentlich.Baukaesten.ChartEinstellungen.Diagrammty
         {
             // The first match in registration order wins, so the order in the constructor decides
             // which block is returned if two blocks share a chart type.
-            bausteinDiaTyp = Instance().FirstOrDefault(x => (int)x.ChartDiagrammTyp == typId) ?? null;
+            bausteinDiaTyp = Instance().FirstOrDefault(x => (int)x.ChartDiagrammTyp == typId);
             return bausteinDiaTyp != null;
         }
 
