@@ -99,9 +99,9 @@ namespace CYLATRO.Statistik.Oeffentlich.Baukaesten.Module
         public static List<BausteinStatistikFormel> StatistikFormelBausteine()
         {
             var result = new List<BausteinStatistikFormel>();
-            foreach (var verfuegbareAuswertungsModule in Instance._module.Module())
+            foreach (var auswertungsModul in Instance._module.Module())
             {
-                foreach (var modulKategorieBase in verfuegbareAuswertungsModule.ModulKategorien)
+                foreach (var modulKategorieBase in auswertungsModul.ModulKategorien)
                 {
                     foreach (var modulKategorieFormelBase in modulKategorieBase.Formeln)
                     {
