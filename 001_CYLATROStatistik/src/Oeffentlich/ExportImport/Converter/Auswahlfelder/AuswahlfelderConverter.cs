@@ -48,40 +48,40 @@ internal class AuswahlfelderConverter : IStatistikConverter<StatistikAuswertungs
     }
 
     /// <inheritdoc />
-    public void ErzeugeJObject(JObject json, StatistikAuswertungsVorlage filter) {
+    public void ErzeugeJObject(JObject json, StatistikAuswertungsVorlage vorlage) {
         JObject result = json.AddJObject(Knotenname);
         JObject gruppierungsfeldersammlung = result.AddJObject(_nameGruppierungsfeldersammlung);
         JObject auffaecherungsfeldersammlung = result.AddJObject(_nameAuffaecherungsfeldersammlung);
 
         // Only the single chosen grouping is written, so the array always has exactly one entry.
-        SetzeGruppierungen(gruppierungsfeldersammlung, [filter.GewaehlteGruppierung]);
+        SetzeGruppierungen(gruppierungsfeldersammlung, [vorlage.GewaehlteGruppierung]);
         // A missing breakdown is stored as the default "no breakdown" entry, so loading always
         // finds a "Gruppierung" array.
-        SetzeGruppierungen(auffaecherungsfeldersammlung, [filter.GewaehlteAuffaecherung ?? BaukastenAuswaehlbareFelder.StandardAuffaecherungBausteinAuswahl]);
+        SetzeGruppierungen(auffaecherungsfeldersammlung, [vorlage.GewaehlteAuffaecherung ?? BaukastenAuswaehlbareFelder.StandardAuffaecherungBausteinAuswahl]);
     }
 
     /// <inheritdoc />
     public void LadeAusJObject(JObject json, StatistikAuswertungsVorlage vorlage) {
         JObject obj = (JObject)json[Knotenname];
 
-        JObject          json1  = (JObject)obj[_nameGruppierungsfeldersammlung];
-        List<BausteinAuswahlFeld> leseGruppierungen = LeseGruppierungen(json1);
+        JObject          gruppierungsJson  = (JObject)obj[_nameGruppierungsfeldersammlung];
+        List<BausteinAuswahlFeld> gruppierungen = LeseGruppierungen(gruppierungsJson);
 
         Logger.Info($"Gruppierung wird selektiert.");
 
         // First() throws if the grouping collection yields no field, for example when its only
         // entry has the KeineAuswahl id; the grouping has no fallback, unlike the breakdown.
-        vorlage.GewaehlteGruppierung = leseGruppierungen.First();
+        vorlage.GewaehlteGruppierung = gruppierungen.First();
 
         Logger.Info($"Gruppierung: [{vorlage.GewaehlteGruppierung.Name}]");
         try {
             Logger.Info($"Auffächerung wird gelesen.");
-            JObject          json2          = (JObject)obj[_nameAuffaecherungsfeldersammlung];
-            List<BausteinAuswahlFeld> gruppierungen1 = LeseGruppierungen(json2);
+            JObject          auffaecherungsJson          = (JObject)obj[_nameAuffaecherungsfeldersammlung];
+            List<BausteinAuswahlFeld> auffaecherungen = LeseGruppierungen(auffaecherungsJson);
 
             // An empty breakdown list falls back to the default "no breakdown" entry instead of
             // failing.
-            vorlage.GewaehlteAuffaecherung = gruppierungen1.Any() ? gruppierungen1.First() : BaukastenAuswaehlbareFelder.StandardAuffaecherungBausteinAuswahl;
+            vorlage.GewaehlteAuffaecherung = auffaecherungen.Any() ? auffaecherungen.First() : BaukastenAuswaehlbareFelder.StandardAuffaecherungBausteinAuswahl;
 
             Logger.Info($"Auffächerung: [{vorlage.GewaehlteAuffaecherung.Name}]");
 
@@ -132,11 +132,11 @@ internal class AuswahlfelderConverter : IStatistikConverter<StatistikAuswertungs
 
             JArray jAnzeigeSpalten = jGruppierung.GetJArray(_subnameAnzeigespalten);
 
-            IEnumerable<AuswaehlbaresFeld> gruppenfelddenifition =
+            IEnumerable<AuswaehlbaresFeld> gruppierungsfelder =
                _kategorie.AuswaehlbareFelder.Where(feld => feld.Gruppierungsfeld.EindeutigeId == gruppierungsTyp);
 
-            foreach (JToken anzeigelspalte in jAnzeigeSpalten) {
-                int id = int.Parse(anzeigelspalte.ToString());
+            foreach (JToken anzeigespalte in jAnzeigeSpalten) {
+                int id = int.Parse(anzeigespalte.ToString());
 
                 SpaltenAuswahlTyp spaltenauswahl = (SpaltenAuswahlTyp)id;
 
@@ -152,7 +152,7 @@ internal class AuswahlfelderConverter : IStatistikConverter<StatistikAuswertungs
                 // This first looks for a field that has the column and also matches the stored
                 // grouping id.
                 try {
-                    auswaehlbaresFeld = gruppenfelddenifition.First(feld =>
+                    auswaehlbaresFeld = gruppierungsfelder.First(feld =>
                                                                         feld.Auswahlfelder.Any(x =>
                                                                             x.SpaltenTyp == spaltenauswahl) &&
                                                                         feld.Gruppierungsfeld.EindeutigeId ==
