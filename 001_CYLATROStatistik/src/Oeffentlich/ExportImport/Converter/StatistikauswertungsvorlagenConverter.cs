@@ -243,22 +243,22 @@ internal class StatistikauswertungsvorlagenConverter
 					statistikAuswertungsVorlage.BausteinZeitlicheEinschraenkung = BausteinZeitlicheEinschraenkung.ErzeugeAbsolut(begin, end);
 					break;
 				case ZeitraumTemplateTyp.Dynamisch:
-					var typ2 = (DynamischeTypen)int.Parse(zeitraum[_zeitraumDynamischerTypName]!.ToString());
+					var dynamischerTyp = (DynamischeTypen)int.Parse(zeitraum[_zeitraumDynamischerTypName]!.ToString());
 					var anzahl = int.Parse(zeitraum[_zeitraumDynamischeAnzahlName]!.ToString());
 
-					statistikAuswertungsVorlage.BausteinZeitlicheEinschraenkung = BausteinZeitlicheEinschraenkung.ErzeugeDynamisch(typ2, anzahl);
+					statistikAuswertungsVorlage.BausteinZeitlicheEinschraenkung = BausteinZeitlicheEinschraenkung.ErzeugeDynamisch(dynamischerTyp, anzahl);
 					break;
 				default:
 					// Throws when the formula no longer supports the stored type; the catch then
 					// uses the current month.
-					var zr = RelativZeitraumTemplateCollection.LadeAlleUnterstuetzteZeitraeume(statistikAuswertungsVorlage.Auswertungsformel).First(x => x.ZeitraumTemplateTyp == typ);
+					var zeitraumTemplate = RelativZeitraumTemplateCollection.LadeAlleUnterstuetzteZeitraeume(statistikAuswertungsVorlage.Auswertungsformel).First(x => x.ZeitraumTemplateTyp == typ);
 
 					statistikAuswertungsVorlage.BausteinZeitlicheEinschraenkung = new BausteinZeitlicheEinschraenkung
 																{
-																		Bis = zr.Bis,
-																		Von = zr.Von,
-																		Name = zr.Name,
-																		ZeitraumTemplateTyp = zr.ZeitraumTemplateTyp
+																		Bis = zeitraumTemplate.Bis,
+																		Von = zeitraumTemplate.Von,
+																		Name = zeitraumTemplate.Name,
+																		ZeitraumTemplateTyp = zeitraumTemplate.ZeitraumTemplateTyp
 																};
 
 					break;
@@ -267,9 +267,9 @@ internal class StatistikauswertungsvorlagenConverter
 		catch (Exception)
 		{
 			// Default used whenever the period is missing, malformed or unsupported.
-			var standhardZeitraum = BausteinZeitlicheEinschraenkung.DieserMonat;
-			_log.AddHinweis($"Der gespeicherte Zeitraum konnte nicht geladen werden. Es wird stattdessen der relative Zeitraum [{standhardZeitraum.Name}] verwendet.");
-			statistikAuswertungsVorlage.BausteinZeitlicheEinschraenkung = standhardZeitraum;
+			var standardZeitraum = BausteinZeitlicheEinschraenkung.DieserMonat;
+			_log.AddHinweis($"Der gespeicherte Zeitraum konnte nicht geladen werden. Es wird stattdessen der relative Zeitraum [{standardZeitraum.Name}] verwendet.");
+			statistikAuswertungsVorlage.BausteinZeitlicheEinschraenkung = standardZeitraum;
 		}
 
 		try
