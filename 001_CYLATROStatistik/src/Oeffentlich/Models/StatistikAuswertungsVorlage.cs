@@ -254,8 +254,8 @@ namespace CYLATRO.Statistik.Oeffentlich.Models
                 fehlendeRechte.AddNewRange(tmpFormel.GetFehlendeRechte());
                 // Beyond the formula's own rights, the rights of its category and of its module
                 // are required too.
-                fehlendeRechte.AddNewRange(Rechtepruefer.Instance.GetFehlenderechte((IIstRechteAbhaengig)BaukastenAuswertungsModule.HoleFormelKategorie(tmpFormel.Formel)));
-                fehlendeRechte.AddNewRange(Rechtepruefer.Instance.GetFehlenderechte((IIstRechteAbhaengig)BaukastenAuswertungsModule.LadeModulByFormeltyp(tmpFormel.Formel)));
+                fehlendeRechte.AddNewRange(Rechtepruefer.Instance.GetFehlenderechte(BaukastenAuswertungsModule.HoleFormelKategorie(tmpFormel.Formel)));
+                fehlendeRechte.AddNewRange(Rechtepruefer.Instance.GetFehlenderechte(BaukastenAuswertungsModule.LadeModulByFormeltyp(tmpFormel.Formel)));
             }
 
             // Filters in any other status do not restrict the data, so their rights are not
