@@ -248,14 +248,14 @@ namespace CYLATRO.Statistik.Oeffentlich.Models
 
             // The formula is read once into a local so that all three checks below run against the
             // same instance.
-            var tmpFormel = Auswertungsformel;
-            if (tmpFormel != null)
+            var formel = Auswertungsformel;
+            if (formel != null)
             {
-                fehlendeRechte.AddNewRange(tmpFormel.GetFehlendeRechte());
+                fehlendeRechte.AddNewRange(formel.GetFehlendeRechte());
                 // Beyond the formula's own rights, the rights of its category and of its module
                 // are required too.
-                fehlendeRechte.AddNewRange(Rechtepruefer.Instance.GetFehlenderechte(BaukastenAuswertungsModule.HoleFormelKategorie(tmpFormel.Formel)));
-                fehlendeRechte.AddNewRange(Rechtepruefer.Instance.GetFehlenderechte(BaukastenAuswertungsModule.LadeModulByFormeltyp(tmpFormel.Formel)));
+                fehlendeRechte.AddNewRange(Rechtepruefer.Instance.GetFehlenderechte(BaukastenAuswertungsModule.HoleFormelKategorie(formel.Formel)));
+                fehlendeRechte.AddNewRange(Rechtepruefer.Instance.GetFehlenderechte(BaukastenAuswertungsModule.LadeModulByFormeltyp(formel.Formel)));
             }
 
             // Filters in any other status do not restrict the data, so their rights are not
