@@ -129,8 +129,6 @@ public static class BaukastenAuswaehlbareFelder {
     }
 
     private static List<BausteinAuswahlFeld> ZeigeVerfuegbarMitDatum(ModulKategorieBase modul) {
-        List<BausteinAuswahlFeld> result = modul.AuswaehlbareFelder.Select(x => new BausteinAuswahlFeld(x)).ToList();
-
-        return result;
+        return modul.AuswaehlbareFelder.Select(x => new BausteinAuswahlFeld(x)).ToList();
     }
 }
