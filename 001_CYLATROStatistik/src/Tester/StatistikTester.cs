@@ -57,9 +57,9 @@ namespace CYLATRO.Statistik.Tester
 
         public static void TesteRechte()
         {
-            Type iNeuRechte = typeof(IIstRechteAbhaengig);
+            Type rechteAbhaengigTyp = typeof(IIstRechteAbhaengig);
             IEnumerable<Type> statistikKlassen =
-                typeof(IIstRechteAbhaengig).Assembly.GetTypes().Where(p => iNeuRechte.IsAssignableFrom(p));
+                typeof(IIstRechteAbhaengig).Assembly.GetTypes().Where(p => rechteAbhaengigTyp.IsAssignableFrom(p));
             List<string> texte = new List<string>();
             // Sorting by FullName keeps the trace output stable between runs.
             foreach (Type statistikKlasse in statistikKlassen.OrderBy(x => x.FullName))
@@ -86,9 +86,9 @@ namespace CYLATRO.Statistik.Tester
 
         public static void GetAlleStatistikRechte()
         {
-            Type iNeuRechte = typeof(IIstRechteAbhaengig);
+            Type rechteAbhaengigTyp = typeof(IIstRechteAbhaengig);
             IEnumerable<Type> statistikKlassen =
-                typeof(IIstRechteAbhaengig).Assembly.GetTypes().Where(p => iNeuRechte.IsAssignableFrom(p));
+                typeof(IIstRechteAbhaengig).Assembly.GetTypes().Where(p => rechteAbhaengigTyp.IsAssignableFrom(p));
             List<string> texte = new List<string>();
             foreach (Type statistikKlasse in statistikKlassen.OrderBy(x => x.FullName))
             {
@@ -112,9 +112,9 @@ namespace CYLATRO.Statistik.Tester
 
         public static void RechteInStatistikAberNichtDb()
         {
-            Type iNeuRechte = typeof(IIstRechteAbhaengig);
+            Type rechteAbhaengigTyp = typeof(IIstRechteAbhaengig);
             IEnumerable<Type> statistikKlassen =
-                typeof(IIstRechteAbhaengig).Assembly.GetTypes().Where(p => iNeuRechte.IsAssignableFrom(p));
+                typeof(IIstRechteAbhaengig).Assembly.GetTypes().Where(p => rechteAbhaengigTyp.IsAssignableFrom(p));
             Dictionary<BenutzerRecht, List<string>> fehlendeRechteBeiKlasse = new Dictionary<BenutzerRecht, List<string>>();
             List<string> keinRecht = new List<string>();
             List<BenutzerRecht> keineDbRechteList = KeineDbRechte();
@@ -180,11 +180,11 @@ namespace CYLATRO.Statistik.Tester
 
         public static void GetKeineAngabeTexte()
         {
-            Type iNeuRechte = typeof(IGruppierungsfeld);
+            Type gruppierungsfeldTyp = typeof(IGruppierungsfeld);
             // Scans only the assembly that declares IGruppierungsfeld; implementations in other
             // assemblies are not listed.
             IEnumerable<Type> statistikKlassen =
-                typeof(IGruppierungsfeld).Assembly.GetTypes().Where(p => iNeuRechte.IsAssignableFrom(p));
+                typeof(IGruppierungsfeld).Assembly.GetTypes().Where(p => gruppierungsfeldTyp.IsAssignableFrom(p));
             List<string> texte = new List<string>();
             foreach (Type statistikKlasse in statistikKlassen.OrderBy(x => x.FullName))
             {
