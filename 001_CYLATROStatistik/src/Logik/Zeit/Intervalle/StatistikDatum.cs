@@ -46,18 +46,18 @@ namespace CYLATRO.Statistik.Logik.Zeit.Intervalle
 
         public StatistikDatum Addiere(StatistikZeitdauer zeiteinheit)
         {
-            var temp = ErzeugeDatum();
+            var datum = ErzeugeDatum();
             // The order years, months, days matters because of clamping. 30 Jan 2024 plus 1 month
             // and 1 day gives 29 Feb, then 1 Mar. Adding the days first would give 31 Jan, then 29
             // Feb.
-            temp = temp.AddYears(zeiteinheit.Jahre);
-            temp = temp.AddMonths(zeiteinheit.Monate);
-            temp = temp.AddDays(zeiteinheit.Tage);
-            temp = temp.AddHours(zeiteinheit.Stunden);
-            temp = temp.AddMinutes(zeiteinheit.Minuten);
-            temp = temp.AddSeconds(zeiteinheit.Sekunden);
+            datum = datum.AddYears(zeiteinheit.Jahre);
+            datum = datum.AddMonths(zeiteinheit.Monate);
+            datum = datum.AddDays(zeiteinheit.Tage);
+            datum = datum.AddHours(zeiteinheit.Stunden);
+            datum = datum.AddMinutes(zeiteinheit.Minuten);
+            datum = datum.AddSeconds(zeiteinheit.Sekunden);
 
-            return new StatistikDatum(temp);
+            return new StatistikDatum(datum);
         }
 
         public StatistikDatum AddSekunden(int sekunden)
