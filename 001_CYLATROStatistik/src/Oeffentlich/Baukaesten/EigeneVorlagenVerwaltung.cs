@@ -121,9 +121,9 @@ namespace CYLATRO.Statistik.Oeffentlich.Baukaesten
 			// Matched by the EigeneVorlagenId of the cached templates. The database is changed
 			// first, then the cache, so a throwing delete leaves the cache as it was. An empty
 			// list deletes nothing.
-			var del = _vorlagen.Value.Where(item => vorlagen.Any(vor => vor.EigeneVorlagenId == item.Value.Item2.EigeneVorlagenId)).Select(item => item.Value.Item1).ToList();
-			DB.ConnectionFactory().Delete(del);
-			foreach (var vorlage in del)
+			var zuLoeschende = _vorlagen.Value.Where(item => vorlagen.Any(vor => vor.EigeneVorlagenId == item.Value.Item2.EigeneVorlagenId)).Select(item => item.Value.Item1).ToList();
+			DB.ConnectionFactory().Delete(zuLoeschende);
+			foreach (var vorlage in zuLoeschende)
 			{
 				_vorlagen.Value.Remove(vorlage.kStatistikvorlagenserialisierung);
 			}
