@@ -352,15 +352,15 @@ namespace CYLATRO.Statistik.Oeffentlich.Baukaesten.Zeitraeume.Vordefiniert
             {
                 // Rebuilt from the stored count and unit, so the window moves with the current
                 // date. Both values are copied into the result so it can be resolved again.
-                var t = new VonBisDynamisch(baustein.DynamischeAnzahl, baustein.DynamischerTyp);
+                var dynamisch = new VonBisDynamisch(baustein.DynamischeAnzahl, baustein.DynamischerTyp);
                 return new BausteinZeitlicheEinschraenkung
                 {
-                    Name = t.Name,
-                    Von = t.Von,
-                    Bis = t.Bis,
-                    DynamischerTyp = t.DynamischerTyp,
-                    DynamischeAnzahl = t.DynamischeAnzahl,
-                    ZeitraumTemplateTyp = t.ZeitraumTemplateTyp
+                    Name = dynamisch.Name,
+                    Von = dynamisch.Von,
+                    Bis = dynamisch.Bis,
+                    DynamischerTyp = dynamisch.DynamischerTyp,
+                    DynamischeAnzahl = dynamisch.DynamischeAnzahl,
+                    ZeitraumTemplateTyp = dynamisch.ZeitraumTemplateTyp
                 };
             }
             // Types not found in Instance, such as custom ranges, keep the stored Von and Bis. The
