@@ -281,7 +281,7 @@ namespace CYLATRO.Statistik.Oeffentlich.Baukaesten.Zeitraeume.Vordefiniert
                 var kategorie = BaukastenAuswertungsModule.HoleFormelKategorie(formel.Formel);
                 return SpaltenDatumAbhaengigkeitsManager.Instance.FindeErstesDatum(kategorie.BasisZeitTabelleSpalte);
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 return DateTime.MinValue;
             }
