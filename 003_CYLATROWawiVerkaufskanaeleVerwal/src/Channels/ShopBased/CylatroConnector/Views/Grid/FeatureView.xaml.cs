@@ -5,9 +5,6 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroConn
 
 public partial class FeatureView : UserControl
 {
-	/// <summary>
-	/// The markup for this class is in FeatureGridView.xaml, linked by x:Class.
-	/// </summary>
 	public FeatureView()
 	{
 		InitializeComponent();
