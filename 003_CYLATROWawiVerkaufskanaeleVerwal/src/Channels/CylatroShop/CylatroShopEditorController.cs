@@ -100,8 +100,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroShop
         /// </summary>
         public void SetViewModel(IVerwaltungAccountViewModel viewModel)
         {
-            var tmp = (CylatroShopEditorViewModel)viewModel;
-            ViewModel = tmp;
+            ViewModel = (CylatroShopEditorViewModel)viewModel;
             _currentAccountKey = ViewModel.Key;
             var shop = _distributionMapper[_currentAccountKey].ShopConfig;
 
@@ -158,9 +157,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroShop
                 return null;
             }
 
-            var tmp = _distributionMapper[_currentAccountKey];
-
-            var config = tmp.ShopConfig;
+            var config = _distributionMapper[_currentAccountKey].ShopConfig;
             var url = ConcreteViewModel.URL;
             var newLicense = ConcreteViewModel.License;
             var syncName = ConcreteViewModel.SyncName;
@@ -515,12 +512,12 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroShop
             // controller's life.
             _showKomplettAbgleichMessageBox = true;
 
-            var tmp = _distributionMapper[_currentAccountKey];
-            var shopConfiguration = tmp.ShopConfig;
+            var mappedShop = _distributionMapper[_currentAccountKey];
+            var shopConfiguration = mappedShop.ShopConfig;
 
             // Group moves only apply to shops whose connection is already tested. Until then the
             // shop's customer groups are only held in the configuration.
-            if (!tmp.ShopNeedsSyncTest)
+            if (!mappedShop.ShopNeedsSyncTest)
             {
                 if (changedVm is CustomerGroupViewModel customerGroupViewModel && !changedVm.Selected)
                 {
