@@ -9,7 +9,7 @@ using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroShop;
 namespace CYLATRO.Wawi.Verkaufskanaele.Tests
 {
     /// <summary>
-    /// V4 add, V5 select and edit, V6 delete, V7 save, cancel and validate, V8 test the connection: the
+    /// Add, select and edit, delete, save, cancel and validate, test the connection: the
     /// web shop accounts in the management dialog, stored in dbo.tShop, signed in at the shop's API.
     /// </summary>
     public class AccountTests : ChannelTestBase

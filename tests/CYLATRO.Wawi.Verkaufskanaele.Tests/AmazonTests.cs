@@ -10,7 +10,7 @@ using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Contracts;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Tests
 {
-    /// <summary>V10 the Amazon sign-up and accounts over the channel core and the marketplace's stand-in.</summary>
+    /// <summary>The Amazon sign-up and accounts over the channel core and the marketplace's stand-in.</summary>
     public class AmazonTests : ChannelTestBase
     {
         [Fact]

@@ -17,7 +17,7 @@ using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Contracts.AccountStatus;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Tests
 {
-    /// <summary>V3 channel selection, V9 status banner and the channel editors' commands (V10–V17) over the channel core.</summary>
+    /// <summary>Channel selection, status banner and the channel editors' commands over the channel core.</summary>
     public class EditorCommandTests : ChannelTestBase
     {
         private const string ShopColumns = "kShop:int,cName,nAktiv:bool,nGesperrt:bool,cServerWeb,cBenutzerWeb,cPasswortWeb";

@@ -9,7 +9,7 @@ using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroPos.View
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Tests
 {
-    /// <summary>V13 the POS editor over the channel core: registers under the POS licence, the receipt printer.</summary>
+    /// <summary>The POS editor over the channel core: registers under the POS licence, the receipt printer.</summary>
     public class PosEditorTests : ChannelTestBase
     {
         [Fact]

@@ -13,7 +13,7 @@ using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Vouchers;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Tests
 {
-    /// <summary>V7 save and cancel: a change of a saved account's related data alone enables the save, is written and is undone by cancel.</summary>
+    /// <summary>Save and cancel: a change of a saved account's related data alone enables the save, is written and is undone by cancel.</summary>
     public class RelatedDataTests : ChannelTestBase
     {
         private const string ShopColumns = "kShop:int,cName,nAktiv:bool,nGesperrt:bool,cServerWeb,kFirma:int";

@@ -6,7 +6,7 @@ using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.Bi;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Tests
 {
-    /// <summary>V1 open the management dialog of a channel type; V2 list, filter and search the accounts.</summary>
+    /// <summary>Open the management dialog of a channel type; list, filter and search the accounts.</summary>
     public class SessionAndListTests : ChannelTestBase
     {
         [Fact]

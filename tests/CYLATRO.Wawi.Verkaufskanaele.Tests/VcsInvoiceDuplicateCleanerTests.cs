@@ -3,7 +3,7 @@ using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.VcsInvoiceDuplicateCleane
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Tests
 {
-    /// <summary>V18 the VCS invoice duplicate cleaner: lists the duplicates, cancels the selected invoices, deletes the duplicates.</summary>
+    /// <summary>The VCS invoice duplicate cleaner: lists the duplicates, cancels the selected invoices, deletes the duplicates.</summary>
     public class VcsInvoiceDuplicateCleanerTests : ChannelTestBase
     {
         [Fact]
