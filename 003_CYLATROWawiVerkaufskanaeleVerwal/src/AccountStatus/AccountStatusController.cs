@@ -46,13 +46,13 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.AccountStatus
                 // A cancelled task counts as not faulted and just hides the banner.
                 if (task.IsFaulted)
                 {
-                    (string messageBoxContent, string toolTipContent) = _messageWindowService.GetExceptionInfos(task.Exception);
+                    (string title, string message) = _messageWindowService.GetExceptionInfos(task.Exception);
 
                     lock (_setContentSyncRoot)
                     {
-                        ViewModel.Content = messageBoxContent;
+                        ViewModel.Content = title;
                         ViewModel.MessageBoxIcon = MessageBoxIcon.Error;
-                        ViewModel.ToolTipContent = toolTipContent;
+                        ViewModel.ToolTipContent = message;
                         ViewModel.IsVisible = true;
                     }
                 }
