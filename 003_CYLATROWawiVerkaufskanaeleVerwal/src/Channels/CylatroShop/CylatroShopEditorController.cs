@@ -142,7 +142,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroShop
 
         public IReadOnlyList<IVerwaltungAccountViewModel> GetAccounts()
         {
-            return _distributionMapper.Select(shop => (IVerwaltungAccountViewModel) BuildViewModel(shop.Key, shop.Value.ShopConfig)).ToList().AsReadOnly();
+            return _distributionMapper.Select(shop => BuildViewModel(shop.Key, shop.Value.ShopConfig)).ToList().AsReadOnly();
         }
 
         /// <summary>
@@ -427,10 +427,10 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroShop
                 SyncPassword = shop.SyncPassword,
                 AvailableCategories = new ObservableDataSource<Channels.Shared.CategoryViewModel>(_sessionData.AvailableCategories.Select(category => new Channels.Shared.CategoryViewModel(category))),
                 AvailableCompanies = new ObservableDataSource<Channels.Shared.FirmaViewModel>(_sessionData.AvailableCompanies.Select(company => new Channels.Shared.FirmaViewModel(company))),
-                SelectedCurrencyKeys = ((IContentController<IListViewModel<CurrencyViewModel>>) _currencyListViewController).ViewModel,
-                SelectedCustomerGroupKeys = ((IContentController<IListViewModel<CustomerGroupViewModel>>)_customerGroupListViewController).ViewModel,
-                SelectedLanguageKeys = ((IContentController<IListViewModel<LanguageViewModel>>)_languageListViewController).ViewModel,
-                ActivatedModules = ((IContentController<IListViewModel<ModuleViewModel>>)_modulesListViewController).ViewModel,
+                SelectedCurrencyKeys = _currencyListViewController.ViewModel,
+                SelectedCustomerGroupKeys = _customerGroupListViewController.ViewModel,
+                SelectedLanguageKeys = _languageListViewController.ViewModel,
+                ActivatedModules = _modulesListViewController.ViewModel,
                 AddModuleCommand = new Commands.CylatroShopAddModuleCommand(_moduleAddDialogController, _dialogWindowService, _messageWindowService, this),
                 RemoveModuleCommand = new Commands.CylatroShopRemoveModuleCommand(this, _messageWindowService),
                 TestShopAnfordernCommand = new Commands.TestShopAnfordernCommand(),

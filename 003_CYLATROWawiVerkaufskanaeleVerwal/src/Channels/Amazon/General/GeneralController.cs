@@ -146,7 +146,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Amazon.General
             }
 
             // When VCS is off, no date is stored instead of the edited date.
-            _currentAccount.VcsFrom = ViewModel.UseVcs ? ViewModel.VcsFrom : (System.DateTime?)null;
+            _currentAccount.VcsFrom = ViewModel.UseVcs ? ViewModel.VcsFrom : null;
             _currentAccount.OrdersAutomaticallyPaid = ViewModel.OrdersAutomaticallyPaid;
             _currentAccount.SelectedPayment = ViewModel.SelectedPayment;
             _currentAccount.ReplaceOrderPositionName = ViewModel.ReplaceOrderPositionName;

@@ -19,7 +19,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroPos.AddNewRegi
             // Hidden close button with no text and no ICommand; it exists only so OnRequestClose
             // can end the dialog with SaveChanges.
             _closeCommand = new DialogCommandViewModel(
-                string.Empty, (System.Windows.Input.ICommand)null, DialogResult.SaveChanges,
+                string.Empty, null, DialogResult.SaveChanges,
                 false, false, true
             ) { CommandVisibility = System.Windows.Visibility.Collapsed };
             // Must be in DialogCommands before ConfirmDialogWith can be given it.
