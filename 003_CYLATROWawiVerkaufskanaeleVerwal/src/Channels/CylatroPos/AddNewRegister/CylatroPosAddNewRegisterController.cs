@@ -22,7 +22,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroPos.AddNewRegi
         /// <summary>
         /// Cancellation is one-way. After Cancel, this controller cannot pair again.
         /// </summary>
-        private readonly CancellationTokenSource _ts = new CancellationTokenSource();
+        private readonly CancellationTokenSource _cancellationTokenSource = new CancellationTokenSource();
 
         public CylatroPosAddNewRegisterController(IMessageWindowService messageWindowService, PairingService pairingService)
         {
@@ -74,10 +74,10 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroPos.AddNewRegi
                     this.AuthToken = authToken;
                     this.Identifier = identifier;
                     this.IsRegistered = true;
-                }, this._ts.Token);
+                }, this._cancellationTokenSource.Token);
 
                 // Exactly one of the three continuations runs, depending on how the task ends.
-                // They use CancellationToken.None so that cancelling _ts does not suppress the
+                // They use CancellationToken.None so that cancelling _cancellationTokenSource does not suppress the
                 // canceled-state message. Each one runs on the synchronization context captured
                 // here, so Run must start on the UI thread.
                 task.ContinueWith(this.ContinuationActionOnCanceled,
@@ -143,9 +143,9 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroPos.AddNewRegi
         {
             // The guard makes repeated calls harmless. For example, CancelCommand followed by
             // OnClosing cancels only once.
-            if (this._ts.IsCancellationRequested == false)
+            if (this._cancellationTokenSource.IsCancellationRequested == false)
             {
-                this._ts.Cancel();
+                this._cancellationTokenSource.Cancel();
                 this.IsRegistered = false;
             }
         }

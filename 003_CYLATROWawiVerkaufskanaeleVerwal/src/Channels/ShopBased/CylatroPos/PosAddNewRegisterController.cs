@@ -23,7 +23,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroPos
         /// One source per controller; once it is cancelled, pairing cannot be restarted on this
         /// instance.
         /// </summary>
-        private readonly CancellationTokenSource _ts = new();
+        private readonly CancellationTokenSource _cancellationTokenSource = new();
         private PairingService? _pairingService;
 
         public PosAddNewRegisterController(IMessageWindowService messageWindowService)
@@ -79,7 +79,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroPos
                                                                AuthToken = authToken;
                                                                Identifier = identifier;
                                                                IsRegistered = true;
-                                                           }, _ts.Token);
+                                                           }, _cancellationTokenSource.Token);
 
             // Exactly one of these three continuations runs, depending on how the task ends; each
             // runs on the UI synchronization context captured here so it can show a message box
@@ -116,12 +116,12 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroPos
         {
             // Guards against a second cancel, because Cancel can come from both the cancel command
             // and closing.
-            if (_ts.IsCancellationRequested)
+            if (_cancellationTokenSource.IsCancellationRequested)
             {
                 return;
             }
 
-            _ts.Cancel();
+            _cancellationTokenSource.Cancel();
             IsRegistered = false;
         }
         
