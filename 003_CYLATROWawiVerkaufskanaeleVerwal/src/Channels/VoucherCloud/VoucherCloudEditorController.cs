@@ -110,7 +110,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.VoucherCloud
         /// <returns>Ergebnis der Prüfung</returns>
         public AccountValidation ValidateChanges()
         {
-            var vr = new List<AccountValidationError>();
+            var validationErrors = new List<AccountValidationError>();
             // Every account is checked, not just the one on screen, and an account missing both
             // settings yields two errors.
             foreach (var account in _model.Mapping)
@@ -119,7 +119,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.VoucherCloud
                 // the top of each list has a null key, so picking it fails here.
                 if (account.Value.ZahlungsartKey.IsNullOrNew())
                 {
-                    vr.Add(new AccountValidationError
+                    validationErrors.Add(new AccountValidationError
                     {
                         Message = string.Format(VerwaltungResources.Verkaufskanal_Vouchers_Error_KeineZahlungsart, account.Value.Name),
                         AccountKey = account.Key,
@@ -128,7 +128,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.VoucherCloud
                 }
                 if (account.Value.ArtikelGutscheinKey.IsNullOrNew())
                 {
-                    vr.Add(new AccountValidationError
+                    validationErrors.Add(new AccountValidationError
                     {
                         Message = string.Format(VerwaltungResources.Verkaufskanal_Vouchers_Error_KeinArtikelGutschein, account.Value.Name),
                         AccountKey = account.Key,
@@ -137,7 +137,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.VoucherCloud
                 }
             }
             // An empty array means no errors were found.
-            return new AccountValidation { DisplayErrors = vr.ToArray() };
+            return new AccountValidation { DisplayErrors = validationErrors.ToArray() };
         }
 
         /// <summary>

@@ -112,12 +112,12 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroPos
                 // never asks the handler.
                 if (CurrentAccount.LanguageKey != value)
                 {
-                    var da = new Behaviors.CancelableEventArgs();
-                    LanguageChanging?.Invoke(this, da);
+                    var changingArgs = new Behaviors.CancelableEventArgs();
+                    LanguageChanging?.Invoke(this, changingArgs);
 
                     // When a handler cancels, the account keeps its old language and the setter
                     // returns without writing.
-                    if (da.Cancel)
+                    if (changingArgs.Cancel)
                     {
                         return;
                     }
