@@ -1,8 +1,7 @@
 namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroShop.Parameter
 {
     /// <summary>
-    /// Same limits as the hard-coded checks in ParameterValidationService; changing one here does
-    /// not change that validation.
+    /// The limits that ParameterValidationService checks.
     /// </summary>
     internal sealed class ParameterDefaults
     {

@@ -2,6 +2,7 @@ using CYLATRO.Data.Contracts.TransferObjects.Vertriebswege;
 using CYLATRO.Wawi.Contracts.Windows;
 using CYLATRO.Wawi.Contracts.Windows.MessageBox;
 using CYLATRO.Wawi.Verkaufskanaele.Properties;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroShop.Parameter;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroShop.Shared
 {
@@ -20,26 +21,26 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroShop.Shared
         /// </summary>
         public bool ValidateParameterDto(ShopParameterDto dto)
         {
-            if (dto.AnzahlDateien < 50)
+            if (dto.AnzahlDateien < ParameterDefaults.MinAnzahlDateien)
             {
                 ShowErrorMessage(VerkaufswegeResources.ParameterValidationService_AnzahlDateienMin50);
                 return false;
             }
 
-            if (dto.AnzahlArtikelQuickSync < 100)
+            if (dto.AnzahlArtikelQuickSync < ParameterDefaults.MinAnzahlArtikelQuickSync)
             {
                 ShowErrorMessage(VerkaufswegeResources.ParameterValidationService_QuickSyncMin100);
                 return false;
             }
 
-            if (dto.AnzahlBilder < 15)
+            if (dto.AnzahlBilder < ParameterDefaults.MinAnzahlBilder)
             {
                 ShowErrorMessage(VerkaufswegeResources.ParameterValidationService_AnzahlBilderMin15);
                 return false;
             }
 
             // Orders sent per transfer must lie in 1..50 inclusive; 0 and 51 both fail.
-            if (dto.AnzahlBestellungen > 50 || dto.AnzahlBestellungen < 1)
+            if (dto.AnzahlBestellungen > ParameterDefaults.MaxAnzahlBestellungen || dto.AnzahlBestellungen < ParameterDefaults.MinAnzahlBestellungen)
             {
                 ShowErrorMessage(VerkaufswegeResources.ParameterValidationService_AnzahlBestellungenSendenMin1Max50);
                 return false;
@@ -47,13 +48,13 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.CylatroShop.Shared
 
             // Archive sizes are in KB per the message names: at least 512 KB for the archive and
             // 128 KB for the image archive.
-            if (dto.ArchivGroesse < 512)
+            if (dto.ArchivGroesse < ParameterDefaults.MinArchivGroesse)
             {
                 ShowErrorMessage(VerkaufswegeResources.ParameterValidationService_ArchivMin512KB);
                 return false;
             }
 
-            if (dto.BildArchivGroesse < 128)
+            if (dto.BildArchivGroesse < ParameterDefaults.MinBildArchivGroesse)
             {
                 ShowErrorMessage(VerkaufswegeResources.ParameterValidationService_BildArchivMin128KB);
                 return false;
