@@ -40,10 +40,10 @@ public class HeaderedExpander : HeaderedContentControl
         }
         // The handler is attached on every template application and never detached, and a template
         // lacking PART_Header or of another type makes this line throw.
-        _headerLayoutGroup.PreviewMouseLeftButtonDown += HeaderLayoutGroupOnPreviewMouseLeftButtonUp;
+        _headerLayoutGroup.PreviewMouseLeftButtonDown += HeaderLayoutGroupOnPreviewMouseLeftButtonDown;
     }
 
-    private void HeaderLayoutGroupOnPreviewMouseLeftButtonUp(object sender, MouseButtonEventArgs mouseButtonEventArgs)
+    private void HeaderLayoutGroupOnPreviewMouseLeftButtonDown(object sender, MouseButtonEventArgs mouseButtonEventArgs)
     {
         // ClickCount is 2 on the second press of a double-click, so a single click leaves the
         // expanded state as it is.
