@@ -39,7 +39,7 @@ public partial class PlainTemplateControl : Control
     /// </summary>
     private bool IsCompletionWindowOpen;
     private readonly EditorTextService _editorTextService;
-    private TextBlock? _descriptionTestBlock;
+    private TextBlock? _descriptionTextBlock;
     public ElementHost _elementHost;
     private int _currentOffset;
 
@@ -313,7 +313,7 @@ public partial class PlainTemplateControl : Control
         // A new window is created on every call; the closed handler clears the field.
         _completionWindow = new DotLiquidCompletionWindow(_editor.TextArea);
         _completionWindow.CompletionList.CompletionData.AddRange(autocompleteMenuItems);
-        _descriptionTestBlock = new TextBlock
+        _descriptionTextBlock = new TextBlock
         {
             Background = Brushes.GhostWhite,
             Padding = new Thickness(5),
@@ -329,7 +329,7 @@ public partial class PlainTemplateControl : Control
     private void CompletionListOnSelectionChanged(object sender, SelectionChangedEventArgs e)
     {
         var suggestion = _completionWindow.CompletionList.SelectedItem as AutocompleteCodeOrFilterMenuItem;
-        _descriptionTestBlock.Text = suggestion?.Description.ToString();
+        _descriptionTextBlock.Text = suggestion?.Description.ToString();
     }
 
     /// <summary>
@@ -339,7 +339,7 @@ public partial class PlainTemplateControl : Control
     {
         _completionWindow.Closed -= CompletionWindowOnClosed;
         _completionWindow.CompletionList.SelectionChanged -= CompletionListOnSelectionChanged;
-        _descriptionTestBlock = null;
+        _descriptionTextBlock = null;
         _completionWindow = null;
         IsCompletionWindowOpen = false;
 
