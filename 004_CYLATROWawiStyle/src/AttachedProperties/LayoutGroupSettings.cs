@@ -29,7 +29,7 @@ namespace CYLATRO.Wawi.Style.AttachedProperties
 
         public static readonly DependencyProperty BoldHeaderTextProperty =
             DependencyProperty.RegisterAttached("BoldHeaderText", typeof(bool), typeof(LayoutGroupSettings),
-                new PropertyMetadata(false, BoldHeaderTexteChanged));
+                new PropertyMetadata(false, BoldHeaderTextChanged));
 
         public static readonly DependencyProperty UrlStringProperty =
             DependencyProperty.RegisterAttached("UrlString", typeof(string), typeof(LayoutGroupSettings),
@@ -65,7 +65,7 @@ namespace CYLATRO.Wawi.Style.AttachedProperties
             return (string)element.GetValue(UrlStringProperty);
         }
 
-        private static void BoldHeaderTexteChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        private static void BoldHeaderTextChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
             SelectGroupBoxTemplate(d);
         }
