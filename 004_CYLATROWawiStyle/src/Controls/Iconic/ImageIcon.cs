@@ -217,10 +217,10 @@ namespace CYLATRO.Wawi.Style.Controls.Iconic
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static object SanitizeSpinDuration(DependencyObject d, object e)
+        private static object SanitizeSpinDuration(DependencyObject d, object baseValue)
         {
-            var d0 = (double)e;
-            return d0 < 0.0 ? 0.0 : e;
+            var duration = (double)baseValue;
+            return duration < 0.0 ? 0.0 : baseValue;
         }
 
 
@@ -239,17 +239,17 @@ namespace CYLATRO.Wawi.Style.Controls.Iconic
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static object ClampRotation(DependencyObject d, object e)
+        private static object ClampRotation(DependencyObject d, object baseValue)
         {
-            var d0 = (double)e;
-            if (d0 < 0.0)
+            var rotation = (double)baseValue;
+            if (rotation < 0.0)
             {
                 return 0.0;
             }
 
-            return d0 > 360.0
+            return rotation > 360.0
                 ? 360.0
-                : e;
+                : baseValue;
         }
 
 
