@@ -4,7 +4,7 @@ using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.Xpf.SpellChecker;
 using CYLATRO.Wawi.Style.SpellChecker;
 using DevExpress.XtraSpellChecker;
-using ILanguage = System.Globalization.CultureInfo;
+using System.Globalization;
 
 namespace CYLATRO.Wawi.Style.SpellChecker
 {
@@ -45,7 +45,7 @@ namespace CYLATRO.Wawi.Style.SpellChecker
                 {
                     DictionaryPath = Path.Combine(spellingDictionariesPath, spellingDictionary.Culture + ".dic"),
                     GrammarPath = Path.Combine(spellingDictionariesPath, spellingDictionary.Culture + ".aff"),
-                    Culture = new ILanguage(spellingDictionary.Culture.ToString())
+                    Culture = new CultureInfo(spellingDictionary.Culture)
 
                 };
 
