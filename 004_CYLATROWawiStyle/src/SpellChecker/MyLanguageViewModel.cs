@@ -110,7 +110,7 @@ namespace CYLATRO.Wawi.Style.SpellChecker
         /// </summary>
         private List<CultureInfo> GetAvailableLanguages()
         {
-            var behaviours = DevExpress.Mvvm.UI.Interactivity.Interaction.GetBehaviors((DependencyObject)(object)Control);
+            var behaviours = DevExpress.Mvvm.UI.Interactivity.Interaction.GetBehaviors((DependencyObject)Control);
             return behaviours.OfType<RichEditSpellChecker>().Select(x => x.Culture).ToList();
         }
 
@@ -121,9 +121,9 @@ namespace CYLATRO.Wawi.Style.SpellChecker
         /// </summary>
         internal virtual bool? ShowDXDialogWindow(LanguageView window)
         {
-            RichEditControl dXOwnerTreeNode = (RichEditControl)(object)Control;
-            ((Window)window).Owner = Window.GetWindow((DependencyObject)dXOwnerTreeNode);
-            ((DependencyObject)window).InheritTheme((DependencyObject)dXOwnerTreeNode);
+            RichEditControl richEditControl = (RichEditControl)Control;
+            ((Window)window).Owner = Window.GetWindow(richEditControl);
+            ((DependencyObject)window).InheritTheme(richEditControl);
             return ((ThemedWindow)window).ShowDialog();
         }
 
