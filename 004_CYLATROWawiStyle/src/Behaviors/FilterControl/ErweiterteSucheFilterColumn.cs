@@ -105,17 +105,17 @@ public sealed class ErweiterteSucheFilterColumn : FilterColumn
     {
         // Checks run in this order: bool, string, dates, then each numeric type, then enums. The
         // first match decides the result.
-        if (((IEnumerable<Type>)BooleanTypes).Contains(ColumnType) || ((IEnumerable<Type>)NullableBooleanTypes).Contains(ColumnType))
+        if (BooleanTypes.Contains(ColumnType) || NullableBooleanTypes.Contains(ColumnType))
         {
             return bool.TryParse(value, out _);
         }
 
-        if (((IEnumerable<Type>)StringTypes).Contains(ColumnType))
+        if (StringTypes.Contains(ColumnType))
         {
             return true;
         }
 
-        if (((IEnumerable<Type>)DateTimeTypes).Contains(ColumnType) || ((IEnumerable<Type>)NullableDateTimeTypes).Contains(ColumnType))
+        if (DateTimeTypes.Contains(ColumnType) || NullableDateTimeTypes.Contains(ColumnType))
         {
             // Every date kind, including DateOnly, TimeOnly and DateTimeOffset, is checked with
             // DateTime parsing under the current culture. For example, "31.12.2024" is accepted
@@ -178,36 +178,36 @@ public sealed class ErweiterteSucheFilterColumn : FilterColumn
 
     private bool RespectsNullableDateTimeConvention(ClauseType clause)
     {
-        return ((IEnumerable<Type>)NullableDateTimeTypes).Contains(ColumnType) && ((IEnumerable<ClauseType>)NullableDateTimeClauseTypes).Contains(clause);
+        return NullableDateTimeTypes.Contains(ColumnType) && NullableDateTimeClauseTypes.Contains(clause);
     }
 
     private bool RespectsDateTimeConvention(ClauseType clause)
     {
-        return ((IEnumerable<Type>)DateTimeTypes).Contains(ColumnType) && ((IEnumerable<ClauseType>)DateTimeClauseTypes).Contains(clause);
+        return DateTimeTypes.Contains(ColumnType) && DateTimeClauseTypes.Contains(clause);
     }
 
     private bool RespectsStringConvention(ClauseType clause)
     {
-        return ((IEnumerable<Type>)StringTypes).Contains(ColumnType) && ((IEnumerable<ClauseType>)StringClauseTypes).Contains(clause);
+        return StringTypes.Contains(ColumnType) && StringClauseTypes.Contains(clause);
     }
 
     private bool RespectsNumberConvention(ClauseType clause)
     {
-        return ((IEnumerable<Type>)NumberBasedTypes).Contains(ColumnType) && ((IEnumerable<ClauseType>)NumberBasedClauseTypes).Contains(clause);
+        return NumberBasedTypes.Contains(ColumnType) && NumberBasedClauseTypes.Contains(clause);
     }
 
     private bool RespectsNullableNumberConvention(ClauseType clause)
     {
-        return ((IEnumerable<Type>)NullableNumberBasedTypes).Contains(ColumnType) && ((IEnumerable<ClauseType>)NullableNumberBasedClauseTypes).Contains(clause);
+        return NullableNumberBasedTypes.Contains(ColumnType) && NullableNumberBasedClauseTypes.Contains(clause);
     }
 
     private bool RespectsNullableBooleanConvention(ClauseType clause)
     {
-        return ((IEnumerable<Type>)NullableBooleanTypes).Contains(ColumnType) && ((IEnumerable<ClauseType>)NullableBooleanClauseTypes).Contains(clause);
+        return NullableBooleanTypes.Contains(ColumnType) && NullableBooleanClauseTypes.Contains(clause);
     }
 
     private bool RespectsBooleanConvention(ClauseType clause)
     {
-        return ((IEnumerable<Type>)BooleanTypes).Contains(ColumnType) && ((IEnumerable<ClauseType>)BooleanClauseTypes).Contains(clause);
+        return BooleanTypes.Contains(ColumnType) && BooleanClauseTypes.Contains(clause);
     }
 }
