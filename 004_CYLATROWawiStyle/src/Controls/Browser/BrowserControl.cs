@@ -622,7 +622,7 @@ namespace CYLATRO.Wawi.Style.Controls.Browser
         [Bindable(true, BindingDirection.OneWay)]
         public object InformationThenAlternativeBrowser
         {
-            get => (object)GetValue(InformationThenAlternativeBrowserProperty);
+            get => GetValue(InformationThenAlternativeBrowserProperty);
             set => SetValue(InformationThenAlternativeBrowserProperty, value);
         }
 
