@@ -34,7 +34,7 @@ namespace CYLATRO.Data.Contracts.TransferObjects.KundenVerwaltung {
         /// </summary>
         [Column("kKunde", Order = 0, TypeName = "int"), Key, DatabaseGenerated(DatabaseGeneratedOption.None)]
         [Display(AutoGenerateField = false)]
-        [ListViewColumnSettings(isVisible: false, isReadOnly: true, displayIndex: 9999)]
+        [ListViewColumnSettings(isVisible: false, isReadOnly: true, displayIndex: ListViewColumnSettingsAttribute.DefaultVisibleIndex)]
         public int KundeKey {
             get;
             set;

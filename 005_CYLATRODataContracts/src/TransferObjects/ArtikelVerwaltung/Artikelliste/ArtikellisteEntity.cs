@@ -47,7 +47,7 @@ namespace CYLATRO.Data.Contracts.TransferObjects.ArtikelVerwaltung.Artikelliste
         [Column("kArtikel", Order = 0)]
         [DatabaseGenerated(DatabaseGeneratedOption.None)]
         [Display(ResourceType = typeof(Resources), Name = "Artikelliste_SpalteInternerSchluessel_Name", Description = "Artikelliste_SpalteInternerSchluessel_Description")]
-        [ListViewColumnSettings(false, true, 9999)]
+        [ListViewColumnSettings(false, true, ListViewColumnSettingsAttribute.DefaultVisibleIndex)]
         [ListViewSortDirection(System.ComponentModel.ListSortDirection.Ascending, 0)]
         public int ArtikelKey { get; set; }
 
