@@ -14,8 +14,8 @@ namespace CYLATRO.Data.Contracts.Keys
         public static PlattformKey Wawi = new PlattformKey(1);
         public static PlattformKey Webshop = new PlattformKey(2);
 
-        public static PlattformKey Amazon = new PlattformKey(50);
-        public static PlattformKey Ebay = new PlattformKey(30);
+        public static PlattformKey Amazon = new PlattformKey(AmazonStartKey);
+        public static PlattformKey Ebay = new PlattformKey(EbayStartKey);
         public static PlattformKey CylatroFulfillmentNetzwerk = new PlattformKey(6);
         public static PlattformKey Pos = new PlattformKey(7);
         public static PlattformKey Scx = new PlattformKey(8);
