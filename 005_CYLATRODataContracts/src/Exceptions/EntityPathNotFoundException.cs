@@ -37,7 +37,7 @@ namespace CYLATRO.Data.Contracts.Exceptions
                 // Identifiers that are null are dropped, so they leave no empty segment between
                 // the dots. For identifiers 5 and 7 the message reads "Entity path not found:
                 // 5.7.".
-                var keyValues = string.Join(".", Keys.Select(x => (object)x.GetIdentifier()).Where(x => x != null));
+                var keyValues = string.Join(".", Keys.Select(x => x.GetIdentifier()).Where(x => x != null));
                 return "Entity path not found: " + keyValues+".";
             }
         }
