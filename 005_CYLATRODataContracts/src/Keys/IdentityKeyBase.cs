@@ -43,7 +43,7 @@ namespace CYLATRO.Data.Contracts.Keys
                 return false;
             }
 
-            return left.Equals((object)right);
+            return left.Equals(right);
         }
 
         public static bool operator !=(IdentityKeyBase<T> left, IdentityKeyBase<T> right)
