@@ -16,7 +16,7 @@ namespace CYLATRO.Data.Contracts.TransferObjects.Vorgangsstatus
 		/// </summary>
 		public static VorgangsstatusDto CreateFreitextVorgangsstatus( string name, Auftragstyp auftragstyp )
 		{
-			var vorgangsstatus = new VorgangsstatusDto
+			return new VorgangsstatusDto
 			{
 				Name = name,
 				VorgangsstatusKey = new VorgangsstatusKey(),
@@ -24,8 +24,6 @@ namespace CYLATRO.Data.Contracts.TransferObjects.Vorgangsstatus
 				Auftrag = auftragstyp == Auftragstyp.Auftrag,
 				Angebot = auftragstyp == Auftragstyp.Angebot,
 			};
-
-			return vorgangsstatus;
 		}
 
 		public VorgangsstatusKey VorgangsstatusKey { get; set; }
