@@ -28,15 +28,15 @@ namespace CYLATRO.Data.Contracts.TransferObjects.WMS.Mobile.Zustand
       // A null zustand fails here, in the base copy.
       base.AssignValuesFromObject(zustand);
 
-      var zs = zustand as MobileZustandAllInfoDto;
+      var zustandAllInfo = zustand as MobileZustandAllInfoDto;
 
-      if (zs != null)
+      if (zustandAllInfo != null)
       {
-        Typ = zs.Typ;
-        Suffix = zs.Suffix;
-        Bezeichnung = zs.Bezeichnung;
-        Sort = zs.Sort;
-        LieferantenEntfernen = zs.LieferantenEntfernen;
+        Typ = zustandAllInfo.Typ;
+        Suffix = zustandAllInfo.Suffix;
+        Bezeichnung = zustandAllInfo.Bezeichnung;
+        Sort = zustandAllInfo.Sort;
+        LieferantenEntfernen = zustandAllInfo.LieferantenEntfernen;
       }
     }
   }
