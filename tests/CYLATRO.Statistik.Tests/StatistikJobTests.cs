@@ -223,6 +223,27 @@ namespace CYLATRO.Statistik.Tests
             }
         }
 
+        /// <summary>Logs in user <paramref name="kBenutzer"/> holding every right but the given ones.</summary>
+        private static void AlleRechteAusser(int kBenutzer, params BenutzerRecht[] ohne)
+        {
+            SqlServerStub.ForText("JOIN dbo.tBenutzerRecht").Returns(Umgebung.Rechte(Enum.GetValues(typeof(BenutzerRecht)).Cast<BenutzerRecht>().Except(ohne)));
+            MonatsUmsatz.HatRechte(kBenutzer);
+        }
+
+        [Fact]
+        public void S10_Rechte_FormulasAndGroupingsAskForTheRightsOfTheirOwnTopic()
+        {
+            try
+            {
+                AlleRechteAusser(2, BenutzerRecht.Externe_Statistik_Retouren, BenutzerRecht.Externe_Statistik_Retourenposition);
+                Assert.True(BaukastenAuswertungsModule.LadeFormelInformationen(AuswertungsFormelEnum.EinkaufEingangsrechnungsPositionenMenge).KannAusgefuehrtWerden());
+            }
+            finally
+            {
+                AlleRechteAusser(1);
+            }
+        }
+
         [Fact]
         public void S12_Tester_SerialisesAndEvaluatesTemplatesAndWritesTheReport()
         {

@@ -25,7 +25,7 @@ internal class FormelMengeEingangsrechnungspositionen() : ModulKategorieFormelBa
     public override AuswertungsFormelTyp FormelArt => AuswertungsFormelTyp.Menge;
 
     public override IReadOnlyList<TabellenSpalteInfo> BeteilligteTabellenSpalten => [StatistikTabelle<TabelleEingangsrechnungPosition>.Instance.Menge];
-    public override IReadOnlyList<BenutzerRecht> BenoetigteRechte => [BenutzerRecht.Externe_Statistik_Retouren];
+    public override IReadOnlyList<BenutzerRecht> BenoetigteRechte => [BenutzerRecht.Bestellungen_AusgangsrechnungenUndEingangsrechnungenAuswertungAlle];
 
     /// <summary>
     /// Only the invoice header is joined, which the category's date column and deleted filter read.
