@@ -237,6 +237,7 @@ namespace CYLATRO.Statistik.Tests
             {
                 AlleRechteAusser(2, BenutzerRecht.Externe_Statistik_Retouren, BenutzerRecht.Externe_Statistik_Retourenposition);
                 Assert.True(BaukastenAuswertungsModule.LadeFormelInformationen(AuswertungsFormelEnum.EinkaufEingangsrechnungsPositionenMenge).KannAusgefuehrtWerden());
+                Assert.True(BaukastenAuswertungsModule.LadeFormelInformationen(AuswertungsFormelEnum.EinkaufEingangsrechnungenBetrag).KannAusgefuehrtWerden());
             }
             finally
             {

@@ -50,7 +50,7 @@ internal class FormelSummeEingangsrechungspositionen() : ModulKategorieFormelBas
     public IReadOnlyList<IOptionaleEinstellung> VerfuegbareEinstellungen
         => [new EingangsrechnungenBruttoBerechnenEinstellung()];
     ///<inheritdoc/>
-    public override IReadOnlyList<BenutzerRecht> BenoetigteRechte => [BenutzerRecht.Externe_Statistik_Retourenposition];
+    public override IReadOnlyList<BenutzerRecht> BenoetigteRechte => [BenutzerRecht.Bestellungen_AusgangsrechnungenUndEingangsrechnungenAuswertungAlle];
     public override IReadOnlyList<ITabellenJoinModel> BenoetigteJoins()
     {
         // JoinZusatzkosten must stay here, because the expression references the alias
