@@ -238,6 +238,8 @@ namespace CYLATRO.Statistik.Tests
                 AlleRechteAusser(2, BenutzerRecht.Externe_Statistik_Retouren, BenutzerRecht.Externe_Statistik_Retourenposition);
                 Assert.True(BaukastenAuswertungsModule.LadeFormelInformationen(AuswertungsFormelEnum.EinkaufEingangsrechnungsPositionenMenge).KannAusgefuehrtWerden());
                 Assert.True(BaukastenAuswertungsModule.LadeFormelInformationen(AuswertungsFormelEnum.EinkaufEingangsrechnungenBetrag).KannAusgefuehrtWerden());
+                AlleRechteAusser(3, BenutzerRecht.Bestellungen_AusgangsrechnungenUndEingangsrechnungenAuswertungAlle);
+                Assert.True(BaukastenAuswertungsModule.LadeFormelInformationen(AuswertungsFormelEnum.EinkaufLieferantenbestellungAnzahl).KannAusgefuehrtWerden());
             }
             finally
             {

@@ -29,10 +29,9 @@ internal class FormelLieferantenbestellungAnzahl : ModulKategorieFormelBase
 
 
     /// <summary>
-    /// This count asks for the invoice evaluation right, not the supplier order right that the
-    /// category uses.
+    /// This count asks for the supplier order right that the category uses.
     /// </summary>
-    public override IReadOnlyList<BenutzerRecht> BenoetigteRechte => new List<BenutzerRecht> { BenutzerRecht.Bestellungen_AusgangsrechnungenUndEingangsrechnungenAuswertungAlle };
+    public override IReadOnlyList<BenutzerRecht> BenoetigteRechte => new List<BenutzerRecht> { BenutzerRecht.Bestellungen_Lieferantenbestellungen };
 
     public override IReadOnlyList<ITabellenJoinModel> BenoetigteJoins()
     {
