@@ -2,6 +2,7 @@ using CYLATRO.Data.Contracts.TransferObjects.Authorization;
 using CYLATRO.Statistik.Logik;
 using CYLATRO.Statistik.Logik.Auswertung;
 using CYLATRO.Statistik.Logik.Migration;
+using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Gruppierungsfelder;
 using CYLATRO.Statistik.Logik.Vorlage.Filter;
 using CYLATRO.Statistik.Oeffentlich;
 using CYLATRO.Statistik.Oeffentlich.Baukaesten;
@@ -240,6 +241,8 @@ namespace CYLATRO.Statistik.Tests
                 Assert.True(BaukastenAuswertungsModule.LadeFormelInformationen(AuswertungsFormelEnum.EinkaufEingangsrechnungenBetrag).KannAusgefuehrtWerden());
                 AlleRechteAusser(3, BenutzerRecht.Bestellungen_AusgangsrechnungenUndEingangsrechnungenAuswertungAlle);
                 Assert.True(BaukastenAuswertungsModule.LadeFormelInformationen(AuswertungsFormelEnum.EinkaufLieferantenbestellungAnzahl).KannAusgefuehrtWerden());
+                AlleRechteAusser(4, BenutzerRecht.Artikel_Hersteller_und_Herstellernummern);
+                Assert.True(BaukastenAuswaehlbareFelder.ZeigeVerfuegbar(Betrag).First(feld => feld.Gruppierungsspalte == GruppierungsfeldTyp.PlattformTypId).KannAusgefuehrtWerden());
             }
             finally
             {

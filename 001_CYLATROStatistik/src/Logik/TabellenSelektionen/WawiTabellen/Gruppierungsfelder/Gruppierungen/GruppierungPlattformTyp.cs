@@ -35,5 +35,5 @@ internal class GruppierungPlattformTyp : Gruppierungsfeld<GruppierungPlattformTy
     /// A fresh list is built on each read, so callers may hold it without affecting later reads.
     /// </summary>
     public override IReadOnlyList<BenutzerRecht> BenoetigteRechte => new List<BenutzerRecht>
-        {BenutzerRecht.Artikel_Hersteller_und_Herstellernummern};
+        {BenutzerRecht.WAWI_INFO_MARKTPLATZ};
 }
