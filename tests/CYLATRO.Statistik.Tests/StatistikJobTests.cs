@@ -241,8 +241,9 @@ namespace CYLATRO.Statistik.Tests
                 Assert.True(BaukastenAuswertungsModule.LadeFormelInformationen(AuswertungsFormelEnum.EinkaufEingangsrechnungenBetrag).KannAusgefuehrtWerden());
                 AlleRechteAusser(3, BenutzerRecht.Bestellungen_AusgangsrechnungenUndEingangsrechnungenAuswertungAlle);
                 Assert.True(BaukastenAuswertungsModule.LadeFormelInformationen(AuswertungsFormelEnum.EinkaufLieferantenbestellungAnzahl).KannAusgefuehrtWerden());
-                AlleRechteAusser(4, BenutzerRecht.Artikel_Hersteller_und_Herstellernummern);
+                AlleRechteAusser(4, BenutzerRecht.Artikel_Hersteller_und_Herstellernummern, BenutzerRecht.ZahlungsartenAnlegen);
                 Assert.True(BaukastenAuswaehlbareFelder.ZeigeVerfuegbar(Betrag).First(feld => feld.Gruppierungsspalte == GruppierungsfeldTyp.PlattformTypId).KannAusgefuehrtWerden());
+                Assert.True(BaukastenAuswaehlbareFelder.ZeigeVerfuegbar(Betrag).First(feld => feld.Gruppierungsspalte == GruppierungsfeldTyp.ZahlungsartId).KannAusgefuehrtWerden());
             }
             finally
             {

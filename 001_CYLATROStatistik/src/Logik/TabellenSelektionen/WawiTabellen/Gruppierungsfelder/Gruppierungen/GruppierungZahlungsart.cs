@@ -8,8 +8,8 @@ using CYLATRO.Statistik.Resources;
 namespace CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Gruppierungsfelder.Gruppierungen
 {
     /// <summary>
-    /// Groups by payment method id. The right checked here is ZahlungsartenAnlegen, as listed
-    /// below.
+    /// Groups by payment method id. The right checked here is Zahlungsart_lesen, as for its
+    /// payment method column.
     /// </summary>
     internal class GruppierungZahlungsart : Gruppierungsfeld<GruppierungZahlungsart>
     {
@@ -23,6 +23,6 @@ namespace CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen.Gruppierungsf
 
         public AuswahlZahlungsart Zahlungsart => StatistikSingleton<AuswahlZahlungsart>.Instance;
 
-        public override IReadOnlyList<BenutzerRecht> BenoetigteRechte => new List<BenutzerRecht> { BenutzerRecht.ZahlungsartenAnlegen };
+        public override IReadOnlyList<BenutzerRecht> BenoetigteRechte => new List<BenutzerRecht> { BenutzerRecht.Zahlungsart_lesen };
     }
 }
