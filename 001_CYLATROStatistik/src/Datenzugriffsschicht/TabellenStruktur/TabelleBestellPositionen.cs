@@ -9,7 +9,7 @@ namespace CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur
     /// Describes the order item table. Each column property builds a new TabellenSpalteInfo on
     /// every access.
     /// </summary>
-    public class TabelleBestellPositionen : Verwaltung.StatistikTabelle<TabelleBestellPositionen>
+    internal class TabelleBestellPositionen : Verwaltung.StatistikTabelle<TabelleBestellPositionen>
     {
         public override string TabellenName => "[tbestellpos]";
 

@@ -11,7 +11,7 @@ namespace CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur
     /// Describes the order table, the central table that items, invoice, country, colour code and
     /// delivery address attach to.
     /// </summary>
-    public class TabelleBestellung : Verwaltung.StatistikTabelle<TabelleBestellung>
+    internal class TabelleBestellung : Verwaltung.StatistikTabelle<TabelleBestellung>
     {
         public override string TabellenName => "[tBestellung]";
 

@@ -7,7 +7,7 @@ namespace CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur
     /// Names the colour codes that orders reference through tBestellung.kColor. No join to the
     /// order table is defined here.
     /// </summary>
-    public class TabelleBestellungColor : Verwaltung.StatistikTabelle<TabelleBestellungColor>
+    internal class TabelleBestellungColor : Verwaltung.StatistikTabelle<TabelleBestellungColor>
     {
         public override string TabellenName => "[tBestellungColor]";
 

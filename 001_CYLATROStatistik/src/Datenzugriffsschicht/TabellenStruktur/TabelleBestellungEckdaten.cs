@@ -8,7 +8,7 @@ namespace CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur
     /// The name points to a view rather than a table. It holds the monetary key figures per order
     /// and is matched on kBestellung.
     /// </summary>
-    public class TabelleBestellungEckdaten : Verwaltung.StatistikTabelle<TabelleBestellungEckdaten>
+    internal class TabelleBestellungEckdaten : Verwaltung.StatistikTabelle<TabelleBestellungEckdaten>
     {
         public override string TabellenName => "[vBestellungEckdaten]";
 

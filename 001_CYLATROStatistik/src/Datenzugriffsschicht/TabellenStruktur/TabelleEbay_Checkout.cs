@@ -8,7 +8,7 @@ namespace CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur
     /// Maps the checkout table for statistics queries; its CheckoutId joins to
     /// TabelleEbay_Checkoutpos.CheckoutId, both typed Int.
     /// </summary>
-    public class TabelleEbay_Checkout : StatistikTabelle<TabelleEbay_Checkout>
+    internal class TabelleEbay_Checkout : StatistikTabelle<TabelleEbay_Checkout>
     {
         public override string TabellenName => "[ebay_checkout]";
 

@@ -7,7 +7,7 @@ namespace CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur
     /// <summary>
     /// Line items of a checkout; several rows can carry the same CheckoutId.
     /// </summary>
-    public class TabelleEbay_Checkoutpos : StatistikTabelle<TabelleEbay_Checkoutpos>
+    internal class TabelleEbay_Checkoutpos : StatistikTabelle<TabelleEbay_Checkoutpos>
     {
         public override string TabellenName => "[ebay_checkoutpos]";
 

@@ -9,7 +9,7 @@ namespace CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur
     /// Delivery address of an order, holding the country name and ISO code as stored in the
     /// address.
     /// </summary>
-    public class TabelleLieferadresse : Verwaltung.StatistikTabelle<TabelleLieferadresse>
+    internal class TabelleLieferadresse : Verwaltung.StatistikTabelle<TabelleLieferadresse>
     {
         public override string TabellenName => "[tlieferadresse]";
 

@@ -7,7 +7,7 @@ namespace CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur
     /// <summary>
     /// Billing address table. Its Int key columns are still flagged as non-numeric for statistics.
     /// </summary>
-    public class TabelleRechnungsadresse : StatistikTabelle<TabelleRechnungsadresse>
+    internal class TabelleRechnungsadresse : StatistikTabelle<TabelleRechnungsadresse>
     {
         #region Properties
 

@@ -9,7 +9,7 @@ namespace CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur
     /// This maps a view in the Statistik schema rather than a base table. The qualified names
     /// therefore read "[Statistik].[vRechnungPosition].column".
     /// </summary>
-    public class TabelleRechnungspositionen : StatistikTabelle<TabelleRechnungspositionen>
+    internal class TabelleRechnungspositionen : StatistikTabelle<TabelleRechnungspositionen>
     {
         #region Properties
 

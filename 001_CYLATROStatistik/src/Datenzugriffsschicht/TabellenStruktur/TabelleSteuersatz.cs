@@ -7,7 +7,7 @@ namespace CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur
     /// <summary>
     /// Tax rate table. It holds a key and the decimal rate.
     /// </summary>
-    public class TabelleSteuersatz : StatistikTabelle<TabelleSteuersatz>
+    internal class TabelleSteuersatz : StatistikTabelle<TabelleSteuersatz>
     {
         #region Properties
 
