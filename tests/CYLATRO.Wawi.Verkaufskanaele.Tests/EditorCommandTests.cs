@@ -8,6 +8,7 @@ using CYLATRO.Wawi.Verkaufskanaele.Verwaltung;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Ebay;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.Bi;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroConnector;
+using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroConnector.OldConnector;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroShop;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.SCX;
 using CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.Vouchers;
@@ -70,6 +71,21 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
             editor.ViewModel.ResetCurrentConnectorCommand.Execute(null);
 
             Assert.Equal(5, Sent("DELETE FROM dbo.tShopMapping")["kShop"]);
+        }
+
+        [Fact]
+        public void TheOldConnectorAssignmentShowsTheShopsAndReturnsTheOneTheUserPicks()
+        {
+            SqlServerStub.ForText("FROM dbo.tShop WHERE nTyp").Returns(Table("kShop:int,cName", 3, "Shop Nord"));
+            Messages.WhileContentShown = content =>
+            {
+                var assignment = (OldConnectorAssignmentViewModel)content;
+                assignment.SelectedShopKey = assignment.ShopAccountDataSource.All().Single(shop => shop.Name == "Shop Nord").Key;
+            };
+
+            var shopKey = Container.GetInstance<ConnectorMessageWindowService>().AskForOldConnectorAssignment("Connector Nord");
+
+            Assert.Equal(3, shopKey?.kShop);
         }
 
         [Fact]

@@ -11,6 +11,9 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
 
         public DialogResult Answer { get; set; } = DialogResult.Yes;
 
+        /// <summary>Acts on the content of a custom message while it is shown, as the user would.</summary>
+        public Action<object> WhileContentShown { get; set; } = _ => { };
+
         public DialogResult ShowMessage(string message, string title, MessageBoxButton button = MessageBoxButton.OK, MessageBoxIcon icon = MessageBoxIcon.None,
             DialogResult defaultResult = DialogResult.None, bool ownedByMainWindow = true) => Record(message);
 
@@ -32,6 +35,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Tests
             MessageBoxAutoHideMode autoHideMode = MessageBoxAutoHideMode.None, MessageBoxAutoHideKey autoHideKey = null)
         {
             Record(title);
+            WhileContentShown(contentViewModel);
             return null;
         }
 

@@ -35,9 +35,9 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroConn
         #region methods
 
         /// <summary>
-        /// Callers cannot await this. The busy flag is the only sign of when loading ends.
+        /// Loads the list before it returns, so the caller shows it loaded and reads the user's choice.
         /// </summary>
-        internal async void Refresh(string accountName)
+        internal void Refresh(string accountName)
         {
             var token = this.GetCancellationToken();
 
@@ -46,9 +46,7 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroConn
                 ViewModel.IsBusy = true;
                 ViewModel.AccountName = accountName;
 
-                await _shopAccountDataSource
-                    .RefreshDataAsync(token)
-                    .ConfigureAwait(false);
+                _shopAccountDataSource.RefreshData();
 
                 // The selection is reset only after a completed load. If there is no empty entry,
                 // the key becomes null.
