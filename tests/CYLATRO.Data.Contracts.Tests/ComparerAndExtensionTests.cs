@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using CYLATRO.Data.Contracts.Caching;
 using CYLATRO.Data.Contracts.Extensions.Verkauf;
 using CYLATRO.Data.Contracts.Keys;
 using CYLATRO.Data.Contracts.TransferObjects.Attribute;
@@ -31,6 +33,15 @@ public class ComparerAndExtensionTests
         {
             Assert.Equal(comparer.GetHashCode(x), comparer.GetHashCode(y));
         }
+    }
+
+    [Fact]
+    public void Equal_database_memberships_are_one_key_in_a_set()
+    {
+        var set = new HashSet<DatabaseMembership> { new(DatabaseMembershipType.Mandant, "Mandant_1") };
+
+        Assert.Contains(new DatabaseMembership(DatabaseMembershipType.Mandant, "mandant_1"), set);
+        Assert.DoesNotContain(new DatabaseMembership(DatabaseMembershipType.Eazybusiness, "Mandant_1"), set);
     }
 
     [Theory]

@@ -18,13 +18,18 @@ namespace CYLATRO.Data.Contracts.Caching
 		public string DatabaseName { get; private set; }
 
 		/// <summary>
-		/// Throws NullReferenceException when other or DatabaseName is null. Object.Equals and
-		/// GetHashCode are not overridden, so hash-based collections do not use this comparison.
+		/// Throws NullReferenceException when other or DatabaseName is null. Object.Equals is not
+		/// overridden; GetHashCode follows this comparison, so generic hash-based collections use it.
 		/// </summary>
 		public bool Equals(DatabaseMembership other)
 		{
 			return MembershipType.Equals(other.MembershipType) &&
 				   DatabaseName.Equals(other.DatabaseName, StringComparison.OrdinalIgnoreCase);
+		}
+
+		public override int GetHashCode()
+		{
+			return MembershipType.GetHashCode() ^ (DatabaseName != null ? StringComparer.OrdinalIgnoreCase.GetHashCode(DatabaseName) : 0);
 		}
 	}
 }
