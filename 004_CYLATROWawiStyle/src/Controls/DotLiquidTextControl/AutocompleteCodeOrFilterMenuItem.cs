@@ -32,14 +32,14 @@ class AutocompleteCodeOrFilterMenuItem :ICompletionData
 
     public void Complete(TextArea textArea, ISegment completionSegment, EventArgs insertionRequestEventArgs)
     {
-        // Walks back from the completion start to the nearest '{' or '|', so the already typed
-        // prefix is replaced as well.
+        // Walks back from the completion start to the nearest '{', '|', '(' or '[', so the already
+        // typed prefix is replaced as well.
         var offset = completionSegment.Offset;
         while (offset > 0 && !CharIsCodeOrFilterStart(textArea.Document.GetCharAt(offset - 1)))
         {
             offset--;
         }
-        offset = offset > 0 ? offset - 1 : completionSegment.Offset; //Start along with the { | character to get replaced as well
+        offset = offset > 0 ? offset - 1 : completionSegment.Offset; //Start along with the { | ( [ character to get replaced as well
 
         // This is the caret distance from the end of the inserted text, computed before the '^' is
         // removed.
@@ -54,7 +54,7 @@ class AutocompleteCodeOrFilterMenuItem :ICompletionData
     
     private bool CharIsCodeOrFilterStart(char c)
     {
-        return c == '|' || c == '{';
+        return c == '|' || c == '{' || c == '(' || c == '[';
     }
 
     private int GetIntendedCursorOffsetAndDeletePlaceholder()
