@@ -45,7 +45,7 @@ class AutocompleteCodeOrFilterMenuItem :ICompletionData
         // removed.
         int cursorOffset = GetIntendedCursorOffsetAndDeletePlaceholder();
         
-        var replaceText = Text.Remove(getPlaceholderOffset(), 1);
+        var replaceText = Text.Replace("^", string.Empty);
         textArea.Document.Replace(offset, completionSegment.EndOffset - offset, replaceText);
         // The caret sits at the end of the inserted text and is moved back onto the former '^'
         // position.
@@ -62,7 +62,7 @@ class AutocompleteCodeOrFilterMenuItem :ICompletionData
         var placeholderPosition = getPlaceholderOffset();
         // For example, "{{ ^ }}" has 7 characters with '^' at index 3. Without the '^' it has 6,
         // so 6 - 3 = 3 and the caret ends between the two spaces.
-        return Text.Remove(placeholderPosition,1).Length-placeholderPosition;
+        return Text.Replace("^", string.Empty).Length-placeholderPosition;
     }
 
     private int getPlaceholderOffset()
