@@ -1,5 +1,4 @@
 using System;
-using System.Threading.Tasks;
 
 namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroConnector.OldConnector
 {
@@ -39,8 +38,6 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroConn
         /// </summary>
         internal void Refresh(string accountName)
         {
-            var token = this.GetCancellationToken();
-
             try
             {
                 ViewModel.IsBusy = true;
@@ -52,17 +49,9 @@ namespace CYLATRO.Wawi.Verkaufskanaele.Verwaltung.Channels.ShopBased.CylatroConn
                 // the key becomes null.
                 ViewModel.SelectedShopKey = _shopAccountDataSource.EmptyItem?.Key;
             }
-            catch (TaskCanceledException)
-            {
-                //ignore
-            }
             finally
             {
-                // This runs after success, cancellation or any other error, so the token is always
-                // released and busy is cleared. A cancelled load leaves the earlier selection in
-                // place.
-                this.TryReleaseCancellationToken(token);
-
+                // This runs after success or any error, so busy is always cleared.
                 ViewModel.IsBusy = false;
             }
         }
