@@ -3,7 +3,7 @@ using CYLATRO.Statistik.Datenzugriffsschicht.TabellenStruktur.Verwaltung;
 using CYLATRO.Statistik.Logik.OptionaleEinstellungen.Interfaces;
 using CYLATRO.Statistik.Logik.TabellenSelektionen.WawiTabellen;
 using CYLATRO.Statistik.Logik.Vorlage.Filter;
-using cylatroDatabase.classes.cylatroDBClasses.cylatroRecht;
+using CYLATRO.Data.Contracts.TransferObjects.Authorization;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -37,6 +37,6 @@ namespace CYLATRO.Statistik.Logik.Filter.Bestellung
 			new FilterItem( 0, "Nicht storniert" )
 		};
 
-		public IReadOnlyList<Recht> BenoetigteRechte => new List<Recht>();
+		public IReadOnlyList<BenutzerRecht> BenoetigteRechte => new List<BenutzerRecht>();
 	}
 }
